@@ -1,0 +1,434 @@
+namespace NorvaVex.Encodings.BinaryVectorEncoding {
+  using System;
+  using System.Collections.Generic;
+  using System.Threading;
+  using Microsoft.VisualStudio.TestTools.UnitTesting;
+  using NorvaVex.Common;
+  using NorvaVex.Core;
+  using NorvaVex.Optimization;
+  
+  
+  /// <summary>
+  /// Strongly typed accessor wrapper for type NorvaVex.Encodings.BinaryVectorEncoding.IBinaryVectorMoveOperator.
+  /// </summary>
+  public class IBinaryVectorMoveOperator_Impl : BaseShadow, IBinaryVectorMoveOperator_Accessor {
+    
+    /// <summary>
+    /// Shared by every instance; it names the target type once so each wrapper only needs the
+    /// object it shadows.
+    /// </summary>
+    protected static PrivateType m_privateType;
+
+    /// <summary>
+    /// The type is resolved by assembly-qualified name at run time, so a change to the assembly
+    /// name, version, culture or key token only shows up as failed lookups when tests run.
+    /// </summary>
+    static IBinaryVectorMoveOperator_Impl() {
+        m_privateType = new PrivateType("NorvaVex.Encodings.BinaryVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral" +
+                ", PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.BinaryVectorEncoding.IBinaryVectorMoveOperator");
+    }
+    
+#region Constructors
+    
+    /// <summary>
+    /// Expects a PrivateObject already bound to the shadowed type; AttachShadow builds one that
+    /// way.
+    /// </summary>
+    public IBinaryVectorMoveOperator_Impl(PrivateObject obj) : 
+            base(obj) {
+    }
+#endregion
+    
+#region Properties
+    
+    /// <summary>
+    /// Hides the base member with "new" so this wrapper reports its own shadowed type; callers must
+    /// reach it through this class.
+    /// </summary>
+    new public static PrivateType ShadowedType {
+        get {
+            return m_privateType;
+        }
+    }
+    
+    /// <summary>
+    /// The target must be of the shadowed type or implement it, or later Invoke calls cannot find
+    /// the members.
+    /// </summary>
+    public static IBinaryVectorMoveOperator_Impl AttachShadow(object target) {
+        return new IBinaryVectorMoveOperator_Impl(new PrivateObject(target, m_privateType));
+    }
+    
+    /// <summary>
+    /// The ShadowingAttribute value ties this member to the member of the same name on the shadowed
+    /// type.
+    /// </summary>
+    [ShadowingAttribute("BinaryVectorParameter")]
+    public virtual ILookupParameter<BinaryVector> BinaryVectorParameter {
+        // The "@0" suffix records the argument count and must stay in step with the empty arrays
+        // below.
+        [ShadowingAttribute("get_BinaryVectorParameter@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            // The cast is checked only at run time, so a changed return type on the target
+            // surfaces here as an exception.
+            return ((ILookupParameter<BinaryVector>)(m_privateObject.Invoke("get_BinaryVectorParameter", paramTypes, paramValues)));
+        }
+    }
+    
+    public virtual Boolean Breakpoint {
+        [ShadowingAttribute("get_Breakpoint@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((Boolean)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
+        }
+        // "@1" marks the single value argument of the setter.
+        [ShadowingAttribute("set_Breakpoint@1")]
+        set {
+            Type[] paramTypes = new Type[] {
+                        typeof(Boolean)};
+            object[] paramValues = new object[] {
+                        ((object)(value))};
+            m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
+        }
+    }
+#endregion
+    
+#region Methods
+    
+    /// <summary>
+    /// Both argument types are listed so reflection selects this exact Execute overload.
+    /// </summary>
+    [ShadowingAttribute("Execute@2")]
+    public virtual IOperation Execute(IExecutionContext context, CancellationToken cancellationToken) {
+        Type[] paramTypes = new Type[] {
+                    typeof(IExecutionContext),
+                    typeof(CancellationToken)};
+        // Values follow the order of paramTypes; the two arrays must always agree in length and
+        // order.
+        object[] paramValues = new object[] {
+                    ((object)(context)),
+                    ((object)(cancellationToken))};
+        // Exceptions raised by the shadowed Execute arrive through the reflection call.
+        return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
+    }
+    
+#endregion
+    
+#region Events
+    /// <summary>
+    /// SpecialName marks these as event accessor methods, exposed as plain calls instead of a C#
+    /// event.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_BreakpointChanged@1")]
+    public virtual void add_BreakpointChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        // A handler attached here stays on the target until the matching remove call is made with
+        // the same delegate.
+        m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_BreakpointChanged@1")]
+    public virtual void remove_BreakpointChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_Executed@1")]
+    public virtual void add_Executed(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_Executed@1")]
+    public virtual void remove_Executed(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
+    }
+#endregion
+    
+#region Properties
+    
+    public virtual String Name {
+        [ShadowingAttribute("get_Name@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((String)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
+        }
+        [ShadowingAttribute("set_Name@1")]
+        set {
+            Type[] paramTypes = new Type[] {
+                        typeof(String)};
+            object[] paramValues = new object[] {
+                        ((object)(value))};
+            m_privateObject.Invoke("set_Name", paramTypes, paramValues);
+        }
+    }
+    
+    public virtual Boolean CanChangeName {
+        [ShadowingAttribute("get_CanChangeName@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((Boolean)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
+        }
+    }
+    
+    public virtual String Description {
+        [ShadowingAttribute("get_Description@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((String)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
+        }
+        [ShadowingAttribute("set_Description@1")]
+        set {
+            Type[] paramTypes = new Type[] {
+                        typeof(String)};
+            object[] paramValues = new object[] {
+                        ((object)(value))};
+            m_privateObject.Invoke("set_Description", paramTypes, paramValues);
+        }
+    }
+    
+    public virtual Boolean CanChangeDescription {
+        [ShadowingAttribute("get_CanChangeDescription@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((Boolean)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
+        }
+    }
+#endregion
+    
+#region Events
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_NameChanging@1")]
+    public virtual void add_NameChanging(EventHandler<CancelEventArgs<String>> value) {
+        // The generic handler type must match exactly for the accessor to be found.
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler<CancelEventArgs<String>>)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_NameChanging@1")]
+    public virtual void remove_NameChanging(EventHandler<CancelEventArgs<String>> value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler<CancelEventArgs<String>>)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_NameChanged@1")]
+    public virtual void add_NameChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_NameChanged@1")]
+    public virtual void remove_NameChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_DescriptionChanged@1")]
+    public virtual void add_DescriptionChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_DescriptionChanged@1")]
+    public virtual void remove_DescriptionChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
+    }
+#endregion
+    
+#region Properties
+    
+    public virtual String ItemName {
+        [ShadowingAttribute("get_ItemName@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((String)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
+        }
+    }
+    
+    public virtual String ItemDescription {
+        [ShadowingAttribute("get_ItemDescription@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((String)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
+        }
+    }
+    
+    public virtual Version ItemVersion {
+        [ShadowingAttribute("get_ItemVersion@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
+        }
+    }
+    
+    public virtual System.Drawing.Image ItemImage {
+        [ShadowingAttribute("get_ItemImage@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
+        }
+    }
+#endregion
+    
+#region Events
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_ItemImageChanged@1")]
+    public virtual void add_ItemImageChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_ItemImageChanged@1")]
+    public virtual void remove_ItemImageChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("add_ToStringChanged@1")]
+    public virtual void add_ToStringChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
+    }
+    
+    [System.Runtime.CompilerServices.SpecialName()]
+    [ShadowingAttribute("remove_ToStringChanged@1")]
+    public virtual void remove_ToStringChanged(EventHandler value) {
+        Type[] paramTypes = new Type[] {
+                    typeof(EventHandler)};
+        object[] paramValues = new object[] {
+                    value};
+        m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
+    }
+#endregion
+    
+#region Methods
+    
+    /// <summary>
+    /// Cloning is done by the shadowed object; the returned clone is not wrapped.
+    /// </summary>
+    [ShadowingAttribute("Clone@1")]
+    public virtual IDeepCloneable Clone(Cloner cloner) {
+        Type[] paramTypes = new Type[] {
+                    typeof(Cloner)};
+        object[] paramValues = new object[] {
+                    ((object)(cloner))};
+        return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
+    }
+#endregion
+    
+#region Properties
+    
+    /// <summary>
+    /// Returns the target's own collection, so changes made through it affect the target.
+    /// </summary>
+    public virtual IKeyedItemCollection<String, IParameter> Parameters {
+        [ShadowingAttribute("get_Parameters@0")]
+        get {
+            Type[] paramTypes = new Type[] {
+                    };
+            object[] paramValues = new object[] {
+                    };
+            return ((IKeyedItemCollection<String, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
+        }
+    }
+#endregion
+    
+#region Methods
+    
+    /// <summary>
+    /// The caller supplies the dictionary and the shadowed method fills it in place.
+    /// </summary>
+    [ShadowingAttribute("CollectParameterValues@1")]
+    public virtual void CollectParameterValues(IDictionary<string, IItem> values) {
+        Type[] paramTypes = new Type[] {
+                    typeof(IDictionary<string, IItem>)};
+        object[] paramValues = new object[] {
+                    ((object)(values))};
+        m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
+    }
+#endregion
+  }
+}

@@ -1,0 +1,391 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using NorvaVex.Data;
+using NorvaVex.Encodings.BinaryVectorEncoding;
+using NorvaVex.Parameters;
+
+namespace NorvaVex.Encodings.BinaryVectorEncoding
+{
+  /// <summary>
+  /// Shadow over a live IBinaryVectorOperator that forwards every member through a PrivateObject,
+  /// so each call runs on the wrapped instance and none of the state is held here. Each forwarded
+  /// call resolves its target by name and parameter types at run time, so a renamed member or
+  /// changed signature fails only when the test runs, not at compile time.
+  /// </summary>
+  public class IBinaryVectorOperator_Impl : Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow, IBinaryVectorOperator_Accessor, NorvaVex.Core.IOperator, NorvaVex.Core.IParameterizedNamedItem, NorvaVex.Core.INamedItem, NorvaVex.Core.IItem, NorvaVex.Common.IContent, NorvaVex.Common.IDeepCloneable, System.ICloneable, NorvaVex.Core.IParameterizedItem
+  {
+    /// <summary>
+    /// Shared by all instances of this shadow; it is set once by the static constructor and never
+    /// changes afterwards.
+    /// </summary>
+    protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
+    static IBinaryVectorOperator_Impl()
+    {
+      // The type is looked up by assembly display name and full type name. If the assembly name,
+      // version or public key token differ from the loaded library, resolution fails and every use
+      // of this shadow throws.
+      m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("NorvaVex.Encodings.BinaryVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.BinaryVectorEncoding.IBinaryVectorOperator");
+    }
+    /// <summary>
+    /// The PrivateObject passed in must wrap an object whose type matches ShadowedType; the base
+    /// class keeps it as m_privateObject for all forwarded calls.
+    /// </summary>
+    public IBinaryVectorOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) :
+        base(a)
+    {
+    }
+    public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
+    {
+      get
+      {
+        return m_privateType;
+      }
+    }
+    /// <summary>
+    /// Wraps any object as this operator type. The object is not checked here; a mismatch shows up
+    /// on the first forwarded call that cannot be resolved.
+    /// </summary>
+    public static IBinaryVectorOperator_Impl AttachShadow(object a)
+    {
+      return new IBinaryVectorOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+    }
+    public virtual bool Breakpoint
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Breakpoint@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        // The double cast unboxes the reflected result; a null return would throw here rather than
+        // yield false.
+        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])a, b);
+      }
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
+      set
+      {
+        // The type array selects the overload by exact signature, so a[0] must stay typeof(bool)
+        // even though value is boxed into b.
+        System.Type[] a = new System.Type[1] ;
+        object[] b = new object[1] ;
+        a[0] = typeof(bool);
+        b[0] = (object)value;
+        m_privateObject.Invoke("set_Breakpoint", (System.Type[])a, b);
+      }
+    }
+    /// <summary>
+    /// The two type entries must match the target's parameter list in order; swapping them would
+    /// find no method.
+    /// </summary>
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Execute@2")]
+    public virtual NorvaVex.Core.IOperation Execute(NorvaVex.Core.IExecutionContext context, System.Threading.CancellationToken cancellationToken)
+    {
+      System.Type[] a = new System.Type[2] ;
+      object[] b = new object[2] ;
+      a[0] = typeof(NorvaVex.Core.IExecutionContext);
+      a[1] = typeof(System.Threading.CancellationToken);
+      b[0] = context;
+      // The CancellationToken is boxed, so the target receives a copy of the token struct;
+      // cancellation still flows through the shared source behind it.
+      b[1] = (object)cancellationToken;
+      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])a, b);
+    }
+    /// <summary>
+    /// Event accessors are forwarded as their add_ and remove_ methods, because reflection cannot
+    /// subscribe through the event syntax on a shadow. The handler is attached to the wrapped
+    /// instance, so it fires for changes made on that instance directly.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_BreakpointChanged@1")]
+    public virtual void add_BreakpointChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])a, b);
+    }
+    /// <summary>
+    /// Removal goes to the same wrapped instance. It only detaches a handler that was earlier added
+    /// through that instance, whether by this shadow or otherwise.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
+    public virtual void remove_BreakpointChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
+    public virtual void add_Executed(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_Executed", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
+    public virtual void remove_Executed(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_Executed", (System.Type[])a, b);
+    }
+    public virtual string Name
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])a, b);
+      }
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
+      set
+      {
+        System.Type[] a = new System.Type[1] ;
+        object[] b = new object[1] ;
+        a[0] = typeof(string);
+        b[0] = value;
+        m_privateObject.Invoke("set_Name", (System.Type[])a, b);
+      }
+    }
+    public virtual bool CanChangeName
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeName@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])a, b);
+      }
+    }
+    public virtual string Description
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])a, b);
+      }
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
+      set
+      {
+        System.Type[] a = new System.Type[1] ;
+        object[] b = new object[1] ;
+        a[0] = typeof(string);
+        b[0] = value;
+        m_privateObject.Invoke("set_Description", (System.Type[])a, b);
+      }
+    }
+    public virtual bool CanChangeDescription
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeDescription@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])a, b);
+      }
+    }
+    /// <summary>
+    /// The handler type is the closed generic EventHandler&lt;CancelEventArgs&lt;string&gt;&gt;.
+    /// The type array must name it exactly, or the lookup misses the accessor.
+    /// </summary>
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanging@1")]
+    public virtual void add_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      b[0] = value;
+      m_privateObject.Invoke("add_NameChanging", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
+    public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      b[0] = value;
+      m_privateObject.Invoke("remove_NameChanging", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
+    public virtual void add_NameChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_NameChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
+    public virtual void remove_NameChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_NameChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
+    public virtual void add_DescriptionChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
+    public virtual void remove_DescriptionChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])a, b);
+    }
+    /// <summary>
+    /// Read-only item metadata is forwarded the same way. No value is cached, so each read reflects
+    /// the wrapped instance at the time of the call.
+    /// </summary>
+    public virtual string ItemName
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemName@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])a, b);
+      }
+    }
+    public virtual string ItemDescription
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemDescription@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])a, b);
+      }
+    }
+    public virtual System.Version ItemVersion
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemVersion@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])a, b);
+      }
+    }
+    /// <summary>
+    /// The returned image is the one the wrapped instance hands out; this shadow does not copy or
+    /// dispose it.
+    /// </summary>
+    public virtual System.Drawing.Image ItemImage
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemImage@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])a, b);
+      }
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ItemImageChanged@1")]
+    public virtual void add_ItemImageChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
+    public virtual void remove_ItemImageChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
+    public virtual void add_ToStringChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])a, b);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
+    public virtual void remove_ToStringChanged(System.EventHandler value)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.EventHandler);
+      b[0] = value;
+      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])a, b);
+    }
+    /// <summary>
+    /// Forwards to the cloner-taking overload only, selected by its single Cloner parameter. The
+    /// result is the wrapped instance's clone, not a shadow.
+    /// </summary>
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
+    public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner)
+    {
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(NorvaVex.Common.Cloner);
+      b[0] = cloner;
+      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])a, b);
+    }
+    /// <summary>
+    /// Returns the wrapped instance's own collection, so changes made through it affect the
+    /// operator under test.
+    /// </summary>
+    public virtual NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter> Parameters
+    {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
+      get
+      {
+        System.Type[] a = new System.Type[0] ;
+        object[] b = new object[0] ;
+        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])a, b);
+      }
+    }
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
+    public virtual void CollectParameterValues(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem> values)
+    {
+      // The dictionary is passed by reference; entries are added by the wrapped instance into the
+      // caller's dictionary.
+      System.Type[] a = new System.Type[1] ;
+      object[] b = new object[1] ;
+      a[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
+      b[0] = values;
+      m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, b);
+    }
+  }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using NorvaVex.Analysis;
+using NorvaVex.Common;
+using NorvaVex.Core;
+using NorvaVex.Data;
+using Type=System.Type;
+using NorvaVex.Encodings.RealVectorEncoding;
+
+namespace NorvaVex.Problems.TestFunctions
+{
+    /// <summary>
+    /// Reflection-based accessor for the Levy move evaluator; members forward by name to the hidden
+    /// implementation.
+    /// </summary>
+    [Shadowing("NorvaVex.Problems.TestFunctions.LevyAdditiveMoveEvaluator")]
+    public class LevyAdditiveMoveEvaluator_Accessor : AdditiveMoveEvaluator_Accessor
+    {
+        /// <summary>
+        ///Gets or sets the dynamically obtained shadow type accessor
+        ///</summary>
+        protected static PrivateType m_privateType;
+
+        static LevyAdditiveMoveEvaluator_Accessor()
+        {
+            // Resolved once per AppDomain; a mismatch in name, version or key token makes this
+            // static constructor fail and the type unusable.
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.LevyAdditiveMoveEvaluator");
+        }
+        /// <summary>
+        ///Initializes a new accessor instance
+        ///</summary>
+        public LevyAdditiveMoveEvaluator_Accessor(PrivateObject a) : base(a) { }
+
+
+        /// <summary>
+        ///Gets the type of the accessed object
+        ///</summary>
+        public static new PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+    
+    
+        /// <summary>
+        ///Attaches a shadow accessor to an existing object
+        ///</summary>
+        public new static LevyAdditiveMoveEvaluator_Accessor AttachShadow(object a)
+        {
+            // The object passed in must be an instance of the shadowed type for member lookups to
+            // succeed.
+            return new LevyAdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        }
+
+
+        [Shadowing("EvaluatorType")]
+        public override Type EvaluatorType
+        {
+            [Shadowing("get_EvaluatorType@0")]
+            get
+            {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return (Type)m_privateObject.Invoke("get_EvaluatorType", a, c);
+            }
+        }
+
+        [Shadowing("Clone@1")]
+        public override IDeepCloneable Clone(Cloner cloner)
+        {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            a[0] = typeof(Cloner);
+            c[0] = cloner;
+            // Clone runs on the wrapped object, so the result is the target's own type, not an
+            // accessor; wrap it again with AttachShadow to keep using hidden members.
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+        }
+        
+        [Shadowing("Evaluate@3")]
+        public override double Evaluate(double quality, RealVector point, AdditiveMove move)
+        {
+            // Parameter types are given explicitly so the lookup matches Evaluate(double,
+            // RealVector, AdditiveMove) even when an argument is null.
+            Type[] a = new Type[3];
+            object[] c = new object[3];
+            a[0] = typeof(double);
+            a[1] = typeof(RealVector);
+            a[2] = typeof(AdditiveMove);
+            c[0] = quality;
+            c[1] = point;
+            c[2] = move;
+            return (double)m_privateObject.Invoke("Evaluate", a, c);
+        }
+    }
+}

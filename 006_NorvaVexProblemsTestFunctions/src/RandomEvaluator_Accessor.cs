@@ -1,0 +1,171 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using System.CodeDom.Compiler;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Problems.TestFunctions;
+    using NorvaVex.Core;
+    using NorvaVex.Common;
+    using StringPrivate = System.String;
+    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
+    using BooleanPrivate = System.Boolean;
+    using Int32Private = System.Int32;
+    using DoublePrivate = System.Double;
+    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
+    using RealVectorPrivate = NorvaVex.Encodings.RealVectorEncoding.RealVector;
+    
+    
+    /// <summary>
+    /// Wraps one RandomEvaluator instance. Every member below looks up the member of the same name
+    /// on that instance by reflection when it is called. A renamed or re-typed target member
+    /// therefore fails only when it is invoked, not at build time.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.RandomEvaluator")]
+    public class RandomEvaluator_Accessor : SingleObjectiveTestFunctionProblemEvaluator_Accessor {
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        /// Runs once, before the first use of this class. The target type is found from the
+        /// assembly display name plus the full type name, so both strings must match the assembly
+        /// that is loaded, or every call through this wrapper fails.
+        /// </summary>
+        static RandomEvaluator_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.RandomEvaluator");
+        }
+        
+        /// <summary>
+        /// The base constructor keeps the PrivateObject that every forwarding call below goes
+        /// through.
+        /// </summary>
+        public RandomEvaluator_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        /// <summary>
+        /// Binds the given instance to this class's PrivateType, so members, including non-public
+        /// ones, are resolved against RandomEvaluator.
+        /// </summary>
+        public static RandomEvaluator_Accessor AttachShadow(object a) {
+            return new RandomEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("FunctionName")]
+        public override StringPrivate FunctionName {
+            [ShadowingAttribute("get_FunctionName@0")]
+            get {
+                // An empty Type array selects the parameterless overload. A property getter is
+                // reached through its accessor method name "get_...", not through the property
+                // name.
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_FunctionName", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Maximization")]
+        public override BooleanPrivate Maximization {
+            [ShadowingAttribute("get_Maximization@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // The boxed result is unboxed to bool, so a null return throws here instead of
+                // yielding false.
+                return ((BooleanPrivate)(m_privateObject.Invoke("get_Maximization", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("BestKnownQuality")]
+        public override DoublePrivate BestKnownQuality {
+            [ShadowingAttribute("get_BestKnownQuality@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoublePrivate)(m_privateObject.Invoke("get_BestKnownQuality", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Bounds")]
+        public override DoubleMatrixPrivate Bounds {
+            [ShadowingAttribute("get_Bounds@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("MinimumProblemSize")]
+        public override Int32Private MinimumProblemSize {
+            [ShadowingAttribute("get_MinimumProblemSize@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((Int32Private)(m_privateObject.Invoke("get_MinimumProblemSize", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("MaximumProblemSize")]
+        public override Int32Private MaximumProblemSize {
+            [ShadowingAttribute("get_MaximumProblemSize@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((Int32Private)(m_privateObject.Invoke("get_MaximumProblemSize", ((Type[])(a)), c)));
+            }
+        }
+        
+        /// <summary>
+        /// Unlike the members above, this is not an override.
+        /// </summary>
+        [ShadowingAttribute("RandomParameter")]
+        public ILookupParameter<IRandom> RandomParameter {
+            [ShadowingAttribute("get_RandomParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Clone@1")]
+        public override IDeepCloneablePrivate Clone(Cloner cloner) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            // The overload is picked from this declared type, not from the argument's runtime
+            // type, so a null cloner still resolves.
+            a[0] = typeof(Cloner);
+            c[0] = cloner;
+            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+        }
+        
+        [ShadowingAttribute("GetBestKnownSolution@1")]
+        public override RealVectorPrivate GetBestKnownSolution(Int32Private dimension) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            a[0] = typeof(Int32Private);
+            // Boxed to fit the object array; the matching Type entry still names Int32 so the
+            // lookup finds the int overload.
+            c[0] = ((object)(dimension));
+            return ((RealVectorPrivate)(m_privateObject.Invoke("GetBestKnownSolution", ((Type[])(a)), c)));
+        }
+        
+        [ShadowingAttribute("Evaluate@1")]
+        public override DoublePrivate Evaluate(RealVectorPrivate point) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            a[0] = typeof(RealVectorPrivate);
+            c[0] = point;
+            return ((DoublePrivate)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,89 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using System.CodeDom.Compiler;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Problems.Instances;
+    using NorvaVex.Problems.TestFunctions;
+    using StringPrivate = System.String;
+    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
+    
+    
+    /// <summary>
+    /// Implements IDataDescriptor so that the wrapper itself can be passed where a descriptor is
+    /// expected, such as the provider wrapper's LoadData. Name and Description are read-only here,
+    /// while Evaluator can be replaced.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.SOTFDataDescriptor")]
+    public class SOTFDataDescriptor_Accessor : BaseShadow, IDataDescriptor {
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        /// Runs once, before first use. A mismatch in the assembly or type name makes every member
+        /// of this wrapper fail when it is called.
+        /// </summary>
+        static SOTFDataDescriptor_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFDataDescriptor");
+        }
+        
+        public SOTFDataDescriptor_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        public static SOTFDataDescriptor_Accessor AttachShadow(object a) {
+            // Members are resolved against SOTFDataDescriptor by name, so the instance should be
+            // of that type.
+            return new SOTFDataDescriptor_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("Name")]
+        public StringPrivate Name {
+            [ShadowingAttribute("get_Name@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Description")]
+        public StringPrivate Description {
+            [ShadowingAttribute("get_Description@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Evaluator")]
+        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+            [ShadowingAttribute("get_Evaluator@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+            }
+            // The accessor name and the single interface-typed Type entry must both match the
+            // target's setter, or the call fails at run time.
+            [ShadowingAttribute("set_Evaluator@1")]
+            set {
+                Type[] a = new Type[1];
+                object[] c = new object[1];
+                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                c[0] = value;
+                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+            }
+        }
+    }
+}
+#pragma warning restore 1591

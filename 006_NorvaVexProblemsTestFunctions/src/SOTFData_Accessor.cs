@@ -1,0 +1,103 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using System.CodeDom.Compiler;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Problems.TestFunctions;
+    using StringPrivate = System.String;
+    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
+    
+    
+    /// <summary>
+    /// Wraps one SOTFData instance. Unlike the provider and evaluator wrappers, it exposes setters,
+    /// so a test can change Name, Description and Evaluator on the wrapped object itself.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.SOTFData")]
+    public class SOTFData_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        /// Runs once, before first use. The type is located by assembly display name and full type
+        /// name, and both must match the loaded assembly.
+        /// </summary>
+        static SOTFData_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFData");
+        }
+        
+        public SOTFData_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        public static SOTFData_Accessor AttachShadow(object a) {
+            return new SOTFData_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("Name")]
+        public StringPrivate Name {
+            [ShadowingAttribute("get_Name@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+            }
+            // Found by its accessor name with one parameter. The Type entry below, not the value,
+            // picks the overload, so passing null still resolves.
+            [ShadowingAttribute("set_Name@1")]
+            set {
+                Type[] a = new Type[1];
+                object[] c = new object[1];
+                a[0] = typeof(StringPrivate);
+                c[0] = value;
+                m_privateObject.Invoke("set_Name", ((Type[])(a)), c);
+            }
+        }
+        
+        [ShadowingAttribute("Description")]
+        public StringPrivate Description {
+            [ShadowingAttribute("get_Description@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+            }
+            [ShadowingAttribute("set_Description@1")]
+            set {
+                Type[] a = new Type[1];
+                object[] c = new object[1];
+                a[0] = typeof(StringPrivate);
+                c[0] = value;
+                m_privateObject.Invoke("set_Description", ((Type[])(a)), c);
+            }
+        }
+        
+        [ShadowingAttribute("Evaluator")]
+        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+            [ShadowingAttribute("get_Evaluator@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+            }
+            [ShadowingAttribute("set_Evaluator@1")]
+            set {
+                Type[] a = new Type[1];
+                object[] c = new object[1];
+                // Overload lookup uses the interface type, so any evaluator implementation, or
+                // null, can be passed through.
+                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                c[0] = value;
+                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+            }
+        }
+    }
+}
+#pragma warning restore 1591

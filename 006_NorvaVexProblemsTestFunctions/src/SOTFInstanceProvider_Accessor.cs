@@ -1,0 +1,111 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Problems.Instances;
+    using NorvaVex.Problems.TestFunctions;
+    using StringPrivate = System.String;
+    
+    
+    /// <summary>
+    /// Wraps one SOTFInstanceProvider, which lists benchmark instances through GetDataDescriptors
+    /// and loads one at a time through LoadData.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.SOTFInstanceProvider")]
+    public class SOTFInstanceProvider_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        /// Runs once, before first use. The assembly display name and type name must match the
+        /// loaded assembly.
+        /// </summary>
+        static SOTFInstanceProvider_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFInstanceProvider");
+        }
+        
+        public SOTFInstanceProvider_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        public static SOTFInstanceProvider_Accessor AttachShadow(object a) {
+            // Members are resolved against SOTFInstanceProvider by name, so the instance should be
+            // of that type.
+            return new SOTFInstanceProvider_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("Name")]
+        public override StringPrivate Name {
+            [ShadowingAttribute("get_Name@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Description")]
+        public override StringPrivate Description {
+            [ShadowingAttribute("get_Description@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("WebLink")]
+        public override Uri WebLink {
+            [ShadowingAttribute("get_WebLink@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // The getter's result is cast to Uri, so a null result passes through as null.
+                return ((Uri)(m_privateObject.Invoke("get_WebLink", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("ReferencePublication")]
+        public override StringPrivate ReferencePublication {
+            [ShadowingAttribute("get_ReferencePublication@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_ReferencePublication", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("GetDataDescriptors@0")]
+        public override IEnumerable<IDataDescriptor> GetDataDescriptors() {
+            Type[] a = new Type[0];
+            object[] c = new object[0];
+            // Each call asks the wrapped provider again. The result is cast to
+            // IEnumerable<IDataDescriptor> and must be compatible with that type, or
+            // InvalidCastException is thrown here.
+            return ((IEnumerable<IDataDescriptor>)(m_privateObject.Invoke("GetDataDescriptors", ((Type[])(a)), c)));
+        }
+        
+        [ShadowingAttribute("LoadData@1")]
+        public override SOTFData LoadData(IDataDescriptor id) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            // The overload is looked up by the interface type, so any IDataDescriptor, including
+            // the descriptor wrapper, resolves the call. What the provider accepts is decided by
+            // its own LoadData.
+            a[0] = typeof(IDataDescriptor);
+            c[0] = id;
+            return ((SOTFData)(m_privateObject.Invoke("LoadData", ((Type[])(a)), c)));
+        }
+    }
+}
+#pragma warning restore 1591

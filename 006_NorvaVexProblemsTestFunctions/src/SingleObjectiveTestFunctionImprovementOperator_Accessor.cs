@@ -1,0 +1,261 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using System.CodeDom.Compiler;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Problems.TestFunctions;
+    using NorvaVex.Core;
+    using NorvaVex.Common;
+    using NorvaVex.Data;
+    using NorvaVex.Parameters;
+    using DoubleValuePrivate = NorvaVex.Data.DoubleValue;
+    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
+    using IScopePrivate = NorvaVex.Core.IScope;
+    using IntValuePrivate = NorvaVex.Data.IntValue;
+    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
+    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
+    
+    
+    /// <summary>
+    /// Wraps one SingleObjectiveTestFunctionImprovementOperator. Members come in pairs: the
+    /// *Parameter properties return the parameter objects, and the plainly named ones (Alpha, Beta,
+    /// Bounds and so on) return values through the target's own getters. Each is resolved by name
+    /// on every call.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.SingleObjectiveTestFunctionImprovementOperator")]
+    public class SingleObjectiveTestFunctionImprovementOperator_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType;
+        
+        /// <summary>
+        /// Runs once, before first use. The assembly display name and type name must match the
+        /// loaded assembly, or every member of this wrapper fails when called.
+        /// </summary>
+        static SingleObjectiveTestFunctionImprovementOperator_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SingleObjectiveTestFunctionImprovementOperator");
+        }
+        
+        /// <summary>
+        /// The base constructor keeps the PrivateObject that all members forward through.
+        /// </summary>
+        public SingleObjectiveTestFunctionImprovementOperator_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        /// <summary>
+        /// Members are resolved against the shadowed operator type by name, so the instance passed
+        /// in should be of that type.
+        /// </summary>
+        public static SingleObjectiveTestFunctionImprovementOperator_Accessor AttachShadow(object a) {
+            return new SingleObjectiveTestFunctionImprovementOperator_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("AlphaParameter")]
+        public IValueParameter<DoubleValuePrivate> AlphaParameter {
+            [ShadowingAttribute("get_AlphaParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // The cast must name the parameter interface the target actually returns; an
+                // incompatible object throws InvalidCastException here.
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_AlphaParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("BetaParameter")]
+        public IValueParameter<DoubleValuePrivate> BetaParameter {
+            [ShadowingAttribute("get_BetaParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_BetaParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("BoundsParameter")]
+        public IValueLookupParameter<DoubleMatrixPrivate> BoundsParameter {
+            [ShadowingAttribute("get_BoundsParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // Bounds, Evaluator, ImprovementAttempts and Solution are value-lookup parameters,
+                // while Alpha, Beta, Delta and Gamma are plain value parameters. These casts must
+                // keep following the target's declared types.
+                return ((IValueLookupParameter<DoubleMatrixPrivate>)(m_privateObject.Invoke("get_BoundsParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("CurrentScopeParameter")]
+        public ScopeParameter CurrentScopeParameter {
+            [ShadowingAttribute("get_CurrentScopeParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // Cast to the concrete ScopeParameter class rather than to an interface, so the
+                // target must return that class or a subclass of it.
+                return ((ScopeParameter)(m_privateObject.Invoke("get_CurrentScopeParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("DeltaParameter")]
+        public IValueParameter<DoubleValuePrivate> DeltaParameter {
+            [ShadowingAttribute("get_DeltaParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_DeltaParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("EvaluatorParameter")]
+        public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate> EvaluatorParameter {
+            [ShadowingAttribute("get_EvaluatorParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate>)(m_privateObject.Invoke("get_EvaluatorParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("GammaParameter")]
+        public IValueParameter<DoubleValuePrivate> GammaParameter {
+            [ShadowingAttribute("get_GammaParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_GammaParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("ImprovementAttemptsParameter")]
+        public IValueLookupParameter<IntValuePrivate> ImprovementAttemptsParameter {
+            [ShadowingAttribute("get_ImprovementAttemptsParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueLookupParameter<IntValuePrivate>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("SolutionParameter")]
+        public IValueLookupParameter<IItem> SolutionParameter {
+            [ShadowingAttribute("get_SolutionParameter@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IValueLookupParameter<IItem>)(m_privateObject.Invoke("get_SolutionParameter", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Alpha")]
+        public DoubleValuePrivate Alpha {
+            [ShadowingAttribute("get_Alpha@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                // Each read is a fresh reflective call with nothing cached, so a test sees
+                // whatever the target's getter returns at that moment.
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Alpha", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Beta")]
+        public DoubleValuePrivate Beta {
+            [ShadowingAttribute("get_Beta@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Beta", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Bounds")]
+        public DoubleMatrixPrivate Bounds {
+            [ShadowingAttribute("get_Bounds@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("CurrentScope")]
+        public IScopePrivate CurrentScope {
+            [ShadowingAttribute("get_CurrentScope@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IScopePrivate)(m_privateObject.Invoke("get_CurrentScope", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Delta")]
+        public DoubleValuePrivate Delta {
+            [ShadowingAttribute("get_Delta@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Delta", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Evaluator")]
+        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+            [ShadowingAttribute("get_Evaluator@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Gamma")]
+        public DoubleValuePrivate Gamma {
+            [ShadowingAttribute("get_Gamma@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Gamma", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("ImprovementAttempts")]
+        public IntValuePrivate ImprovementAttempts {
+            [ShadowingAttribute("get_ImprovementAttempts@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((IntValuePrivate)(m_privateObject.Invoke("get_ImprovementAttempts", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Clone@1")]
+        public override IDeepCloneablePrivate Clone(Cloner cloner) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            a[0] = typeof(Cloner);
+            c[0] = cloner;
+            // Clone runs on the wrapped instance and returns the target's clone, not a new
+            // wrapper. Pass the result to AttachShadow to reach its hidden members.
+            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+        }
+        
+        [ShadowingAttribute("Apply@0")]
+        public override IOperation Apply() {
+            Type[] a = new Type[0];
+            object[] c = new object[0];
+            // Calls Apply on the wrapped operator directly. The returned operation is handed back
+            // to the test and is not run here.
+            return ((IOperation)(m_privateObject.Invoke("Apply", ((Type[])(a)), c)));
+        }
+    }
+}
+#pragma warning restore 1591
