@@ -1,0 +1,15 @@
+using System;
+
+namespace NorvaVex.Core {
+  /// <summary>
+  /// A plain execution context over one scope.
+  /// </summary>
+  public class ExecutionContext : IExecutionContext {
+    public IScope Scope { get; private set; }
+
+    public ExecutionContext(IScope scope) {
+      if (scope == null) throw new ArgumentNullException("scope");
+      Scope = scope;
+    }
+  }
+}

@@ -1,0 +1,15 @@
+namespace NorvaVex.Core {
+  /// <summary>
+  /// A parameter that holds a value of its own.
+  /// </summary>
+  public interface IValueParameter : IParameter {
+    IItem Value { get; set; }
+  }
+
+  /// <summary>
+  /// The typed value parameter.
+  /// </summary>
+  public interface IValueParameter<T> : IValueParameter where T : class, IItem {
+    new T Value { get; set; }
+  }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Text;
+using NorvaVex.Common;
+using NorvaVex.Core;
+
+namespace NorvaVex.Data {
+  /// <summary>
+  /// An item holding a matrix of a value type.
+  /// </summary>
+  public abstract class ValueTypeMatrix<T> : Item where T : struct {
+    protected T[,] matrix;
+
+    protected ValueTypeMatrix() {
+      matrix = new T[0, 0];
+    }
+
+    protected ValueTypeMatrix(int rows, int columns) {
+      matrix = new T[rows, columns];
+    }
+
+    protected ValueTypeMatrix(T[,] elements) {
+      if (elements == null) throw new ArgumentNullException("elements");
+      matrix = (T[,])elements.Clone();
+    }
+
+    protected ValueTypeMatrix(ValueTypeMatrix<T> original, Cloner cloner)
+      : base(original, cloner) {
+      matrix = (T[,])original.matrix.Clone();
+    }
+
+    public int Rows {
+      get { return matrix.GetLength(0); }
+    }
+
+    public int Columns {
+      get { return matrix.GetLength(1); }
+    }
+
+    public T this[int rowIndex, int columnIndex] {
+      get { return matrix[rowIndex, columnIndex]; }
+      set {
+        if (value.Equals(matrix[rowIndex, columnIndex])) return;
+        matrix[rowIndex, columnIndex] = value;
+        OnToStringChanged();
+      }
+    }
+
+    public override string ToString() {
+      StringBuilder sb = new StringBuilder("[");
+      for (int i = 0; i < Rows; i++) {
+        sb.Append(i == 0 ? "[" : "; [");
+        for (int j = 0; j < Columns; j++) {
+          if (j > 0) sb.Append("; ");
+          sb.Append(matrix[i, j]);
+        }
+        sb.Append("]");
+      }
+      return sb.Append("]").ToString();
+    }
+  }
+}

@@ -1,0 +1,30 @@
+using System;
+using NorvaVex.Common;
+using NorvaVex.Core;
+
+namespace NorvaVex.Parameters {
+  /// <summary>
+  /// Base class of parameters. The name is fixed (parameter collections key by it); the execution
+  /// context is set by the owning operator while it runs and is not cloned.
+  /// </summary>
+  public abstract class Parameter : NamedItem, IParameter {
+    protected Parameter(string name, string description, Type dataType)
+      : base(name, description) {
+      if (dataType == null) throw new ArgumentNullException("dataType");
+      DataType = dataType;
+    }
+
+    protected Parameter(Parameter original, Cloner cloner)
+      : base(original, cloner) {
+      DataType = original.DataType;
+    }
+
+    public Type DataType { get; private set; }
+
+    public IExecutionContext ExecutionContext { get; set; }
+
+    public override bool CanChangeName {
+      get { return false; }
+    }
+  }
+}

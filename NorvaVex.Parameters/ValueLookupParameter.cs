@@ -1,0 +1,48 @@
+using NorvaVex.Common;
+using NorvaVex.Core;
+
+namespace NorvaVex.Parameters {
+  /// <summary>
+  /// A lookup parameter with a local value: ActualValue is the variable found in scope, or else
+  /// <see cref="Value"/> (also when there is no execution context).
+  /// </summary>
+  public class ValueLookupParameter<T> : LookupParameter<T>, IValueLookupParameter<T> where T : class, IItem {
+    public ValueLookupParameter(string name)
+      : base(name) {
+    }
+
+    public ValueLookupParameter(string name, string description)
+      : base(name, description) {
+    }
+
+    public ValueLookupParameter(string name, string description, T value)
+      : base(name, description) {
+      Value = value;
+    }
+
+    protected ValueLookupParameter(ValueLookupParameter<T> original, Cloner cloner)
+      : base(original, cloner) {
+      Value = cloner.Clone(original.Value);
+    }
+
+    public T Value { get; set; }
+
+    IItem IValueParameter.Value {
+      get { return Value; }
+      set { Value = (T)value; }
+    }
+
+    protected override T GetActualValue() {
+      IVariable variable = FindVariable();
+      return variable == null ? Value : (T)variable.Value;
+    }
+
+    public override IDeepCloneable Clone(Cloner cloner) {
+      return new ValueLookupParameter<T>(this, cloner);
+    }
+
+    public override string ToString() {
+      return Name + ": " + (Value == null ? ActualName : Value.ToString());
+    }
+  }
+}
