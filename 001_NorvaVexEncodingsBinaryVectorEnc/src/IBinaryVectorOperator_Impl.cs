@@ -387,5 +387,6 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       b[0] = values;
       m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, b);
     }
+    object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
   }
 }
