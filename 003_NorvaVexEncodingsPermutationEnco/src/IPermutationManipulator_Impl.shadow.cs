@@ -429,5 +429,6 @@ namespace NorvaVex.Encodings.PermutationEncoding
 			arguments[0] = values;
 			this.m_privateObject.Invoke("CollectParameterValues", argumentTypes, arguments);
 		}
+		object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
 	}
 }

@@ -439,5 +439,6 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // target.
             m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, (object[])b);
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
     }
 }
