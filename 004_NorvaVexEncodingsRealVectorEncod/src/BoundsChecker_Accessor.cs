@@ -52,11 +52,10 @@ public class BoundsChecker_Accessor : BaseShadow {
         }
     }
     /// <summary>
-    /// Declared override, so the base shadow supplies a virtual Clone of the same signature; calls
-    /// are still routed to the wrapped instance.
+    /// Calls are routed to the wrapped instance.
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
-    public override IDeepCloneable Clone(Cloner cloner) {
+    public virtual IDeepCloneable Clone(Cloner cloner) {
         Type[] argumentTypes = new Type[1];
         object[] arguments = new object[1];
         argumentTypes[0] = typeof(Cloner);
@@ -83,7 +82,7 @@ public class BoundsChecker_Accessor : BaseShadow {
     /// the two-argument static overload of the same name.
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Apply@0")]
-    public override IOperation Apply() {
+    public virtual IOperation Apply() {
         Type[] argumentTypes = new Type[0];
         object[] arguments = new object[0];
         return ((IOperation)(m_privateObject.Invoke("Apply", argumentTypes, arguments)));

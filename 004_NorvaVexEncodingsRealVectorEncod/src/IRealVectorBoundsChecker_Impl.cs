@@ -328,6 +328,7 @@ public class IRealVectorBoundsChecker_Impl : BaseShadow, IRealVectorBoundsChecke
         arguments[0] = cloner;
         return ((IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments)));
     }
+    object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
     public virtual IKeyedItemCollection<string, IParameter> Parameters {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
         get {

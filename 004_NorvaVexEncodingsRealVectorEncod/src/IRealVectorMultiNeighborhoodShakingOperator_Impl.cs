@@ -373,6 +373,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
                 return ((NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(m_privateObject.Invoke("get_Parameters", argumentTypes, argumentValues)));
 }
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         /// <summary>
         /// Fills the dictionary the caller supplies. The wrapped object decides how it treats

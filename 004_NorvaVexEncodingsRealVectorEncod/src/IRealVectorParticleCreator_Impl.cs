@@ -403,6 +403,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
             arguments[0] = cloner;
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         /// <summary>
         /// Keyed by parameter name, which is how the parameter properties above are looked up on

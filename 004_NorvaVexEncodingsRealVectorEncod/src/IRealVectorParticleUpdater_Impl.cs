@@ -451,6 +451,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
             paramValues[0] = cloner;
             return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [ShadowingAttribute("get_Parameters@0")]

@@ -326,6 +326,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             // AttachShadow to keep calling hidden members on it.
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", types, args)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
 
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [Shadowing("get_Parameters@0")]
@@ -678,6 +679,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             // AttachShadow to keep calling hidden members on it.
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", types, args)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
 
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [Shadowing("get_Parameters@0")]

@@ -56,7 +56,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// member, for example "Create@3" for three arguments.
         /// </summary>
         [ShadowingAttribute("CanChangeName")]
-        public override bool CanChangeName {
+        public virtual bool CanChangeName {
             [ShadowingAttribute("get_CanChangeName@0")]
             get {
                 // The empty type array selects the parameterless getter. Type arrays must match
@@ -110,14 +110,23 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         }
         
         /// <summary>
-        /// Sealed in this wrapper, so the derived accessor cannot redirect Apply. It always goes to
+        /// Not virtual in this wrapper, so the derived accessor cannot redirect Apply. It always goes to
         /// the instance method "Apply" of whatever object is wrapped.
         /// </summary>
         [ShadowingAttribute("Apply@0")]
-        public sealed override NorvaVex.Core.IOperation Apply() {
+        public NorvaVex.Core.IOperation Apply() {
             System.Type[] argumentTypes = new System.Type[0];
             object[] argumentValues = new object[0];
             return ((NorvaVex.Core.IOperation)(m_privateObject.Invoke("Apply", argumentTypes, argumentValues)));
+}
+        
+        [ShadowingAttribute("Clone@1")]
+        public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] argumentValues = new object[1];
+            argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
+            argumentValues[0] = cloner;
+            return ((NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, argumentValues)));
 }
         
         /// <summary>
