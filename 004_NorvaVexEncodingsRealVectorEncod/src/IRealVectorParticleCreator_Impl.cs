@@ -5,7 +5,6 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     using NorvaVex.Core;
     using NorvaVex.Data;
     using NorvaVex.Optimization;
-    using NorvaVex.Optimization.Operators;
     
     
     public class IRealVectorParticleCreator_Impl : Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow, IRealVectorParticleCreator_Accessor, NorvaVex.Optimization.IParticleCreator, NorvaVex.Optimization.ISolutionCreator, NorvaVex.Core.IOperator, NorvaVex.Core.IParameterizedNamedItem, NorvaVex.Core.INamedItem, NorvaVex.Core.IItem, NorvaVex.Common.IContent, NorvaVex.Common.IDeepCloneable, System.ICloneable, NorvaVex.Core.IParameterizedItem, IRealVectorOperator_Accessor {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NorvaVex.Optimization.Operators;
 using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Encodings.RealVectorEncoding

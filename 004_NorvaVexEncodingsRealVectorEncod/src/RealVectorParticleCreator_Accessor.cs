@@ -3,7 +3,6 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     using NorvaVex.Core;
     using NorvaVex.Data;
     using NorvaVex.Optimization;
-    using NorvaVex.Optimization.Operators;
     
     
     /// <summary>
