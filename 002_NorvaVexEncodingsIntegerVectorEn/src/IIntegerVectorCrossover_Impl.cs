@@ -408,6 +408,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             args[0] = cloner;
             return (NorvaVex.Common.IDeepCloneable)m_privateObject.Invoke("Clone", parameterTypes, args);
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         public virtual NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter> Parameters
         {
             [Shadowing("get_Parameters@0")]

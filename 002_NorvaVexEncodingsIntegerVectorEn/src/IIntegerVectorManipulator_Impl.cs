@@ -347,6 +347,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             paramValues[0] = ((object)(cloner));
             return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [ShadowingAttribute(@"get_Parameters@0")]

@@ -319,6 +319,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
       paramValues[0] = cloner;
       return (NorvaVex.Common.IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
     }
+    object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
     #endregion
 
     #region Properties

@@ -370,6 +370,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             paramValues[0] = ((Cloner)(cloner));
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         /// <summary>
         /// The collection returned is the live one owned by the hidden operator. Changes made

@@ -350,6 +350,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             paramValues[0] = ((Cloner)(cloner));
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
         }
+        object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
         /// <summary>
         /// This is the operator's own live collection, not a snapshot. Edits through it change the

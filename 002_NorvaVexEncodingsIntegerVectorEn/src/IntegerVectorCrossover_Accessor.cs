@@ -44,11 +44,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         }
 
         /// <summary>
-        /// This overrides the base accessor, yet it still calls the crossover's getter by the same
+        /// A derived accessor may override this, yet it still calls the crossover's getter by the same
         /// name through reflection.
         /// </summary>
         [Shadowing("CanChangeName")]
-        public override bool CanChangeName
+        public virtual bool CanChangeName
         {
             [Shadowing("get_CanChangeName@0")]
             get
@@ -96,7 +96,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// parameters must already be resolvable in an execution context, or the lookup fails.
         /// </summary>
         [Shadowing("Apply@0")]
-        public sealed override NorvaVex.Core.IOperation Apply()
+        public NorvaVex.Core.IOperation Apply()
         {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];

@@ -44,7 +44,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         }
         
         [ShadowingAttribute(@"CanChangeName")]
-        public override bool CanChangeName {
+        public virtual bool CanChangeName {
             [ShadowingAttribute(@"get_CanChangeName@0")]
             get {
                 System.Type[] paramTypes = new Type[0];
@@ -74,11 +74,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         }
         
         /// <summary>
-        /// Sealed so derived accessors cannot redirect Apply; the call always goes to the wrapped
+        /// Not virtual, so derived accessors cannot redirect Apply; the call always goes to the wrapped
         /// object's Apply.
         /// </summary>
         [ShadowingAttribute(@"Apply@0")]
-        public sealed override NorvaVex.Core.IOperation Apply() {
+        public NorvaVex.Core.IOperation Apply() {
             System.Type[] paramTypes = new Type[0];
             object[] paramValues = new object[0];
             return ((NorvaVex.Core.IOperation)(this.m_privateObject.Invoke("Apply", paramTypes, paramValues)));

@@ -37,7 +37,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     }
 
     [ShadowingAttribute("Clone@1")]
-    public override NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
+    public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
       global::System.Type[] argumentTypes = new global::System.Type[1];
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(NorvaVex.Common.Cloner);

@@ -78,7 +78,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// default.
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Clone@1")]
-        public override NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
+        public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
             System.Type[] paramTypes = new System.Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Common.Cloner);

@@ -46,7 +46,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Clone@1")]
-        public override NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
+        public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
             // The parameter type array lets reflection pick the exact overload; its order must
             // match the order of paramValues.
             System.Type[] paramTypes = new System.Type[1];
