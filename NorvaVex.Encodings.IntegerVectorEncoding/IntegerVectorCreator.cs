@@ -42,7 +42,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     /// <summary>
     /// The hook after loading a stored creator: adds the Bounds parameter, which older creators
-    /// lack. It does nothing to a creator that has it.
+    /// lack (the constructor adds it through this hook too). It does nothing to a creator that
+    /// has it.
     /// </summary>
     protected void AfterDeserialization() {
       if (!Parameters.ContainsKey("Bounds"))
