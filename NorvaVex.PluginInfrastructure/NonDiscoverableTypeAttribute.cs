@@ -1,0 +1,11 @@
+using System;
+
+namespace NorvaVex.PluginInfrastructure {
+  /// <summary>
+  /// Hides a type from the type discovery (GetTypes, GetInstances) of the application managers.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = false)]
+  public sealed class NonDiscoverableTypeAttribute : Attribute {
+    public NonDiscoverableTypeAttribute() { }
+  }
+}
