@@ -424,6 +424,7 @@ namespace NorvaVex.Problems.TestFunctions
             // AttachShadow to use the clone through this class.
             return ((global::NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", param, args)));
         }
+        object global::System.ICloneable.Clone() { return ((global::System.ICloneable)Target).Clone(); }
         public virtual global::NorvaVex.Core.IKeyedItemCollection<string, global::NorvaVex.Core.IParameter> Parameters
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]

@@ -371,6 +371,7 @@ namespace NorvaVex.Problems.TestFunctions {
             // AttachShadow to reach its internal members.
             return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((System.Type[])(a)), c)));
         }
+        object System.ICloneable.Clone() { return ((System.ICloneable)Target).Clone(); }
 
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]

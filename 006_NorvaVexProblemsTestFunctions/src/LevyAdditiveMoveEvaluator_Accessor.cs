@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NorvaVex.Analysis;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;

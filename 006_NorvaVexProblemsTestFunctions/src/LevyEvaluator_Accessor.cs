@@ -1,7 +1,6 @@
 namespace NorvaVex.Problems.TestFunctions
 {
     using System;
-    using NorvaVex.Analysis;
     using NorvaVex.Common;
     using NorvaVex.Core;
     using NorvaVex.Data;

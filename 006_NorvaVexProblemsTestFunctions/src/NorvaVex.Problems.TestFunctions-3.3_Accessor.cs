@@ -2,7 +2,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using System;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Optimization;
-    using NorvaVex.Analysis;
     using System.Threading;
     using NorvaVex.Encodings.RealVectorEncoding;
     using NorvaVex.Problems.Instances;
@@ -78,7 +77,7 @@ namespace NorvaVex.Problems.TestFunctions {
         /// members.
         /// </summary>
         [ShadowingAttribute("Clone@1")]
-        public override IDeepCloneable Clone(Cloner cloner) {
+        public virtual IDeepCloneable Clone(Cloner cloner) {
             Type[] a = new Type[1];
             object[] c = new object[1];
             a[0] = typeof(Cloner);
@@ -108,7 +107,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Relink@2")]
-        public override ItemArray<IItem> Relink(ItemArray<IItem> parents, PercentValue n) {
+        public virtual ItemArray<IItem> Relink(ItemArray<IItem> parents, PercentValue n) {
             Type[] a = new Type[2];
             object[] c = new object[2];
             a[0] = typeof(ItemArray<IItem>);
@@ -500,6 +499,7 @@ namespace NorvaVex.Problems.TestFunctions {
             c[0] = cloner;
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
         }
+        object ICloneable.Clone() { return ((ICloneable)Target).Clone(); }
         
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [ShadowingAttribute("get_Parameters@0")]

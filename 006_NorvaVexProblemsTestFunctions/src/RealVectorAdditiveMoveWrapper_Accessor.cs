@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NorvaVex.Analysis;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -56,7 +55,7 @@ namespace NorvaVex.Problems.TestFunctions
 
 
         [Shadowing("Clone@1")]
-        public override IDeepCloneable Clone(Cloner cloner)
+        public virtual IDeepCloneable Clone(Cloner cloner)
         {
             Type[] a = new Type[1];
             object[] c = new object[1];
@@ -111,7 +110,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
 
         [Shadowing("Item")]
-        public override double this[int index]
+        public virtual double this[int index]
         {
             [Shadowing("get_Item@1")]
             get
@@ -139,7 +138,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
         
         [Shadowing("Length")]
-        public override int Length
+        public virtual int Length
         {
             [Shadowing("get_Length@0")]
             get

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NorvaVex.Analysis;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -56,7 +55,7 @@ namespace NorvaVex.Problems.TestFunctions
 
 
         [Shadowing("Clone@1")]
-        public override IDeepCloneable Clone(Cloner cloner)
+        public virtual IDeepCloneable Clone(Cloner cloner)
         {
             Type[] a = new Type[1];
             object[] c = new object[1];
@@ -67,7 +66,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
         
         [Shadowing("Apply@0")]
-        public override IOperation Apply()
+        public virtual IOperation Apply()
         {
             Type[] a = new Type[0];
             object[] c = new object[0];
@@ -77,7 +76,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
 
         [Shadowing("CanChangeName")]
-        public override bool CanChangeName
+        public virtual bool CanChangeName
         {
             [Shadowing("get_CanChangeName@0")]
             get

@@ -45,7 +45,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Name")]
-        public override StringPrivate Name {
+        public virtual StringPrivate Name {
             [ShadowingAttribute("get_Name@0")]
             get {
                 Type[] a = new Type[0];
@@ -55,7 +55,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Description")]
-        public override StringPrivate Description {
+        public virtual StringPrivate Description {
             [ShadowingAttribute("get_Description@0")]
             get {
                 Type[] a = new Type[0];
@@ -65,7 +65,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("WebLink")]
-        public override Uri WebLink {
+        public virtual Uri WebLink {
             [ShadowingAttribute("get_WebLink@0")]
             get {
                 Type[] a = new Type[0];
@@ -76,7 +76,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("ReferencePublication")]
-        public override StringPrivate ReferencePublication {
+        public virtual StringPrivate ReferencePublication {
             [ShadowingAttribute("get_ReferencePublication@0")]
             get {
                 Type[] a = new Type[0];
@@ -86,7 +86,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("GetDataDescriptors@0")]
-        public override IEnumerable<IDataDescriptor> GetDataDescriptors() {
+        public virtual IEnumerable<IDataDescriptor> GetDataDescriptors() {
             Type[] a = new Type[0];
             object[] c = new object[0];
             // Each call asks the wrapped provider again. The result is cast to
@@ -96,7 +96,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("LoadData@1")]
-        public override SOTFData LoadData(IDataDescriptor id) {
+        public virtual SOTFData LoadData(IDataDescriptor id) {
             Type[] a = new Type[1];
             object[] c = new object[1];
             // The overload is looked up by the interface type, so any IDataDescriptor, including

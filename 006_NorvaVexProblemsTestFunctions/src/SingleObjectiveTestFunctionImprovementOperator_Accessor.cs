@@ -238,7 +238,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Clone@1")]
-        public override IDeepCloneablePrivate Clone(Cloner cloner) {
+        public virtual IDeepCloneablePrivate Clone(Cloner cloner) {
             Type[] a = new Type[1];
             object[] c = new object[1];
             a[0] = typeof(Cloner);
@@ -249,7 +249,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Apply@0")]
-        public override IOperation Apply() {
+        public virtual IOperation Apply() {
             Type[] a = new Type[0];
             object[] c = new object[0];
             // Calls Apply on the wrapped operator directly. The returned operation is handed back

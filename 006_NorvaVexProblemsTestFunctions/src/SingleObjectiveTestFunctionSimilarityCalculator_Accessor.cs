@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NorvaVex.Analysis;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -82,7 +81,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
 
         [Shadowing("Clone@1")]
-        public override IDeepCloneable Clone(Cloner cloner)
+        public virtual IDeepCloneable Clone(Cloner cloner)
         {
             Type[] a = new Type[1];
             object[] c = new object[1];
@@ -111,7 +110,7 @@ namespace NorvaVex.Problems.TestFunctions
         }
         
         [Shadowing("CalculateSolutionSimilarity@2")]
-        public override double CalculateSolutionSimilarity(IScope leftSolution, IScope rightSolution)
+        public virtual double CalculateSolutionSimilarity(IScope leftSolution, IScope rightSolution)
         {
             Type[] a = new Type[2];
             object[] c = new object[2];

@@ -1,0 +1,67 @@
+#pragma warning disable 1591
+
+namespace NorvaVex.Problems.TestFunctions {
+    using System;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using NorvaVex.Common;
+    using NorvaVex.Encodings.RealVectorEncoding;
+    
+    
+    [ShadowingAttribute("NorvaVex.Problems.TestFunctions.AdditiveMoveEvaluator")]
+    public class AdditiveMoveEvaluator_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType;
+        
+        static AdditiveMoveEvaluator_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyT" +
+                    "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.AdditiveMoveEvaluator");
+        }
+        
+        public AdditiveMoveEvaluator_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        public static AdditiveMoveEvaluator_Accessor AttachShadow(object a) {
+            return new AdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [ShadowingAttribute("EvaluatorType")]
+        public virtual Type EvaluatorType {
+            [ShadowingAttribute("get_EvaluatorType@0")]
+            get {
+                Type[] a = new Type[0];
+                object[] c = new object[0];
+                return ((Type)(m_privateObject.Invoke("get_EvaluatorType", ((Type[])(a)), c)));
+            }
+        }
+        
+        [ShadowingAttribute("Clone@1")]
+        public virtual IDeepCloneable Clone(Cloner cloner) {
+            Type[] a = new Type[1];
+            object[] c = new object[1];
+            a[0] = typeof(Cloner);
+            c[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+        }
+        
+        [ShadowingAttribute("Evaluate@3")]
+        public virtual double Evaluate(double quality, RealVector point, AdditiveMove move) {
+            Type[] a = new Type[3];
+            object[] c = new object[3];
+            a[0] = typeof(double);
+            a[1] = typeof(RealVector);
+            a[2] = typeof(AdditiveMove);
+            c[0] = quality;
+            c[1] = point;
+            c[2] = move;
+            return ((double)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+        }
+    }
+}
+#pragma warning restore 1591
