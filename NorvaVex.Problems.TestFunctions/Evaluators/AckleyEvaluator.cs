@@ -5,7 +5,8 @@ using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
-  /// The Ackley function: -20 exp(-0.2 sqrt(mean of x^2)) - exp(mean of cos(2 pi x)) + 20 + e; minimum 0 at the origin.
+  /// The Ackley function: -20 exp(-0.2 sqrt(mean of x^2)) - exp(mean of cos(2 pi x)) + 20 + e;
+  /// minimum 0 at the origin.
   /// </summary>
   public class AckleyEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
     public override string FunctionName {

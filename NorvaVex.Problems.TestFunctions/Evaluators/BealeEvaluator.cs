@@ -5,7 +5,8 @@ using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
-  /// The Beale function of two variables: (1.5 - x + xy)^2 + (2.25 - x + xy^2)^2 + (2.625 - x + xy^3)^2; minimum 0 at (3, 0.5).
+  /// The Beale function of two variables: (1.5 - x + xy)^2 + (2.25 - x + xy^2)^2 + (2.625 - x +
+  /// xy^3)^2; minimum 0 at (3, 0.5).
   /// </summary>
   public class BealeEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
     public override string FunctionName {

@@ -5,7 +5,8 @@ using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
-  /// The Griewank function: 1 + (sum of x^2) / 4000 - the product of cos(xi / sqrt(i)); minimum 0 at the origin. The evaluator keeps its table of square roots while the dimension stays.
+  /// The Griewank function: 1 + (sum of x^2) / 4000 - the product of cos(xi / sqrt(i)); minimum 0
+  /// at the origin. The evaluator keeps its table of square roots while the dimension stays.
   /// </summary>
   public class GriewankEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
     private double[] sqrts;

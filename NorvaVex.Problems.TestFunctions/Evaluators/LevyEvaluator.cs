@@ -5,7 +5,8 @@ using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
-  /// The Levy function: with w = 1 + (x - 1) / 4, sin^2(pi w1) + the sum of (wi - 1)^2 (1 + 10 sin^2(pi wi + 1)) for i &lt; n + (wn - 1)^2 (1 + sin^2(2 pi wn)); minimum 0 at (1, ..., 1).
+  /// The Levy function: with w = 1 + (x - 1) / 4, sin^2(pi w1) + the sum of (wi - 1)^2 (1 + 10
+  /// sin^2(pi wi + 1)) for i &lt; n + (wn - 1)^2 (1 + sin^2(2 pi wn)); minimum 0 at (1, ..., 1).
   /// </summary>
   public class LevyEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
     public override string FunctionName {

@@ -6,7 +6,8 @@ using NorvaVex.Parameters;
 
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
-  /// Gives every point a random quality in [0, 1), from the random number generator in scope or, without one, from a fresh one. No optimum is known.
+  /// Gives every point a random quality in [0, 1), from the random number generator in scope or,
+  /// without one, from a fresh one. No optimum is known.
   /// </summary>
   public class RandomEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
     public override string FunctionName {
