@@ -93,21 +93,17 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     }
 
     internal void Enable() {
-      if (pluginState != PluginState.Undefined)
-        throw new InvalidOperationException("Cannot enable a plugin in state " + pluginState);
-      pluginState = PluginState.Enabled;
+      if (pluginState == PluginState.Undefined) pluginState = PluginState.Enabled;
     }
 
     internal void Load() {
-      if (!(pluginState == PluginState.Enabled || pluginState == PluginState.Loaded))
+      if (pluginState == PluginState.Disabled)
         throw new InvalidOperationException("Cannot load a plugin in state " + pluginState);
       pluginState = PluginState.Loaded;
     }
 
     internal void Unload() {
-      if (!(pluginState == PluginState.Loaded || pluginState == PluginState.Enabled))
-        throw new InvalidOperationException("Cannot unload a plugin in state " + pluginState);
-      pluginState = PluginState.Enabled;
+      if (pluginState == PluginState.Loaded) pluginState = PluginState.Enabled;
     }
 
     internal void AddFiles(IEnumerable<PluginFile> fileNames) {
