@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using PrivateObject = Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject;
@@ -6,6 +7,8 @@ using NorvaVex.Core;
 using NorvaVex.Data;
 using NorvaVex.Encodings.RealVectorEncoding;
 using NorvaVex.Optimization;
+using NorvaVex.PluginInfrastructure;
+using NorvaVex.PluginInfrastructure.Manager;
 using NorvaVex.Problems.TestFunctions;
 using Xunit;
 
@@ -257,6 +260,17 @@ namespace NorvaVex.Tests {
       Assert.Equal(1, executed);
       IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl analyzerItem = new IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl(new PrivateObject(analyzer));
       Assert.IsType<BestSingleObjectiveTestFunctionSolutionAnalyzer>(((ICloneable)analyzerItem).Clone());
+    }
+
+    [Fact]
+    public void ThePluginIsDiscoveredAndLoaded() {
+      PluginManager manager = new PluginManager(Path.GetDirectoryName(new Uri(typeof(GriewankEvaluator).Assembly.CodeBase).LocalPath));
+      manager.DiscoverAndCheckPlugins();
+      PluginDescription plugin = manager.Plugins.Single(p => p.Name == "NorvaVex.Problems.TestFunctions");
+      Assert.True(plugin.PluginState == PluginState.Loaded, plugin.LoadingErrorInformation);
+      Assert.Equal("NorvaVex.Problems.TestFunctions-3.3.dll", Path.GetFileName(plugin.AssemblyLocations.Single()));
+      Assert.Equal("NorvaVex.PluginInfrastructure", plugin.Dependencies.Single().Name);
+      Assert.Equal(plugin.Name, ((IPlugin)NorvaVexProblemsTestFunctionsPlugin_Accessor.AttachShadow(new NorvaVexProblemsTestFunctionsPlugin()).Target).Name);
     }
   }
 }
