@@ -60,6 +60,8 @@ namespace NorvaVex.PluginInfrastructure {
 
     [Shadowing("Value")]
     public T Value {
+      [Shadowing("get_Value@0")]
+      get { return (T)m_privateObject.Invoke("get_Value", new Type[0], new object[0]); }
       [Shadowing("set_Value@1")]
       set {
         object target = value;
@@ -71,6 +73,8 @@ namespace NorvaVex.PluginInfrastructure {
         m_privateObject.Invoke("set_Value", parameterTypes, new object[] { target });
       }
     }
+
+    object ICommandLineArgument_Accessor.Value { get { return Value; } }
 
   }
 }

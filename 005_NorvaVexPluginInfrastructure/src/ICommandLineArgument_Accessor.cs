@@ -49,7 +49,7 @@ namespace NorvaVex.PluginInfrastructure
         /// </summary>
         /// <value>The Value.</value>
         [ShadowingAttribute("Value")]
-        T Value {
+        new T Value {
         // This T-typed Value hides the object-typed Value of ICommandLineArgument_Accessor. Which
         // one a call reaches depends on the static type of the reference. Both map to the same
         // getter name, get_Value@0.

@@ -232,7 +232,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                 attachArguments[0] = result;
                 result = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
             }
-            return ((System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>)(((System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>)(result))));
+            return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>)(result), PluginValidator_Accessor.PluginDependency.AttachShadow));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPluginContactMetaData@3")]
@@ -527,24 +527,23 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                     attachArguments[0] = fieldValue;
                     fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
                 }
-                return ((System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>>)(((System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>>)(fieldValue))));
+                System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>> wrapped = new System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>>();
+                foreach (System.Collections.Generic.KeyValuePair<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>> entry in (System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>>)(fieldValue))
+                    wrapped[entry.Key] = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entry.Value, PluginValidator_Accessor.PluginDependency.AttachShadow));
+                return wrapped;
             }
-            // Storing a shadow in the private field would leave a wrapper where the validator
-            // expects its own type, so a BaseShadow value is unwrapped to its Target first. A null
+            // Storing shadows in the private field would leave wrappers where the validator
+            // expects its own type, so each dependency is unwrapped to its Target first. A null
             // value is stored as null.
             set {
                 PrivateObject privateObject = m_privateObject;
                 string fieldName = "pluginDependencies";
                 object fieldValue = value;
                 if ((value != null)) {
-                    object candidate = fieldValue;
-                    BaseShadow shadow = (candidate as BaseShadow);
-                    if ((candidate is BaseShadow)) {
-                        fieldValue = shadow.Target;
-                    }
-                    else {
-                        fieldValue = candidate;
-                    }
+                    System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>> raw = new System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>>();
+                    foreach (System.Collections.Generic.KeyValuePair<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>> entry in value)
+                        raw[entry.Key] = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entry.Value, d => (PluginValidator.PluginDependency)d.Target));
+                    fieldValue = raw;
                 }
                 privateObject.SetField(fieldName, fieldValue);
             }

@@ -271,7 +271,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
     /// This parameter is of type "Boolean" in the mscorlib, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089 assembly.
     /// </param>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@1")]
-    public override void Dispose(bool disposing) {
+    public void Dispose(bool disposing) {
       global::System.Type[] paramTypes = new global::System.Type[1];
       object[] paramValues = new object[1];
       // typeof(bool) selects the Dispose(bool) overload, whereas an empty type array would target

@@ -451,7 +451,7 @@ namespace NorvaVex.PluginInfrastructure.Starter
         ///Shadows SetVisibleCore
         ///</summary>
         [ShadowingAttribute("SetVisibleCore@1")]
-        public override void SetVisibleCore(bool value)
+        public void SetVisibleCore(bool value)
         {
             // The "@1" in the shadowing name matches the one parameter. The type array picks the
             // SetVisibleCore overload that takes a bool.
@@ -706,7 +706,7 @@ namespace NorvaVex.PluginInfrastructure.Starter
         ///Shadows Dispose
         ///</summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public void Dispose(bool disposing)
         {
             Type[] a = new Type[1];
             object[] args = new object[1];
