@@ -46,7 +46,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         /// certificate, such as throwing, reaches the test through this call.
         /// </summary>
         [ShadowingAttribute("Validate@1")]
-        public override void Validate(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate)
+        public void Validate(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate)
         {
             Type[] a = new Type[1];
             object[] b = new object[1];
