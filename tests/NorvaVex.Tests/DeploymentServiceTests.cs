@@ -5,9 +5,11 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
+using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NorvaVex.PluginInfrastructure;
 using NorvaVex.PluginInfrastructure.Advanced.DeploymentService;
+using NorvaVex.PluginInfrastructure.Starter;
 using Xunit;
 using Assert = Xunit.Assert;
 
@@ -145,6 +147,39 @@ namespace NorvaVex.Tests {
         }
       } finally {
         AdminServiceClientFactory_Accessor.serverCrtData = embedded;
+      }
+    }
+
+    [Fact]
+    public void StarterShowsTheUpdatesItemOnlyWhenTheServerHasANewerPlugin() {
+      string standIn = DeploymentSettings.UpdateLocation;
+      using (StarterForm form = new StarterForm()) {
+        StarterForm_Accessor starter = StarterForm_Accessor.AttachShadow(form);
+        starter.pluginManager.DiscoverAndCheckPlugins();
+        IPluginDescription installed = starter.pluginManager.Plugins.First();
+        IntPtr handle = form.Handle; // the check reports through the window's messages
+
+        DeploymentSettings.UpdateLocation = FreeLoopbackLocation(); // nobody listens there
+        starter.CheckUpdatesAvailableAsync();
+        PumpMessages(TimeSpan.FromSeconds(2), () => false);
+        Assert.False(starter.updatesAvailable);
+
+        DeploymentSettings.UpdateLocation = standIn;
+        using (AdminServiceClient admin = AdminServiceClientFactory_Accessor.CreateClient()) {
+          Version newer = new Version(installed.Version.Major, installed.Version.Minor + 1);
+          admin.DeployPlugin(Plugin(installed.Name, newer.ToString()), new byte[0]);
+        }
+        starter.CheckUpdatesAvailableAsync();
+        PumpMessages(TimeSpan.FromSeconds(20), () => starter.updatesAvailable);
+        Assert.Contains(starter.applicationsListView.Items.Cast<ListViewItem>(), i => i.Text == StarterForm_Accessor.updatePluginsItemName);
+      }
+    }
+
+    private static void PumpMessages(TimeSpan timeout, Func<bool> done) {
+      DateTime end = DateTime.Now + timeout;
+      while (!done() && DateTime.Now < end) {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(20);
       }
     }
   }
