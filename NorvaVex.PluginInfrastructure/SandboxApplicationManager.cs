@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using NorvaVex.PluginInfrastructure.Manager;
@@ -61,7 +60,7 @@ namespace NorvaVex.PluginInfrastructure {
     protected void LoadPlugins(IEnumerable<PluginDescription> plugins) {
       foreach (PluginDescription desc in PluginDescriptionIterator.IterateDependenciesBottomUp(plugins)) {
         foreach (string fileName in desc.AssemblyLocations) {
-          Assembly asm = Assembly.LoadFrom(fileName);
+          Assembly asm = AssemblyFiles.Load(fileName);
           RegisterLoadedAssembly(asm);
           foreach (Type pluginType in asm.GetTypes().Where(t => typeof(IPlugin).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface)) {
             IPlugin plugin = (IPlugin)Activator.CreateInstance(pluginType);
@@ -130,7 +129,7 @@ namespace NorvaVex.PluginInfrastructure {
     /// <summary>The discoverable types of the plugin's assemblies that are assignable to type.</summary>
     internal static IEnumerable<Type> GetTypes(Type type, IPluginDescription pluginDescription, bool onlyInstantiable, bool includeGenericTypeDefinitions) {
       IEnumerable<string> locations = pluginDescription.Files.Where(f => f.Type == PluginFileType.Assembly).Select(f => f.Name);
-      return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && locations.Any(l => SamePath(l, a.Location)))
+      return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && locations.Any(l => AssemblyFiles.SamePath(l, a.FilePath())))
         .SelectMany(a => GetTypes(type, a, onlyInstantiable, includeGenericTypeDefinitions)).ToList();
     }
 
@@ -177,13 +176,9 @@ namespace NorvaVex.PluginInfrastructure {
       return (result ?? Enumerable.Empty<Type>()).ToList();
     }
 
-    private static bool SamePath(string a, string b) {
-      return string.Equals(Path.GetFullPath(a), Path.GetFullPath(b), StringComparison.OrdinalIgnoreCase);
-    }
-
     /// <summary>The plugin that declares the type (whose assembly file is the type's), or null.</summary>
     public IPluginDescription GetDeclaringPlugin(Type type) {
-      return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => SamePath(l, type.Assembly.Location)));
+      return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => AssemblyFiles.SamePath(l, type.Assembly.FilePath())));
     }
     #endregion
 

@@ -63,7 +63,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
         SandboxApplicationManager applicationManager = (SandboxApplicationManager)applicationDomain.GetData(SandboxManager.ApplicationManagerKey);
         applicationManager.PluginLoaded += applicationManager_PluginLoaded;
         applicationManager.PluginUnloaded += applicationManager_PluginUnloaded;
-        applicationManager.PrepareApplicationDomain(applications, plugins.Where(p => p.PluginState == PluginState.Loaded));
+        applicationManager.PrepareApplicationDomain(applications, plugins.Where(p => p.PluginState == PluginState.Loaded).ToList());
         applicationManager.Run(appInfo, args);
       } finally {
         if (applicationDomain != null) AppDomain.Unload(applicationDomain);

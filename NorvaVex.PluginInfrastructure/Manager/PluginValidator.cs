@@ -207,7 +207,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       foreach (PluginDescription desc in pluginDescriptions.Where(p => p.PluginState != PluginState.Disabled)) {
         try {
           foreach (string fileName in desc.AssemblyLocations) {
-            Assembly asm = reflectionOnlyAssemblies.Values.FirstOrDefault(a => SamePath(a.Location, fileName))
+            Assembly asm = reflectionOnlyAssemblies.Values.FirstOrDefault(a => AssemblyFiles.SamePath(a.FilePath(), fileName))
               ?? Assembly.ReflectionOnlyLoadFrom(fileName);
             asm.GetTypes();
             foreach (AssemblyName reference in asm.GetReferencedAssemblies())
@@ -293,7 +293,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
           continue;
         }
         try {
-          foreach (string fileName in desc.AssemblyLocations) Assembly.LoadFrom(fileName).GetTypes();
+          foreach (string fileName in desc.AssemblyLocations) AssemblyFiles.Load(fileName).GetTypes();
         } catch (Exception e) {
           desc.Disable("Disabled: plugin could not be loaded: " + e.Message);
         }
@@ -305,7 +305,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     /// <summary>Loads the assemblies of the enabled plugins, dependencies first, and marks the plugins loaded.</summary>
     private void LoadPlugins(IEnumerable<PluginDescription> pluginDescriptions) {
       foreach (PluginDescription desc in PluginDescriptionIterator.IterateDependenciesBottomUp(pluginDescriptions.Where(p => p.PluginState == PluginState.Enabled))) {
-        foreach (string fileName in desc.AssemblyLocations) RegisterLoadedAssembly(Assembly.LoadFrom(fileName));
+        foreach (string fileName in desc.AssemblyLocations) RegisterLoadedAssembly(AssemblyFiles.Load(fileName));
         desc.Load();
         OnPluginLoaded(new PluginInfrastructureEventArgs(desc));
       }
@@ -337,18 +337,14 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       return (from desc in pluginDescriptions
               where desc.PluginState == PluginState.Loaded
               from fileName in desc.AssemblyLocations
-              from t in Assembly.LoadFrom(fileName).GetTypes()
+              from t in AssemblyFiles.Load(fileName).GetTypes()
               where typeof(IApplication).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface && !t.IsNonDiscoverableType()
               select (IApplication)Activator.CreateInstance(t)).ToList();
     }
 
     /// <summary>The plugin one of whose assembly files declares the type, or null.</summary>
     private static PluginDescription GetDeclaringPlugin(Type appType, IEnumerable<PluginDescription> plugins) {
-      return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => SamePath(l, appType.Assembly.Location)));
-    }
-
-    private static bool SamePath(string a, string b) {
-      return string.Equals(Path.GetFullPath(a), Path.GetFullPath(b), StringComparison.OrdinalIgnoreCase);
+      return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => AssemblyFiles.SamePath(l, appType.Assembly.FilePath())));
     }
 
     private void OnPluginLoaded(PluginInfrastructureEventArgs e) {

@@ -37,7 +37,9 @@ namespace NorvaVex.PluginInfrastructure.Sandboxing {
 
     private static AppDomain InitSandbox(AppDomain sandbox) {
       Type managerType = typeof(SandboxApplicationManager);
-      object manager = sandbox.CreateInstanceAndUnwrap(managerType.Assembly.FullName, managerType.FullName);
+      // from this AppDomain's file of the plugin infrastructure (a shadow copy in test runners),
+      // so that the plugins loaded in the sandbox bind to the same copy
+      object manager = sandbox.CreateInstanceFromAndUnwrap(managerType.Assembly.Location, managerType.FullName);
       sandbox.SetData(ApplicationManagerKey, manager);
       return sandbox;
     }

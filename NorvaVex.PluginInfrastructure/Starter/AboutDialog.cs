@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,7 +17,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       versionTextBox.Text = GetVersion();
       copyrightTextBox.Text = GetCopyright(assembly);
       licenseTextBox.Text = "This build carries no licence text.";
-      string folder = Path.GetDirectoryName(assembly.Location);
+      string folder = AppDomain.CurrentDomain.BaseDirectory;
       webLinkLabel.Text = folder;
       webLinkLabel.Links.Add(0, folder.Length, new Uri(folder).AbsoluteUri);
       mailLinkLabel.Text = string.Empty;

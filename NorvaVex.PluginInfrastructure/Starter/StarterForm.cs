@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,7 +27,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
     public StarterForm() {
       InitializeComponent();
       Text = "NorvaVex " + GetType().Assembly.GetName().Version.ToString(2);
-      pluginManager = new PluginManager(Path.GetDirectoryName(GetType().Assembly.Location));
+      pluginManager = new PluginManager(AppDomain.CurrentDomain.BaseDirectory);
       splashScreen = new SplashScreen(pluginManager);
       splashScreen.VisibleChanged += splashScreen_VisibleChanged;
     }
