@@ -165,7 +165,9 @@ namespace NorvaVex.Tests {
       IApplicationManager_Accessor manager = DefaultApplicationManager_Accessor.AttachShadow(new DefaultApplicationManager());
       Assert.Equal(new[] { typeof(BothService) }, manager.GetTypes(new[] { typeof(ITestService), typeof(IOtherService) }, true, false, true));
       Assert.Equal(3, manager.GetTypes(new[] { typeof(ITestService), typeof(IOtherService) }, true, false, false).Count());
-      Assert.IsType<TestService>(IApplicationManager_Impl.AttachShadow(new SandboxApplicationManager()).GetInstances<ITestService>().OfType<TestService>().Single());
+      Assert.Equal(2, IApplicationManager_Impl.AttachShadow(new SandboxApplicationManager()).GetInstances<ITestService>().Count());
+      Assert.Equal(2, ((IApplicationManager_Accessor)SandboxApplicationManager_Accessor.AttachShadow(new SandboxApplicationManager())).GetInstances<ITestService>().Count());
+      Assert.Single(SandboxApplicationManager_Accessor.GetInstances<IOtherService>(typeof(OtherService).Assembly).OfType<OtherService>());
 
       // the types of one plugin, and the plugin that declares a type
       PluginDescription testPlugin = Plugin("NorvaVex.TestPlugin");
