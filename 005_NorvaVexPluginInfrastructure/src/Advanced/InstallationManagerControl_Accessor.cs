@@ -63,7 +63,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
         }
 
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing) {
+        public virtual void Dispose(bool disposing) {
             Type[] types = new Type[1];
             object[] args = new object[1];
             // The bool type selects the Dispose(bool) overload rather than the parameterless

@@ -284,7 +284,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// CancelEventArgs object is passed, so a test can read e.Cancel afterwards.
         /// </summary>
         [ShadowingAttribute("OnClosing@1")]
-        public override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        public virtual void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             Type[] t0 = new Type[1];
             object[] o0 = new object[1];
@@ -374,7 +374,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// by it.
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public virtual void Dispose(bool disposing)
         {
             Type[] t0 = new Type[1];
             object[] o0 = new object[1];

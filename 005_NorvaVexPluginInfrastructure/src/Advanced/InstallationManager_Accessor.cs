@@ -80,7 +80,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         #endregion
 
         [ShadowingAttribute("add_PreUpdatePlugin@1")]
-        public void add_PreUpdatePlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void add_PreUpdatePlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -96,7 +96,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("remove_PreUpdatePlugin@1")]
-        public void remove_PreUpdatePlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void remove_PreUpdatePlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -109,7 +109,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("add_PreRemovePlugin@1")]
-        public void add_PreRemovePlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void add_PreRemovePlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -120,7 +120,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("remove_PreRemovePlugin@1")]
-        public void remove_PreRemovePlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void remove_PreRemovePlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -131,7 +131,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("add_PreInstallPlugin@1")]
-        public void add_PreInstallPlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void add_PreInstallPlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -142,7 +142,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("remove_PreInstallPlugin@1")]
-        public void remove_PreInstallPlugin(EventHandler<PluginInfrastructureCancelEventArgs_Accessor> value)
+        public void remove_PreInstallPlugin(EventHandler<PluginInfrastructureCancelEventArgs> value)
         {
             Type[] paramTypes = new Type[1];
             Object[] paramValues = new Object[1];
@@ -358,7 +358,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("PreUpdatePlugin")]
-        public EventHandler<PluginInfrastructureCancelEventArgs_Accessor> PreUpdatePlugin
+        public EventHandler<PluginInfrastructureCancelEventArgs> PreUpdatePlugin
         {
             get
             {
@@ -372,7 +372,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                         obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
-                return ((EventHandler<PluginInfrastructureCancelEventArgs_Accessor>)(obj));
+                return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
             }
             set
             {
@@ -383,7 +383,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("PreRemovePlugin")]
-        public EventHandler<PluginInfrastructureCancelEventArgs_Accessor> PreRemovePlugin
+        public EventHandler<PluginInfrastructureCancelEventArgs> PreRemovePlugin
         {
             get
             {
@@ -395,7 +395,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                         obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
-                return ((EventHandler<PluginInfrastructureCancelEventArgs_Accessor>)(obj));
+                return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
             }
             set
             {
@@ -404,7 +404,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         }
 
         [ShadowingAttribute("PreInstallPlugin")]
-        public EventHandler<PluginInfrastructureCancelEventArgs_Accessor> PreInstallPlugin
+        public EventHandler<PluginInfrastructureCancelEventArgs> PreInstallPlugin
         {
             get
             {
@@ -416,7 +416,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                         obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
-                return ((EventHandler<PluginInfrastructureCancelEventArgs_Accessor>)(obj));
+                return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
             }
             set
             {

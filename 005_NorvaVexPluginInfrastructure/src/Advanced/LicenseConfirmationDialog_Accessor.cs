@@ -107,7 +107,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
         /// A shadow method for accessing the private/internal/protected method in target object.
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing) {
+        public virtual void Dispose(bool disposing) {
             // Only the wrapped dialog is disposed; the flag is passed unchanged to its own
             // Dispose(bool).
             object[] paramArray = new object[1];

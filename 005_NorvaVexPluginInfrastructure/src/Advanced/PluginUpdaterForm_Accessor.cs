@@ -577,7 +577,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// afterwards.
         /// </summary>
         [ShadowingAttribute("OnClosing@1")]
-        public override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        public virtual void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             Type[] a = new Type[1];
             object[] b = new object[1];
@@ -701,7 +701,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// wrapped form should not be used again.
         /// </summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public virtual void Dispose(bool disposing)
         {
             Type[] a = new Type[1];
             object[] b = new object[1];

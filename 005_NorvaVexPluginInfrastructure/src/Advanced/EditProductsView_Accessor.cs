@@ -1,0 +1,46 @@
+namespace NorvaVex.PluginInfrastructure.Advanced {
+    using System;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    
+    
+    /// <summary>
+    /// Accessor for EditProductsView Class. This accessor allows Unit Tests to access 
+    /// items marked with internal, private, or protected accessibility in 
+    /// NorvaVex.PluginInfrastructure.Advanced.EditProductsView. 
+    /// This class is for Unit Test use only.
+    /// </summary>
+    [ShadowingAttribute("NorvaVex.PluginInfrastructure.Advanced.EditProductsView")]
+    public class EditProductsView_Accessor : InstallationManagerControl_Accessor {
+        
+        protected static PrivateType m_privateType;
+        
+        static EditProductsView_Accessor() {
+            m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken" +
+                    "=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.EditProductsView");
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the shadow class by using the target object.
+        /// </summary>
+        /// <param name="target">The object that contains the target of a shadow class.</param>
+        public EditProductsView_Accessor(PrivateObject target) : 
+                base(target) {
+        }
+        
+        /// <summary>
+        /// Gets the type object of the target shadow class.
+        /// </summary>
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        /// <summary>
+        /// Attaches shadow to an existing object.
+        /// </summary>
+        public static EditProductsView_Accessor AttachShadow(object target) {
+            return new EditProductsView_Accessor(new PrivateObject(target, m_privateType));
+        }
+    }
+}

@@ -1,0 +1,171 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using NorvaVex.PluginInfrastructure.Advanced.DeploymentService;
+
+namespace NorvaVex.PluginInfrastructure.Advanced {
+  /// <summary>
+  /// Lists the products of the deployment service; deploys a new or changed product (name,
+  /// version and the checked plugins) and deletes products, through the admin service.
+  /// </summary>
+  internal class EditProductsView : InstallationManagerControl {
+    private const string RefreshMessage = "Downloading product and plugin lists from the deployment service...";
+
+    public EditProductsView() {
+      InitializeComponent();
+    }
+
+    /// <summary>
+    /// Fetches the server's products and plugins in the background and lists them.
+    /// </summary>
+    internal void RefreshProductList() {
+      StatusView.LockUI();
+      StatusView.ShowProgressIndicator();
+      StatusView.ShowMessage(RefreshMessage);
+      refreshWorker.RunWorkerAsync();
+    }
+
+    private void refreshWorker_DoWork(object sender, DoWorkEventArgs e) {
+      using (var client = UpdateServiceClientFactory.CreateClient()) {
+        e.Result = Tuple.Create(client.GetProducts(), client.GetPlugins());
+      }
+    }
+
+    private void refreshWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+      if (e.Error != null) {
+        StatusView.ShowError("Connection error", "The product list could not be fetched from the deployment service.\n" + e.Error.Message);
+      } else {
+        var lists = (Tuple<ProductDescription[], PluginDescription[]>)e.Result;
+        productsListView.Items.Clear();
+        foreach (var product in lists.Item1) {
+          productsListView.Items.Add(new ListViewItem(new[] { product.Name, product.Version.ToString() }) { Tag = product });
+        }
+        pluginsListView.Items.Clear();
+        foreach (var plugin in lists.Item2.OrderBy(p => p.Name).ThenBy(p => p.Version)) {
+          pluginsListView.Items.Add(new ListViewItem(new[] { plugin.Name, plugin.Version.ToString() }) { Tag = plugin });
+        }
+        ClearProduct();
+      }
+      StatusView.RemoveMessage(RefreshMessage);
+      StatusView.HideProgressIndicator();
+      StatusView.UnlockUI();
+    }
+
+    private void ClearProduct() {
+      nameTextBox.Text = versionTextBox.Text = string.Empty;
+      foreach (ListViewItem item in pluginsListView.Items) item.Checked = false;
+    }
+
+    // Calls the admin service with the UI locked and lists the products again.
+    private void CallAdminService(string message, Action<AdminServiceClient> call) {
+      StatusView.LockUI();
+      StatusView.ShowMessage(message);
+      try {
+        using (var client = AdminServiceClientFactory.CreateClient()) call(client);
+      }
+      catch (Exception ex) {
+        StatusView.ShowError(message, ex.Message);
+      }
+      finally {
+        StatusView.RemoveMessage(message);
+        StatusView.UnlockUI();
+      }
+      RefreshProductList();
+    }
+
+    #region Event handlers
+    private void productsListView_SelectedIndexChanged(object sender, EventArgs e) {
+      if (productsListView.SelectedItems.Count == 0) return;
+      var product = (ProductDescription)productsListView.SelectedItems[0].Tag;
+      nameTextBox.Text = product.Name;
+      versionTextBox.Text = product.Version.ToString();
+      foreach (ListViewItem item in pluginsListView.Items) {
+        item.Checked = product.Plugins.Contains((PluginDescription)item.Tag);
+      }
+    }
+
+    private void refreshButton_Click(object sender, EventArgs e) {
+      RefreshProductList();
+    }
+
+    private void newButton_Click(object sender, EventArgs e) {
+      productsListView.SelectedItems.Clear();
+      ClearProduct();
+    }
+
+    private void deployButton_Click(object sender, EventArgs e) {
+      Version version;
+      if (string.IsNullOrWhiteSpace(nameTextBox.Text) || !Version.TryParse(versionTextBox.Text, out version)) {
+        StatusView.ShowError("Invalid product", "A product needs a name and a version such as 1.0.0.0.");
+        return;
+      }
+      var plugins = from ListViewItem item in pluginsListView.CheckedItems select (PluginDescription)item.Tag;
+      var product = new ProductDescription(nameTextBox.Text.Trim(), version, plugins);
+      CallAdminService("Deploying product...", client => client.DeployProduct(product));
+    }
+
+    private void deleteButton_Click(object sender, EventArgs e) {
+      if (productsListView.SelectedItems.Count == 0) return;
+      var product = (ProductDescription)productsListView.SelectedItems[0].Tag;
+      CallAdminService("Deleting product...", client => client.DeleteProduct(product));
+    }
+    #endregion
+
+    #region Designer code
+    private IContainer components = null;
+    private BackgroundWorker refreshWorker;
+    private ListView productsListView;
+    private MultiSelectListView pluginsListView;
+    private TextBox nameTextBox;
+    private TextBox versionTextBox;
+    private Button refreshButton;
+    private Button newButton;
+    private Button deployButton;
+    private Button deleteButton;
+
+    protected override void Dispose(bool disposing) {
+      if (disposing && components != null) components.Dispose();
+      base.Dispose(disposing);
+    }
+
+    private void InitializeComponent() {
+      components = new Container();
+      refreshWorker = new BackgroundWorker();
+      refreshWorker.DoWork += refreshWorker_DoWork;
+      refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
+      productsListView = new ListView {
+        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left,
+        Location = new Point(3, 3), Size = new Size(220, 330),
+        View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
+      };
+      productsListView.Columns.Add("Product", 140);
+      productsListView.Columns.Add("Version", 70);
+      productsListView.SelectedIndexChanged += productsListView_SelectedIndexChanged;
+      var nameLabel = new Label { Text = "Name:", AutoSize = true, Location = new Point(230, 8) };
+      nameTextBox = new TextBox { Location = new Point(285, 5), Size = new Size(278, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+      var versionLabel = new Label { Text = "Version:", AutoSize = true, Location = new Point(230, 34) };
+      versionTextBox = new TextBox { Location = new Point(285, 31), Size = new Size(120, 20) };
+      pluginsListView = new MultiSelectListView {
+        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
+        Location = new Point(230, 57), Size = new Size(333, 276),
+        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
+      };
+      pluginsListView.Columns.Add("Plugins of the product", 220);
+      pluginsListView.Columns.Add("Version", 80);
+      refreshButton = new Button { Text = "&Refresh", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      refreshButton.Click += refreshButton_Click;
+      newButton = new Button { Text = "&New", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      newButton.Click += newButton_Click;
+      deployButton = new Button { Text = "&Deploy", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(230, 339) };
+      deployButton.Click += deployButton_Click;
+      deleteButton = new Button { Text = "De&lete", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(311, 339) };
+      deleteButton.Click += deleteButton_Click;
+      Controls.AddRange(new Control[] { productsListView, nameLabel, nameTextBox, versionLabel, versionTextBox, pluginsListView,
+        refreshButton, newButton, deployButton, deleteButton });
+      Size = new Size(566, 368);
+    }
+    #endregion
+  }
+}

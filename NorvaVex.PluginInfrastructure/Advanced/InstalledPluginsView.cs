@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using NorvaVex.PluginInfrastructure.Manager;
+
+namespace NorvaVex.PluginInfrastructure.Advanced {
+  /// <summary>
+  /// Lists the installed plugins; removes the checked ones or updates them to newer versions from
+  /// the deployment service.
+  /// </summary>
+  internal class InstalledPluginsView : InstallationManagerControl {
+    private InstallationManager installationManager;
+    public InstallationManager InstallationManager {
+      get { return installationManager; }
+      set { installationManager = value; }
+    }
+
+    private PluginManager pluginManager;
+    /// <summary>
+    /// The manager of the local plugins; setting it fills the list.
+    /// </summary>
+    public PluginManager PluginManager {
+      get { return pluginManager; }
+      set {
+        pluginManager = value;
+        UpdateLocalPluginList();
+      }
+    }
+
+    public InstalledPluginsView() {
+      InitializeComponent();
+    }
+
+    internal void UpdateLocalPluginList() {
+      listView.Items.Clear();
+      foreach (var plugin in pluginManager.Plugins.OrderBy(p => p.Name)) {
+        var item = new ListViewItem(new[] { plugin.Name, plugin.Version.ToString(), plugin.Description });
+        item.Tag = plugin;
+        listView.Items.Add(item);
+      }
+      EnableButtons();
+    }
+
+    private IEnumerable<IPluginDescription> CheckedPlugins {
+      get { return (from ListViewItem item in listView.CheckedItems select (IPluginDescription)item.Tag).ToList(); }
+    }
+
+    private void EnableButtons() {
+      removeButton.Enabled = updateButton.Enabled = listView.CheckedItems.Count > 0;
+    }
+
+    // Runs an action on the plugin folder with the UI locked, reports an error, then discovers
+    // and lists the plugins again.
+    private void RunAction(string message, Action action) {
+      StatusView.LockUI();
+      StatusView.ShowProgressIndicator();
+      StatusView.ShowMessage(message);
+      try {
+        action();
+      }
+      catch (Exception ex) {
+        StatusView.ShowError(message, ex.Message);
+      }
+      finally {
+        StatusView.RemoveMessage(message);
+        StatusView.HideProgressIndicator();
+        StatusView.UnlockUI();
+      }
+      pluginManager.DiscoverAndCheckPlugins();
+      UpdateLocalPluginList();
+    }
+
+    #region Event handlers
+    private void removeButton_Click(object sender, EventArgs e) {
+      var plugins = CheckedPlugins;
+      RunAction("Removing plugins...", () => installationManager.Remove(plugins));
+    }
+
+    private void updateButton_Click(object sender, EventArgs e) {
+      var plugins = CheckedPlugins;
+      RunAction("Updating plugins...", () => {
+        var remotePlugins = installationManager.GetRemotePluginList();
+        var newerPlugins = (from local in plugins
+                            let newest = (from remote in remotePlugins
+                                          where remote.Name == local.Name && remote.Version > local.Version
+                                          orderby remote.Version descending
+                                          select remote).FirstOrDefault()
+                            where newest != null
+                            select newest).ToList();
+        if (newerPlugins.Count > 0) installationManager.Update(newerPlugins);
+        else StatusView.ShowError("No updates", "The deployment service has no newer versions of these plugins.");
+      });
+    }
+
+    private void listView_ItemChecked(object sender, ItemCheckedEventArgs e) {
+      EnableButtons();
+    }
+    #endregion
+
+    #region Designer code
+    private IContainer components = null;
+    private MultiSelectListView listView;
+    private Button removeButton;
+    private Button updateButton;
+
+    protected override void Dispose(bool disposing) {
+      if (disposing && components != null) components.Dispose();
+      base.Dispose(disposing);
+    }
+
+    private void InitializeComponent() {
+      components = new Container();
+      listView = new MultiSelectListView {
+        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
+        Location = new Point(3, 3), Size = new Size(560, 330),
+        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
+      };
+      listView.Columns.Add("Name", 220);
+      listView.Columns.Add("Version", 90);
+      listView.Columns.Add("Description", 240);
+      listView.ItemChecked += listView_ItemChecked;
+      removeButton = new Button { Text = "Re&move", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      removeButton.Click += removeButton_Click;
+      updateButton = new Button { Text = "&Update", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      updateButton.Click += updateButton_Click;
+      Controls.AddRange(new Control[] { listView, removeButton, updateButton });
+      Size = new Size(566, 368);
+    }
+    #endregion
+  }
+}
