@@ -134,30 +134,29 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       refreshWorker = new BackgroundWorker();
       refreshWorker.DoWork += refreshWorker_DoWork;
       refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
-      var productsLabel = new Label { Text = "Products:", AutoSize = true, Location = new Point(3, 3) };
+      var productsLabel = new Label { Text = "Products:", Dock = DockStyle.Top, Height = 18 };
       productsListView = new ListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right,
-        Location = new Point(3, 20), Size = new Size(560, 100),
-        View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
+        Dock = DockStyle.Top, Height = 100, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
       };
       productsListView.Columns.Add("Product", 300);
       productsListView.Columns.Add("Version", 90);
       productsListView.SelectedIndexChanged += productsListView_SelectedIndexChanged;
-      var pluginsLabel = new Label { Text = "Plugins:", AutoSize = true, Location = new Point(3, 126) };
+      var pluginsLabel = new Label { Text = "Plugins:", Dock = DockStyle.Top, Height = 18 };
       pluginsListView = new MultiSelectListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
-        Location = new Point(3, 143), Size = new Size(560, 190),
-        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
+        Dock = DockStyle.Fill, View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
       };
       pluginsListView.Columns.Add("Plugin", 300);
       pluginsListView.Columns.Add("Version", 90);
       pluginsListView.Columns.Add("Installed version", 110);
       pluginsListView.ItemChecked += pluginsListView_ItemChecked;
-      refreshButton = new Button { Text = "&Refresh", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      refreshButton = new Button { Text = "&Refresh" };
       refreshButton.Click += refreshButton_Click;
-      installButton = new Button { Text = "&Install", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      installButton = new Button { Text = "&Install", Enabled = false };
       installButton.Click += installButton_Click;
-      Controls.AddRange(new Control[] { productsLabel, productsListView, pluginsLabel, pluginsListView, refreshButton, installButton });
+      var buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32 };
+      buttonPanel.Controls.AddRange(new Control[] { refreshButton, installButton });
+      // docked from the last control to the first
+      Controls.AddRange(new Control[] { pluginsListView, pluginsLabel, productsListView, productsLabel, buttonPanel });
       Size = new Size(566, 368);
     }
     #endregion

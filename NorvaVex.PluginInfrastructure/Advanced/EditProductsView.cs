@@ -136,34 +136,34 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       refreshWorker.DoWork += refreshWorker_DoWork;
       refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
       productsListView = new ListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left,
-        Location = new Point(3, 3), Size = new Size(220, 330),
-        View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
+        Dock = DockStyle.Left, Width = 220, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
       };
       productsListView.Columns.Add("Product", 140);
       productsListView.Columns.Add("Version", 70);
       productsListView.SelectedIndexChanged += productsListView_SelectedIndexChanged;
-      var nameLabel = new Label { Text = "Name:", AutoSize = true, Location = new Point(230, 8) };
-      nameTextBox = new TextBox { Location = new Point(285, 5), Size = new Size(278, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-      var versionLabel = new Label { Text = "Version:", AutoSize = true, Location = new Point(230, 34) };
-      versionTextBox = new TextBox { Location = new Point(285, 31), Size = new Size(120, 20) };
+      var nameLabel = new Label { Text = "Name:", AutoSize = true, Location = new Point(6, 8) };
+      nameTextBox = new TextBox { Location = new Point(64, 5), Size = new Size(250, 20) };
+      var versionLabel = new Label { Text = "Version:", AutoSize = true, Location = new Point(6, 34) };
+      versionTextBox = new TextBox { Location = new Point(64, 31), Size = new Size(120, 20) };
+      var productPanel = new Panel { Dock = DockStyle.Top, Height = 56 };
+      productPanel.Controls.AddRange(new Control[] { nameLabel, nameTextBox, versionLabel, versionTextBox });
       pluginsListView = new MultiSelectListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
-        Location = new Point(230, 57), Size = new Size(333, 276),
-        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
+        Dock = DockStyle.Fill, View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
       };
       pluginsListView.Columns.Add("Plugins of the product", 220);
       pluginsListView.Columns.Add("Version", 80);
-      refreshButton = new Button { Text = "&Refresh", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      refreshButton = new Button { Text = "&Refresh" };
       refreshButton.Click += refreshButton_Click;
-      newButton = new Button { Text = "&New", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      newButton = new Button { Text = "&New" };
       newButton.Click += newButton_Click;
-      deployButton = new Button { Text = "&Deploy", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(230, 339) };
+      deployButton = new Button { Text = "&Deploy" };
       deployButton.Click += deployButton_Click;
-      deleteButton = new Button { Text = "De&lete", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(311, 339) };
+      deleteButton = new Button { Text = "De&lete" };
       deleteButton.Click += deleteButton_Click;
-      Controls.AddRange(new Control[] { productsListView, nameLabel, nameTextBox, versionLabel, versionTextBox, pluginsListView,
-        refreshButton, newButton, deployButton, deleteButton });
+      var buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32 };
+      buttonPanel.Controls.AddRange(new Control[] { refreshButton, newButton, deployButton, deleteButton });
+      // docked from the last control to the first
+      Controls.AddRange(new Control[] { pluginsListView, productPanel, productsListView, buttonPanel });
       Size = new Size(566, 368);
     }
     #endregion

@@ -114,19 +114,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     private void InitializeComponent() {
       components = new Container();
       listView = new MultiSelectListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
-        Location = new Point(3, 3), Size = new Size(560, 330),
-        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
+        Dock = DockStyle.Fill, View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false
       };
       listView.Columns.Add("Name", 220);
       listView.Columns.Add("Version", 90);
       listView.Columns.Add("Description", 240);
       listView.ItemChecked += listView_ItemChecked;
-      removeButton = new Button { Text = "Re&move", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      removeButton = new Button { Text = "Re&move", Enabled = false };
       removeButton.Click += removeButton_Click;
-      updateButton = new Button { Text = "&Update", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      updateButton = new Button { Text = "&Update", Enabled = false };
       updateButton.Click += updateButton_Click;
-      Controls.AddRange(new Control[] { listView, removeButton, updateButton });
+      var buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32 };
+      buttonPanel.Controls.AddRange(new Control[] { removeButton, updateButton });
+      Controls.AddRange(new Control[] { listView, buttonPanel });
       Size = new Size(566, 368);
     }
     #endregion

@@ -228,12 +228,14 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       updatePluginsBackgroundWorker = new BackgroundWorker();
       updatePluginsBackgroundWorker.DoWork += updatePluginsBackgroundWorker_DoWork;
       updatePluginsBackgroundWorker.RunWorkerCompleted += updatePluginsBackgroundWorker_RunWorkerCompleted;
-      statusLabel = new Label { Location = new Point(12, 12), Size = new Size(376, 60), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-      progressBar = new ProgressBar { Location = new Point(12, 78), Size = new Size(376, 20), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-      okButton = new Button { Text = "OK", Location = new Point(313, 108), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+      statusLabel = new Label { Dock = DockStyle.Fill, Padding = new Padding(6) };
+      progressBar = new ProgressBar { Dock = DockStyle.Bottom, Height = 20 };
+      okButton = new Button { Text = "OK" };
       okButton.Click += okButton_Click;
       toolTip.SetToolTip(okButton, "Close the window");
-      Controls.AddRange(new Control[] { statusLabel, progressBar, okButton });
+      var buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
+      buttonPanel.Controls.Add(okButton);
+      Controls.AddRange(new Control[] { statusLabel, progressBar, buttonPanel });
       AcceptButton = okButton;
       ClientSize = new Size(400, 143);
       FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -237,20 +237,20 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       serverVersionHeader = new ColumnHeader { Text = "Server version", Width = 90 };
       descriptionHeader = new ColumnHeader { Text = "Description", Width = 260 };
       listView = new MultiSelectListView {
-        Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
-        Location = new Point(3, 3), Size = new Size(560, 330),
-        View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false,
+        Dock = DockStyle.Fill, View = View.Details, CheckBoxes = true, FullRowSelect = true, HideSelection = false,
         SmallImageList = pluginImageList
       };
       listView.Columns.AddRange(new[] { pluginNameHeader, localVersionHeader, serverVersionHeader, descriptionHeader });
       listView.ItemChecked += listView_ItemChecked;
-      refreshButton = new Button { Text = "&Refresh", Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(3, 339) };
+      refreshButton = new Button { Text = "&Refresh" };
       refreshButton.Click += refreshButton_Click;
-      uploadButton = new Button { Text = "&Upload", Enabled = false, Anchor = AnchorStyles.Bottom | AnchorStyles.Left, Location = new Point(84, 339) };
+      uploadButton = new Button { Text = "&Upload", Enabled = false };
       uploadButton.Click += uploadButton_Click;
       toolTip.SetToolTip(refreshButton, "Fetch the plugin list from the deployment service");
       toolTip.SetToolTip(uploadButton, "Upload the checked plugins and their dependencies");
-      Controls.AddRange(new Control[] { listView, refreshButton, uploadButton });
+      var buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32 };
+      buttonPanel.Controls.AddRange(new Control[] { refreshButton, uploadButton });
+      Controls.AddRange(new Control[] { listView, buttonPanel });
       Size = new Size(566, 368);
     }
     #endregion
