@@ -38,21 +38,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     /// Fetches the server's plugins and products in the background and lists them.
     /// </summary>
     internal void RefreshRemotePluginList() {
-      StatusView.LockUI();
-      StatusView.ShowProgressIndicator();
-      StatusView.ShowMessage(RefreshMessage);
-      refreshWorker.RunWorkerAsync();
-    }
-
-    private void refreshWorker_DoWork(object sender, DoWorkEventArgs e) {
-      e.Result = Tuple.Create(installationManager.GetRemotePluginList(), installationManager.GetRemoteProductList());
-    }
-
-    private void refreshWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-      if (e.Error != null) {
-        StatusView.ShowError("Connection error", "The plugin and product lists could not be fetched from the deployment service.\n" + e.Error.Message);
-      } else {
-        var lists = (Tuple<IEnumerable<IPluginDescription>, IEnumerable<ProductDescription>>)e.Result;
+      RunInBackground(RefreshMessage, () => Tuple.Create(installationManager.GetRemotePluginList(), installationManager.GetRemoteProductList()), result => {
+        var lists = (Tuple<IEnumerable<IPluginDescription>, IEnumerable<ProductDescription>>)result;
         pluginsListView.Items.Clear();
         foreach (var plugin in lists.Item1.OrderBy(p => p.Name).ThenBy(p => p.Version)) {
           var local = pluginManager.Plugins.FirstOrDefault(p => p.Name == plugin.Name);
@@ -64,10 +51,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
         foreach (var product in lists.Item2) {
           productsListView.Items.Add(new ListViewItem(new[] { product.Name, product.Version.ToString() }) { Tag = product });
         }
-      }
-      StatusView.RemoveMessage(RefreshMessage);
-      StatusView.HideProgressIndicator();
-      StatusView.UnlockUI();
+      });
     }
 
     #region Event handlers
@@ -98,27 +82,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       }
       foreach (var plugin in checkedPlugins) Add(plugin);
       if (plugins.Count == 0) return;
-      StatusView.LockUI();
-      StatusView.ShowProgressIndicator();
-      StatusView.ShowMessage(InstallMessage);
-      try {
+      RunInBackground(InstallMessage, () => {
         installationManager.Install(plugins);
-      }
-      catch (Exception ex) {
-        StatusView.ShowError("Installation error", "The plugins could not be installed.\n" + ex.Message);
-      }
-      finally {
-        StatusView.RemoveMessage(InstallMessage);
-        StatusView.HideProgressIndicator();
-        StatusView.UnlockUI();
-      }
-      pluginManager.DiscoverAndCheckPlugins();
+        return null;
+      }, result => pluginManager.DiscoverAndCheckPlugins());
     }
     #endregion
 
     #region Designer code
     private IContainer components = null;
-    private BackgroundWorker refreshWorker;
     private ListView productsListView;
     private MultiSelectListView pluginsListView;
     private Button refreshButton;
@@ -131,9 +103,6 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
     private void InitializeComponent() {
       components = new Container();
-      refreshWorker = new BackgroundWorker();
-      refreshWorker.DoWork += refreshWorker_DoWork;
-      refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
       var productsLabel = new Label { Text = "Products:", Dock = DockStyle.Top, Height = 18 };
       productsListView = new ListView {
         Dock = DockStyle.Top, Height = 100, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false

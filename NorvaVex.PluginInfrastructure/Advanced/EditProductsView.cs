@@ -21,23 +21,12 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     /// Fetches the server's products and plugins in the background and lists them.
     /// </summary>
     internal void RefreshProductList() {
-      StatusView.LockUI();
-      StatusView.ShowProgressIndicator();
-      StatusView.ShowMessage(RefreshMessage);
-      refreshWorker.RunWorkerAsync();
-    }
-
-    private void refreshWorker_DoWork(object sender, DoWorkEventArgs e) {
-      using (var client = UpdateServiceClientFactory.CreateClient()) {
-        e.Result = Tuple.Create(client.GetProducts(), client.GetPlugins());
-      }
-    }
-
-    private void refreshWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-      if (e.Error != null) {
-        StatusView.ShowError("Connection error", "The product list could not be fetched from the deployment service.\n" + e.Error.Message);
-      } else {
-        var lists = (Tuple<ProductDescription[], PluginDescription[]>)e.Result;
+      RunInBackground(RefreshMessage, () => {
+        using (var client = UpdateServiceClientFactory.CreateClient()) {
+          return Tuple.Create(client.GetProducts(), client.GetPlugins());
+        }
+      }, result => {
+        var lists = (Tuple<ProductDescription[], PluginDescription[]>)result;
         productsListView.Items.Clear();
         foreach (var product in lists.Item1) {
           productsListView.Items.Add(new ListViewItem(new[] { product.Name, product.Version.ToString() }) { Tag = product });
@@ -47,10 +36,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
           pluginsListView.Items.Add(new ListViewItem(new[] { plugin.Name, plugin.Version.ToString() }) { Tag = plugin });
         }
         ClearProduct();
-      }
-      StatusView.RemoveMessage(RefreshMessage);
-      StatusView.HideProgressIndicator();
-      StatusView.UnlockUI();
+      });
     }
 
     private void ClearProduct() {
@@ -58,21 +44,12 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       foreach (ListViewItem item in pluginsListView.Items) item.Checked = false;
     }
 
-    // Calls the admin service with the UI locked and lists the products again.
+    // Calls the admin service in the background and then lists the products again.
     private void CallAdminService(string message, Action<AdminServiceClient> call) {
-      StatusView.LockUI();
-      StatusView.ShowMessage(message);
-      try {
+      RunInBackground(message, () => {
         using (var client = AdminServiceClientFactory.CreateClient()) call(client);
-      }
-      catch (Exception ex) {
-        StatusView.ShowError(message, ex.Message);
-      }
-      finally {
-        StatusView.RemoveMessage(message);
-        StatusView.UnlockUI();
-      }
-      RefreshProductList();
+        return null;
+      }, result => RefreshProductList());
     }
 
     #region Event handlers
@@ -115,7 +92,6 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
     #region Designer code
     private IContainer components = null;
-    private BackgroundWorker refreshWorker;
     private ListView productsListView;
     private MultiSelectListView pluginsListView;
     private TextBox nameTextBox;
@@ -132,9 +108,6 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
     private void InitializeComponent() {
       components = new Container();
-      refreshWorker = new BackgroundWorker();
-      refreshWorker.DoWork += refreshWorker_DoWork;
-      refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
       productsListView = new ListView {
         Dock = DockStyle.Left, Width = 220, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false
       };

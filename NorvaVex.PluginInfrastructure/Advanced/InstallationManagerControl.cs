@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -17,6 +18,28 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
     public InstallationManagerControl() {
       InitializeComponent();
+    }
+
+    /// <summary>
+    /// Runs work on a background thread (calls of the deployment service must not run on the UI
+    /// thread) while the UI is locked and the message shown; then, on the UI thread, reports an
+    /// error or hands the result to done.
+    /// </summary>
+    protected void RunInBackground(string message, Func<object> work, Action<object> done) {
+      StatusView.LockUI();
+      StatusView.ShowProgressIndicator();
+      StatusView.ShowMessage(message);
+      var worker = new BackgroundWorker();
+      worker.DoWork += (sender, e) => e.Result = work();
+      worker.RunWorkerCompleted += (sender, e) => {
+        worker.Dispose();
+        StatusView.RemoveMessage(message);
+        StatusView.HideProgressIndicator();
+        StatusView.UnlockUI();
+        if (e.Error != null) StatusView.ShowError(message, e.Error.Message);
+        else done(e.Result);
+      };
+      worker.RunWorkerAsync();
     }
 
     #region Designer code

@@ -130,7 +130,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     }
     #endregion
 
-    #region Confirmations
+    #region Confirmations (asked on the UI thread; the worker waits for the answer)
     private bool ConfirmRemoveAction(IEnumerable<IPluginDescription> plugins) {
       return Confirm("Remove these plugins and delete their files?", "Confirm removal", plugins);
     }
@@ -145,25 +145,26 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     /// </summary>
     private bool ConfirmInstallAction(IEnumerable<IPluginDescription> plugins) {
       if (!Confirm("Install these plugins?", "Confirm installation", plugins)) return false;
-      foreach (var plugin in plugins.Where(p => !string.IsNullOrEmpty(p.LicenseText))) {
-        using (var dialog = new LicenseConfirmationDialog(plugin)) {
-          if (dialog.ShowDialog(this) != DialogResult.OK) return false;
-        }
-      }
-      return true;
+      return (bool)Invoke(new Func<bool>(() => plugins.Where(p => !string.IsNullOrEmpty(p.LicenseText)).All(plugin => {
+        using (var dialog = new LicenseConfirmationDialog(plugin)) return dialog.ShowDialog(this) == DialogResult.OK;
+      })));
     }
 
     private bool Confirm(string question, string caption, IEnumerable<IPluginDescription> plugins) {
       string list = string.Join(Environment.NewLine, plugins.Select(p => "  " + p.Name + " " + p.Version));
-      return MessageBox.Show(this, question + Environment.NewLine + list, caption,
-        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+      return (bool)Invoke(new Func<bool>(() => MessageBox.Show(this, question + Environment.NewLine + list, caption,
+        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes));
     }
     #endregion
 
     /// <summary>
-    /// Shows the message in the status strip and appends it to the log.
+    /// Shows the message in the status strip and appends it to the log (from any thread).
     /// </summary>
     private void SetStatusStrip(string msg) {
+      if (InvokeRequired) {
+        Invoke(new Action<string>(SetStatusStrip), msg);
+        return;
+      }
       toolStripStatusLabel.Text = msg;
       logTextBox.AppendText(DateTime.Now.ToString("HH:mm:ss") + "  " + msg + Environment.NewLine);
     }

@@ -52,23 +52,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
       removeButton.Enabled = updateButton.Enabled = listView.CheckedItems.Count > 0;
     }
 
-    // Runs an action on the plugin folder with the UI locked, reports an error, then discovers
-    // and lists the plugins again.
-    private void RunAction(string message, Action action) {
-      StatusView.LockUI();
-      StatusView.ShowProgressIndicator();
-      StatusView.ShowMessage(message);
-      try {
-        action();
-      }
-      catch (Exception ex) {
-        StatusView.ShowError(message, ex.Message);
-      }
-      finally {
-        StatusView.RemoveMessage(message);
-        StatusView.HideProgressIndicator();
-        StatusView.UnlockUI();
-      }
+    // the plugin folder changed: discover and list the plugins again
+    private void PluginsChanged(object result) {
       pluginManager.DiscoverAndCheckPlugins();
       UpdateLocalPluginList();
     }
@@ -76,12 +61,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     #region Event handlers
     private void removeButton_Click(object sender, EventArgs e) {
       var plugins = CheckedPlugins;
-      RunAction("Removing plugins...", () => installationManager.Remove(plugins));
+      RunInBackground("Removing plugins...", () => {
+        installationManager.Remove(plugins);
+        return null;
+      }, PluginsChanged);
     }
 
     private void updateButton_Click(object sender, EventArgs e) {
       var plugins = CheckedPlugins;
-      RunAction("Updating plugins...", () => {
+      RunInBackground("Updating plugins...", () => {
         var remotePlugins = installationManager.GetRemotePluginList();
         var newerPlugins = (from local in plugins
                             let newest = (from remote in remotePlugins
@@ -90,9 +78,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
                                           select remote).FirstOrDefault()
                             where newest != null
                             select newest).ToList();
-        if (newerPlugins.Count > 0) installationManager.Update(newerPlugins);
-        else StatusView.ShowError("No updates", "The deployment service has no newer versions of these plugins.");
-      });
+        if (newerPlugins.Count == 0) throw new InvalidOperationException("The deployment service has no newer versions of these plugins.");
+        installationManager.Update(newerPlugins);
+        return null;
+      }, PluginsChanged);
     }
 
     private void listView_ItemChecked(object sender, ItemCheckedEventArgs e) {

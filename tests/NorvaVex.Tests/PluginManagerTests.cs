@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NorvaVex.PluginInfrastructure;
@@ -28,12 +29,17 @@ namespace NorvaVex.Tests {
     private readonly string pluginDir = Path.Combine(Path.GetTempPath(), "NorvaVexPluginManagerTests" + Guid.NewGuid().ToString("N"));
 
     public PluginManagerTests() {
+      // Mono's WCF calls can hang on a thread with a WinForms synchronization context (the windows run them in
+      // background workers); the tests call the workers' methods directly on this thread.
+      WindowsFormsSynchronizationContext.AutoInstall = false;
+      SynchronizationContext.SetSynchronizationContext(null);
       DeploymentSettings.UpdateLocation = DeploymentServiceTests.FreeLoopbackLocation();
       host = NorvaVex.DeploymentServer.DeploymentServer.Open(DeploymentSettings.UpdateLocation);
       Directory.CreateDirectory(pluginDir);
     }
 
     public void Dispose() {
+      WindowsFormsSynchronizationContext.AutoInstall = true;
       host.Close();
       DeploymentSettings.UpdateLocation = oldUpdateLocation;
       Directory.Delete(pluginDir, true);
