@@ -11,6 +11,7 @@ using NorvaVex.PluginInfrastructure;
 using NorvaVex.PluginInfrastructure.Advanced;
 using NorvaVex.PluginInfrastructure.Advanced.DeploymentService;
 using NorvaVex.PluginInfrastructure.Manager;
+using NorvaVex.PluginInfrastructure.Starter;
 using Xunit;
 using Assert = Xunit.Assert;
 using PluginDescription = NorvaVex.PluginInfrastructure.Advanced.DeploymentService.PluginDescription;
@@ -40,6 +41,7 @@ namespace NorvaVex.Tests {
 
     public void Dispose() {
       WindowsFormsSynchronizationContext.AutoInstall = true;
+      SynchronizationContext.SetSynchronizationContext(null);
       host.Close();
       DeploymentSettings.UpdateLocation = oldUpdateLocation;
       Directory.Delete(pluginDir, true);
@@ -165,6 +167,46 @@ namespace NorvaVex.Tests {
         manager.Unpack(client.GetPlugin(server[1]));
       }
       Assert.Equal("b1", Installed("B"));
+    }
+
+    private static string[] ItemTexts(BaseShadow view, string listViewField) {
+      return ((ListView)new PrivateObject(view.Target).GetField(listViewField)).Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+    }
+
+    [Fact]
+    public void StartersPluginManagerItemOpensTheWindowWithTheInstalledAndTheAvailablePlugins() {
+      File.Copy(typeof(PluginManager).Assembly.Location, Path.Combine(pluginDir, "NorvaVex.PluginInfrastructure-3.3.dll"));
+      Deploy(Plugin("A", "1.0", "a1"));
+      PluginManager pluginManager = new PluginManager(pluginDir);
+      pluginManager.DiscoverAndCheckPlugins();
+      WindowsFormsSynchronizationContext.AutoInstall = true; // the window's workers report back to the UI thread
+      string[] installed = null, available = null;
+      using (StarterForm form = new StarterForm())
+      using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 }) {
+        StarterForm_Accessor starter = StarterForm_Accessor.AttachShadow(form);
+        starter.pluginManager = pluginManager;
+        int ticks = 0;
+        timer.Tick += (sender, e) => {
+          Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "InstallationManagerForm");
+          if (window == null) return;
+          InstallationManagerForm_Accessor manager = InstallationManagerForm_Accessor.AttachShadow(window);
+          bool timedOut = ++ticks > 150;
+          if (!manager.tabControl.Enabled && !timedOut) return; // the available plugins are being fetched
+          if (installed == null && !timedOut) {
+            installed = ItemTexts(manager.localPluginsView, "listView");
+            manager.tabControl.SelectedTab = manager.availablePluginsTabPage;
+          } else {
+            available = ItemTexts(manager.remotePluginInstaller, "pluginsListView");
+            timer.Stop();
+            manager.UnlockUI();
+            window.Close();
+          }
+        };
+        timer.Start();
+        starter.InitiateApplicationStart(StarterForm_Accessor.pluginManagerItemName); // returns when the window closes
+      }
+      Assert.Equal(new[] { "NorvaVex.PluginInfrastructure" }, installed);
+      Assert.Equal(new[] { "A" }, available);
     }
 
     [Fact]
