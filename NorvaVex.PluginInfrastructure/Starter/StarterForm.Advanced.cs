@@ -1,15 +1,29 @@
-using System.Windows.Forms;
+using NorvaVex.PluginInfrastructure.Advanced;
 
 namespace NorvaVex.PluginInfrastructure.Starter {
   public partial class StarterForm {
-    // The windows of the Plugin Manager and Updates items belong to Advanced/ (issue 4 replaces this file).
-
+    /// <summary>
+    /// Opens the plugin manager window; afterwards the plugins are discovered again, since some
+    /// may have been installed or removed.
+    /// </summary>
     private void OpenPluginManager() {
-      MessageBox.Show(this, "The plugin manager is not part of this build.", pluginManagerItemName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      using (InstallationManagerForm form = new InstallationManagerForm(pluginManager)) {
+        form.ShowDialog(this);
+      }
+      pluginManager.DiscoverAndCheckPlugins();
+      UpdateApplicationsList();
     }
 
+    /// <summary>
+    /// Opens the plugin updater window, which updates the outdated plugins; the updates take
+    /// effect at the next start, so the Updates item goes.
+    /// </summary>
     private void OpenPluginUpdater() {
-      MessageBox.Show(this, "The plugin updater is not part of this build.", updatePluginsItemName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      using (PluginUpdaterForm form = new PluginUpdaterForm(pluginManager)) {
+        form.ShowDialog(this);
+      }
+      updatesAvailable = false;
+      UpdateApplicationsList();
     }
   }
 }
