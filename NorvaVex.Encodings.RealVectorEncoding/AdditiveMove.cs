@@ -24,9 +24,5 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     public override IDeepCloneable Clone(Cloner cloner) {
       return new AdditiveMove(this, cloner);
     }
-
-    public override string ToString() {
-      return "x[" + Dimension + "] += " + MoveDistance;
-    }
   }
 }

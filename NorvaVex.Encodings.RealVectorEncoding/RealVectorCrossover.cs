@@ -48,7 +48,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     /// Throws ArgumentException unless there are exactly two parents.
     /// </summary>
     protected static void CheckTwoParents(ItemArray<RealVector> parents) {
-      if (parents == null || parents.Length != 2) throw new ArgumentException("The crossover needs exactly two parents.", "parents");
+      if (parents.Length != 2) throw new ArgumentException("The crossover needs exactly two parents.", "parents");
     }
 
     protected static void CheckEqualLength(RealVector parent1, RealVector parent2) {

@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -47,8 +46,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     }
 
     /// <summary>
-    /// Stores the neighbourhood count, then draws k + 1 elements anew. An index outside 0..n-1
-    /// throws ArgumentOutOfRangeException.
+    /// Stores the neighbourhood count, then draws k + 1 elements anew.
     /// </summary>
     public override IOperation Apply() {
       IRandom random = RandomParameter.ActualValue;
@@ -56,7 +54,6 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
       DoubleMatrix bounds = BoundsParameter.ActualValue;
       NeighborhoodCountParameter.ActualValue = new IntValue(vector.Length);
       int changes = CurrentNeighborhoodIndexParameter.ActualValue.Value + 1;
-      if (changes < 1 || changes > vector.Length) throw new ArgumentOutOfRangeException("CurrentNeighborhoodIndex", "The neighbourhood index must lie in 0.." + (vector.Length - 1) + ".");
       // The first positions of a partly shuffled index list are the distinct elements to change.
       int[] positions = new int[vector.Length];
       for (int i = 0; i < positions.Length; i++) positions[i] = i;

@@ -30,11 +30,10 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     /// <summary>
     /// Per position: u uniform in [0, 1), beta = (2u)^(1/(eta+1)) if u &lt;= 0.5, else
     /// (1/(2(1-u)))^(1/(eta+1)); child = ((1 + beta) * parent1 + (1 - beta) * parent2) / 2.
-    /// Throws ArgumentException if the lengths differ or the contiguity is negative.
+    /// Throws ArgumentException if the lengths differ.
     /// </summary>
     public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2, DoubleValue contiguity) {
       CheckEqualLength(parent1, parent2);
-      if (contiguity.Value < 0) throw new ArgumentException("The contiguity must not be negative.", "contiguity");
       double exponent = 1.0 / (contiguity.Value + 1);
       RealVector child = new RealVector(parent1.Length);
       for (int i = 0; i < child.Length; i++) {

@@ -31,13 +31,11 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
     }
 
     /// <summary>
-    /// Throws ArgumentException if the lengths differ or alpha or the probability lies outside
-    /// [0, 1].
+    /// Throws ArgumentException if the lengths differ or alpha lies outside [0, 1].
     /// </summary>
     public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2, DoubleValue alpha, DoubleValue probability) {
       CheckEqualLength(parent1, parent2);
       CheckUnitInterval(alpha, "alpha");
-      CheckUnitInterval(probability, "probability");
       RealVector child = new RealVector(parent1.Length);
       for (int i = 0; i < child.Length; i++) {
         if (random.NextDouble() < probability.Value)

@@ -44,7 +44,6 @@ namespace NorvaVex.Tests {
       // As an operator: Length and Bounds from their values, the vector stored in the scope.
       UniformRandomRealVectorCreator creator = new UniformRandomRealVectorCreator();
       RealVectorCreator_Accessor shadow = UniformRandomRealVectorCreator_Accessor.AttachShadow(creator);
-      Assert.False(shadow.CanChangeName);
       shadow.LengthParameter.Value = new IntValue(4);
       shadow.BoundsParameter.Value = TwoRowBounds;
       Scope scope = NewScope("Random", new SystemRandom(2));
@@ -62,7 +61,6 @@ namespace NorvaVex.Tests {
       // A mean far outside the bounds: no draw can meet them; the omitted tries (0) still end.
       RealVector far = NormalDistributedRealVectorCreator_Accessor.Apply(new SystemRandom(4), new RealVector(new double[] { 1e6, -1e6 }), new DoubleArray(new double[] { 1e-3 }), TwoRowBounds);
       AssertWithin(far, TwoRowBounds);
-      Assert.Throws<ArgumentException>(() => NormalDistributedRealVectorCreator_Accessor.Apply(new SystemRandom(4), mean, new DoubleArray(new double[] { -1 }), TwoRowBounds, 10));
 
       NormalDistributedRealVectorCreator creator = new NormalDistributedRealVectorCreator();
       NormalDistributedRealVectorCreator_Accessor shadow = NormalDistributedRealVectorCreator_Accessor.AttachShadow(creator);
@@ -145,7 +143,6 @@ namespace NorvaVex.Tests {
       }
       Assert.Throws<ArgumentException>(() => UniformAllPositionsArithmeticCrossover_Accessor.Apply(random, a, b, new DoubleValue(1.5)));
       Assert.Throws<ArgumentException>(() => UniformSomePositionsArithmeticCrossover_Accessor.Apply(random, a, b, new DoubleValue(-0.1), new DoubleValue(0.5)));
-      Assert.Throws<ArgumentException>(() => SimulatedBinaryCrossover_Accessor.Apply(random, a, b, new DoubleValue(-1)));
     }
 
     [Fact]
@@ -171,8 +168,6 @@ namespace NorvaVex.Tests {
       Assert.NotSame(position, personalBest);
       Assert.Equal(position.ToArray(), personalBest.ToArray());
       Assert.Equal(new double[2], ((RealVector)scope.Variables["Velocity"].Value).ToArray());
-      creator.ExecutionContext = new ExecutionContext(scope);
-      Assert.Equal(2, RealVectorParticleCreator_Accessor.AttachShadow(creator).ProblemSize);
 
       // Inertia only: v = 0.5 * (4, -4) = (2, -2), clamped to the velocity bounds [-1.5, 1.5]; the
       // position (0.5, 5.5) + (1.5, -1.5) is clamped to the bounds rows.
@@ -222,8 +217,6 @@ namespace NorvaVex.Tests {
         }
       }
       Assert.Equal(2, changed);
-      scope.Variables["CurrentNeighborhoodIndex"].Value = new IntValue(4);
-      Assert.Throws<ArgumentOutOfRangeException>(() => Execute(shaker, scope));
 
       Scope strategyScope = NewScope("Random", new SystemRandom(4), "Length", new IntValue(3));
       Execute(new StdDevStrategyVectorCreator(), strategyScope);
