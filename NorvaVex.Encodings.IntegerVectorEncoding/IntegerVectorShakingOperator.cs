@@ -53,7 +53,6 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
       IRandom random = RandomParameter.ActualValue;
       IntegerVector vector = IntegerVectorParameter.ActualValue;
       IntMatrix bounds = BoundsParameter.ActualValue;
-      if (bounds == null) throw new InvalidOperationException(Name + ": no bounds are given.");
       int[] positions = new int[vector.Length];
       for (int i = 0; i < positions.Length; i++)
         positions[i] = i;

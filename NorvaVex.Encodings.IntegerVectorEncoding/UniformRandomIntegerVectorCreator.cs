@@ -25,7 +25,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     /// </summary>
     public static IntegerVector Apply(IRandom random, int length, IntMatrix bounds) {
       if (length < 1) throw new ArgumentException("The length must be at least 1.", "length");
-      if (bounds == null || bounds.Rows < 1 || bounds.Columns < 2) throw new ArgumentException("The bounds need at least one row of min and max.", "bounds");
+      if (bounds.Rows < 1 || bounds.Columns < 2) throw new ArgumentException("The bounds need at least one row of min and max.", "bounds");
       for (int row = 0; row < bounds.Rows; row++) {
         int min, max, step;
         IntegerVectorOperator.GetBounds(bounds, row, out min, out max, out step);

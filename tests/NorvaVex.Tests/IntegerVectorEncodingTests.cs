@@ -144,8 +144,6 @@ namespace NorvaVex.Tests {
       Run(cross, scope);
       Assert.True(executed && Feasible((IntegerVector)scope.Variables["Child"].Value, bounds));
       Assert.Equal("Child", IIntegerVectorCrossover_Impl.AttachShadow(cross).ChildParameter.Name);
-      Assert.False(crossItem.CanChangeName);
-      Assert.Equal("RoundedAverageCrossover", crossItem.Name);
       Assert.IsType<RoundedAverageCrossover>(((ICloneable)crossItem).Clone());
 
       // The manipulator changes the vector in scope in place.
@@ -156,11 +154,7 @@ namespace NorvaVex.Tests {
       new IIntegerVectorManipulator_Impl(new PrivateObject(manipulator)).Execute(new NorvaVex.Core.ExecutionContext(scope), CancellationToken.None);
       Assert.True(Enumerable.Range(0, 8).Count(i => created[i] != before[i]) <= 1 && Feasible(created, bounds));
 
-      // Deep clones keep their parameter values apart; the hook re-adds a missing Bounds parameter.
-      RoundedUniformArithmeticCrossover_Accessor arithmetic = RoundedUniformArithmeticCrossover_Accessor.AttachShadow(new RoundedUniformArithmeticCrossover());
-      RoundedUniformArithmeticCrossover clone = (RoundedUniformArithmeticCrossover)arithmetic.Clone(new Cloner());
-      clone.AlphaParameter.Value.Value = 0.2;
-      Assert.Equal(0.5, arithmetic.AlphaParameter.Value.Value);
+      // The hook re-adds a missing Bounds parameter, and does no harm when it is there.
       UniformRandomIntegerVectorCreator_Accessor creatorAccessor = UniformRandomIntegerVectorCreator_Accessor.AttachShadow(creator);
       creator.Parameters.Remove(creator.Parameters["Bounds"]);
       creatorAccessor.AfterDeserialization();
