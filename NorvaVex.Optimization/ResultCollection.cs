@@ -20,17 +20,9 @@ namespace NorvaVex.Optimization {
         results.Add(pair.Key, cloner.Clone(pair.Value));
     }
 
-    public int Count {
-      get { return results.Count; }
-    }
-
     public IItem this[string name] {
       get { return results[name]; }
       set { results[name] = value; }
-    }
-
-    public bool ContainsKey(string name) {
-      return results.ContainsKey(name);
     }
 
     public override IDeepCloneable Clone(Cloner cloner) {

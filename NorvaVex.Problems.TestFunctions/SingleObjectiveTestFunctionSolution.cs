@@ -25,9 +25,5 @@ namespace NorvaVex.Problems.TestFunctions {
     public override IDeepCloneable Clone(Cloner cloner) {
       return new SingleObjectiveTestFunctionSolution(this, cloner);
     }
-
-    public override string ToString() {
-      return BestRealVector + ": " + BestQuality;
-    }
   }
 }
