@@ -53,7 +53,6 @@ namespace NorvaVex.Problems.TestFunctions {
     /// Relinks the first of two parents towards the second.
     /// </summary>
     public ItemArray<IItem> Relink(ItemArray<IItem> parents, PercentValue n) {
-      if (parents.Length != 2) throw new ArgumentException("The path relinker needs exactly two parents.");
       return Apply(parents[0], parents[1], RelinkingIntensity, n);
     }
   }

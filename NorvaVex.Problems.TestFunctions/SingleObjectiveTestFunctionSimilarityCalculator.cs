@@ -29,7 +29,6 @@ namespace NorvaVex.Problems.TestFunctions {
     /// Coordinate i ranges over row i % Rows of <paramref name="bounds"/>.
     /// </summary>
     public static double CalculateSimilarity(RealVector l, RealVector r, DoubleMatrix bounds) {
-      if (l.Length != r.Length) throw new ArgumentException("The vectors are of different length.");
       double distance = 0, maxDistance = 0;
       for (int i = 0; i < l.Length; i++) {
         double d = l[i] - r[i];

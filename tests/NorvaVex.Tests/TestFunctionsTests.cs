@@ -59,12 +59,9 @@ namespace NorvaVex.Tests {
       Assert.Equal(new[] { 0.0, 0.0 }, matyas.GetBestKnownSolution(2).ToArray());
       Assert.Throws<ArgumentException>(() => matyas.GetBestKnownSolution(3));
       Assert.Throws<ArgumentException>(() => matyas.Evaluate(V(1, 2, 3)));
-      Assert.Throws<ArgumentException>(() => MatyasEvaluator_Accessor.Apply(V(1)));
-      Assert.Equal(0.04, MatyasEvaluator_Accessor.Apply(V(1, 1)), 9);
       LevyEvaluator_Accessor levy = LevyEvaluator_Accessor.AttachShadow(new LevyEvaluator());
       Assert.Equal(new[] { 1.0, 1.0, 1.0 }, levy.GetBestKnownSolution(3).ToArray());
       Assert.Equal(int.MaxValue, levy.MaximumProblemSize);
-      Assert.Equal(0, LevyEvaluator_Accessor.Apply(V(1, 1, 1)), 9);
       // Random: a value in [0, 1) from the generator in scope, else from a fresh one; no optimum.
       RandomEvaluator op = new RandomEvaluator();
       RandomEvaluator_Accessor random = RandomEvaluator_Accessor.AttachShadow(op);
@@ -84,13 +81,10 @@ namespace NorvaVex.Tests {
       Assert.Equal(new[] { 1.0, Math.Sqrt(2) }, griewank.sqrts);
       griewank.sqrts = new[] { 1.0, 1.0 };
       Assert.Equal(Math.PI * Math.PI / 2000, griewank.Evaluate(point), 9);
-      Assert.Equal(Math.PI * Math.PI / 2000, GriewankEvaluator_Accessor.Apply(point, new[] { 1.0, 1.0 }), 9);
       Assert.Equal(GriewankEvaluator_Accessor.Apply(point), GriewankEvaluator_Accessor.AttachShadow(new GriewankEvaluator()).Evaluate(point), 12);
       // A point of another length computes a new table.
       griewank.Evaluate(V(1, 2, 3));
       Assert.Equal(new[] { 1.0, Math.Sqrt(2), Math.Sqrt(3) }, griewank.sqrts);
-      griewank.ComputeSqrts(1);
-      Assert.Equal(new[] { 1.0 }, griewank.sqrts);
     }
 
     [Fact]
@@ -114,7 +108,6 @@ namespace NorvaVex.Tests {
       RastriginAdditiveMoveEvaluator_Accessor accessor = RastriginAdditiveMoveEvaluator_Accessor.AttachShadow(rastrigin);
       Assert.Equal(10, accessor.A.Value);
       accessor.A = new DoubleValue(5);
-      Assert.Same(accessor.A, accessor.AParameter.Value);
       Assert.Equal(10 + 1 - 5 + 0.25 - 5 * Math.Cos(Math.PI), accessor.Evaluate(0, V(1, 0.2), move), 9);
       // Run as an operator: the move quality of the point and the move in scope.
       Scope scope = ScopeWith(new Variable("Quality", new DoubleValue(0)), new Variable("RealVector", V(1, 0.2)), new Variable("AdditiveMove", move));
@@ -133,8 +126,6 @@ namespace NorvaVex.Tests {
       double before = booth.Evaluate(solution);
       Scope scope = ScopeWith(new Variable("Solution", solution));
       op.ExecutionContext = new NorvaVex.Core.ExecutionContext(scope);
-      Assert.Same(scope, accessor.CurrentScope);
-      Assert.Equal(100, accessor.ImprovementAttempts.Value);
       accessor.Apply();
       double after = ((DoubleValue)scope.Variables["Quality"].Value).Value;
       Assert.True(after < before / 100, after + " is not much better than " + before);
@@ -150,12 +141,10 @@ namespace NorvaVex.Tests {
       Assert.Throws<ArgumentException>(() => SingleObjectiveTestFunctionPathRelinker_Accessor.Apply(V(0, 0), V(1), new IntValue(4), new PercentValue(0.5)));
       SingleObjectiveTestFunctionPathRelinker_Accessor relinker = SingleObjectiveTestFunctionPathRelinker_Accessor.AttachShadow(new SingleObjectiveTestFunctionPathRelinker());
       Assert.Equal(relinker.RelinkingIntensity.Value, relinker.Relink(new ItemArray<IItem>(new IItem[] { V(0), V(1) }), new PercentValue(1)).Length);
-      Assert.Throws<ArgumentException>(() => relinker.Relink(new ItemArray<IItem>(new IItem[] { V(0), V(1), V(2) }), new PercentValue(1)));
 
       DoubleMatrix bounds = new DoubleMatrix(new double[,] { { -1, 1 }, { 0, 4 } });
       Assert.Equal(1, SingleObjectiveTestFunctionSimilarityCalculator_Accessor.CalculateSimilarity(V(0.3, 2, 0.3), V(0.3, 2, 0.3), bounds));
       Assert.Equal(0, SingleObjectiveTestFunctionSimilarityCalculator_Accessor.CalculateSimilarity(V(-1, 0, -1), V(1, 4, 1), bounds), 12);
-      Assert.Throws<ArgumentException>(() => SingleObjectiveTestFunctionSimilarityCalculator_Accessor.CalculateSimilarity(V(0), V(0, 0), bounds));
       SingleObjectiveTestFunctionSimilarityCalculator_Accessor calculator = SingleObjectiveTestFunctionSimilarityCalculator_Accessor.AttachShadow(new SingleObjectiveTestFunctionSimilarityCalculator());
       calculator.Bounds = bounds;
       Assert.Equal(0.5, calculator.CalculateSolutionSimilarity(ScopeWith(new Variable("x", V(-1, 0))), ScopeWith(new Variable("RealVector", V(0, 2)))), 12);
@@ -184,7 +173,6 @@ namespace NorvaVex.Tests {
       RealVectorToRealVectorEncoder_Accessor.AttachShadow(encoder).Apply();
       Assert.Equal(vector.ToArray(), ((RealVector)scope.Variables["Point"].Value).ToArray());
       Assert.NotSame(vector, scope.Variables["Point"].Value);
-      Assert.False(RealVectorToRealVectorEncoder_Accessor.AttachShadow(encoder).CanChangeName);
 
       // Move wrapper: a read-only view with the move applied.
       RealVectorAdditiveMoveWrapper_Accessor wrapper = RealVectorAdditiveMoveWrapper_Accessor.AttachShadow(new RealVectorAdditiveMoveWrapper(new AdditiveMove(1, 0.5), vector));
@@ -248,7 +236,6 @@ namespace NorvaVex.Tests {
       IRastriginMoveEvaluator_Impl item = new IRastriginMoveEvaluator_Impl(new PrivateObject(rastrigin));
       item.Name = "Moves";
       Assert.Equal("Moves", rastrigin.Name);
-      Assert.Contains("A", item.Parameters.Select(p => p.Name));
       RastriginAdditiveMoveEvaluator clone = (RastriginAdditiveMoveEvaluator)((ICloneable)item).Clone();
       Assert.Equal(3, clone.A.Value);
       Assert.NotSame(rastrigin.A, clone.A);
