@@ -1,6 +1,5 @@
 using System;
 using NorvaVex.Common;
-using NorvaVex.Core;
 using NorvaVex.Data;
 using NorvaVex.Encodings.RealVectorEncoding;
 using NorvaVex.Parameters;
