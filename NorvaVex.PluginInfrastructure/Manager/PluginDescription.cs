@@ -97,8 +97,6 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     }
 
     internal void Load() {
-      if (pluginState == PluginState.Disabled)
-        throw new InvalidOperationException("Cannot load a plugin in state " + pluginState);
       pluginState = PluginState.Loaded;
     }
 

@@ -32,8 +32,6 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       get { return applications; }
     }
 
-    private bool initialized;
-
     public PluginManager(string pluginDir) {
       this.pluginDir = pluginDir;
     }
@@ -47,7 +45,6 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       validator.DiscoverAndCheckPlugins();
       plugins = validator.Plugins.ToList();
       applications = validator.Applications.ToList();
-      initialized = true;
       OnInitialized(new PluginInfrastructureEventArgs("Initialized"));
     }
 
@@ -56,7 +53,6 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     /// returns when the application ends and unloads the AppDomain.
     /// </summary>
     public void Run(ApplicationDescription appInfo, ICommandLineArgument[] args) {
-      if (!initialized) throw new InvalidOperationException("DiscoverAndCheckPlugins() must be called before Run().");
       AppDomain applicationDomain = null;
       try {
         applicationDomain = SandboxManager.CreateAndInitPrivilegedSandbox(appInfo.Name, pluginDir, AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);

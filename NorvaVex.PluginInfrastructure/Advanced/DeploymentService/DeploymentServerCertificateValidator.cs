@@ -17,7 +17,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
     /// Throws a <see cref="SecurityTokenValidationException"/> unless the certificate is the allowed one.
     /// </summary>
     public override void Validate(X509Certificate2 certificate) {
-      if (certificate == null || certificate.Thumbprint != allowedCertificate.Thumbprint)
+      if (certificate.Thumbprint != allowedCertificate.Thumbprint)
         throw new SecurityTokenValidationException("The certificate is not the one of the deployment server.");
     }
   }
