@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace NorvaVex.PluginInfrastructure {
   /// <summary>
-  /// Compares plugin files with the files of loaded assemblies.
+  /// The files, loading and types of plugin assemblies.
   /// </summary>
   internal static class AssemblyFiles {
     /// <summary>
@@ -23,6 +23,15 @@ namespace NorvaVex.PluginInfrastructure {
     internal static Assembly Load(string fileName) {
       string fullName = AssemblyName.GetAssemblyName(fileName).FullName;
       return AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.FullName == fullName) ?? Assembly.LoadFrom(fileName);
+    }
+
+    /// <summary>The types of the assembly that can be loaded (all unless a referenced assembly is missing).</summary>
+    internal static Type[] GetLoadableTypes(this Assembly assembly) {
+      try {
+        return assembly.GetTypes();
+      } catch (ReflectionTypeLoadException e) {
+        return e.Types.Where(t => t != null).ToArray();
+      }
     }
 
     internal static bool SamePath(string a, string b) {

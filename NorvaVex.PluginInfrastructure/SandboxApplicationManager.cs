@@ -148,14 +148,8 @@ namespace NorvaVex.PluginInfrastructure {
     /// parameterless constructor.
     /// </summary>
     internal static IEnumerable<Type> GetTypes(Type type, Assembly assembly, bool onlyInstantiable, bool includeGenericTypeDefinitions) {
-      Type[] assemblyTypes;
-      try {
-        assemblyTypes = assembly.GetTypes();
-      } catch (ReflectionTypeLoadException e) {
-        assemblyTypes = e.Types.Where(t => t != null).ToArray();
-      }
       List<Type> result = new List<Type>();
-      foreach (Type t in assemblyTypes) {
+      foreach (Type t in assembly.GetLoadableTypes()) {
         if (t.IsNonDiscoverableType()) continue;
         Type candidate = t;
         if (t.IsGenericTypeDefinition && !includeGenericTypeDefinitions) {
@@ -178,7 +172,7 @@ namespace NorvaVex.PluginInfrastructure {
 
     /// <summary>The plugin that declares the type (whose assembly file is the type's), or null.</summary>
     public IPluginDescription GetDeclaringPlugin(Type type) {
-      return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => AssemblyFiles.SamePath(l, type.Assembly.FilePath())));
+      return PluginValidator.GetDeclaringPlugin(type, plugins);
     }
     #endregion
 

@@ -93,13 +93,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     private IEnumerable<PluginDescription> GatherPluginDescriptions(IEnumerable<Assembly> assemblies) {
       List<PluginDescription> pluginDescriptions = new List<PluginDescription>();
       foreach (Assembly asm in assemblies) {
-        Type[] types;
-        try {
-          types = asm.GetTypes();
-        } catch (ReflectionTypeLoadException e) {
-          types = e.Types.Where(t => t != null).ToArray();
-        }
-        foreach (Type t in types) {
+        foreach (Type t in asm.GetLoadableTypes()) {
           if (t.IsAbstract || t.IsInterface || !t.GetInterfaces().Any(i => i.FullName == typeof(IPlugin).FullName)) continue;
           PluginDescription desc = GetPluginDescription(t);
           pluginDescriptions.Add(desc);
@@ -343,7 +337,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
     }
 
     /// <summary>The plugin one of whose assembly files declares the type, or null.</summary>
-    private static PluginDescription GetDeclaringPlugin(Type appType, IEnumerable<PluginDescription> plugins) {
+    internal static PluginDescription GetDeclaringPlugin(Type appType, IEnumerable<PluginDescription> plugins) {
       return plugins.FirstOrDefault(p => p.AssemblyLocations.Any(l => AssemblyFiles.SamePath(l, appType.Assembly.FilePath())));
     }
 
