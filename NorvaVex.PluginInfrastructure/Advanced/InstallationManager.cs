@@ -38,6 +38,21 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     }
 
     /// <summary>
+    /// For each of the local plugins that the update service offers in a newer version, the
+    /// newest of them.
+    /// </summary>
+    public IEnumerable<IPluginDescription> GetNewerRemotePlugins(IEnumerable<IPluginDescription> localPlugins) {
+      var remotePlugins = GetRemotePluginList();
+      return (from local in localPlugins
+              let newest = (from remote in remotePlugins
+                            where remote.Name == local.Name && remote.Version > local.Version
+                            orderby remote.Version descending
+                            select remote).FirstOrDefault()
+              where newest != null
+              select newest).ToList();
+    }
+
+    /// <summary>
     /// The products the update service offers.
     /// </summary>
     public IEnumerable<ProductDescription> GetRemoteProductList() {

@@ -132,27 +132,40 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
     #region Confirmations (asked on the UI thread; the worker waits for the answer)
     private bool ConfirmRemoveAction(IEnumerable<IPluginDescription> plugins) {
-      return Confirm("Remove these plugins and delete their files?", "Confirm removal", plugins);
+      return ConfirmRemove(this, plugins);
     }
 
     private bool ConfirmUpdateAction(IEnumerable<IPluginDescription> plugins) {
-      return Confirm("Update these plugins?", "Confirm update", plugins);
+      return ConfirmUpdate(this, plugins);
+    }
+
+    private bool ConfirmInstallAction(IEnumerable<IPluginDescription> plugins) {
+      return ConfirmInstall(this, plugins);
+    }
+
+    // shared with the plugin updater
+    internal static bool ConfirmRemove(Control owner, IEnumerable<IPluginDescription> plugins) {
+      return Confirm(owner, "Remove these plugins and delete their files?", "Confirm removal", plugins);
+    }
+
+    internal static bool ConfirmUpdate(Control owner, IEnumerable<IPluginDescription> plugins) {
+      return Confirm(owner, "Update these plugins?", "Confirm update", plugins);
     }
 
     /// <summary>
     /// Asks whether to install the plugins and, for each plugin with a licence text, whether the
     /// user accepts the licence.
     /// </summary>
-    private bool ConfirmInstallAction(IEnumerable<IPluginDescription> plugins) {
-      if (!Confirm("Install these plugins?", "Confirm installation", plugins)) return false;
-      return (bool)Invoke(new Func<bool>(() => plugins.Where(p => !string.IsNullOrEmpty(p.LicenseText)).All(plugin => {
-        using (var dialog = new LicenseConfirmationDialog(plugin)) return dialog.ShowDialog(this) == DialogResult.OK;
+    internal static bool ConfirmInstall(Control owner, IEnumerable<IPluginDescription> plugins) {
+      if (!Confirm(owner, "Install these plugins?", "Confirm installation", plugins)) return false;
+      return (bool)owner.Invoke(new Func<bool>(() => plugins.Where(p => !string.IsNullOrEmpty(p.LicenseText)).All(plugin => {
+        using (var dialog = new LicenseConfirmationDialog(plugin)) return dialog.ShowDialog(owner) == DialogResult.OK;
       })));
     }
 
-    private bool Confirm(string question, string caption, IEnumerable<IPluginDescription> plugins) {
+    private static bool Confirm(Control owner, string question, string caption, IEnumerable<IPluginDescription> plugins) {
       string list = string.Join(Environment.NewLine, plugins.Select(p => "  " + p.Name + " " + p.Version));
-      return (bool)Invoke(new Func<bool>(() => MessageBox.Show(this, question + Environment.NewLine + list, caption,
+      return (bool)owner.Invoke(new Func<bool>(() => MessageBox.Show(owner, question + Environment.NewLine + list, caption,
         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes));
     }
     #endregion

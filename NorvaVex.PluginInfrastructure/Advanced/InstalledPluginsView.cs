@@ -70,15 +70,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     private void updateButton_Click(object sender, EventArgs e) {
       var plugins = CheckedPlugins;
       RunInBackground("Updating plugins...", () => {
-        var remotePlugins = installationManager.GetRemotePluginList();
-        var newerPlugins = (from local in plugins
-                            let newest = (from remote in remotePlugins
-                                          where remote.Name == local.Name && remote.Version > local.Version
-                                          orderby remote.Version descending
-                                          select remote).FirstOrDefault()
-                            where newest != null
-                            select newest).ToList();
-        if (newerPlugins.Count == 0) throw new InvalidOperationException("The deployment service has no newer versions of these plugins.");
+        var newerPlugins = installationManager.GetNewerRemotePlugins(plugins);
+        if (!newerPlugins.Any()) throw new InvalidOperationException("The deployment service has no newer versions of these plugins.");
         installationManager.Update(newerPlugins);
         return null;
       }, PluginsChanged);

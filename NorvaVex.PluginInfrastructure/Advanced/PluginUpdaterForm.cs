@@ -47,19 +47,12 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     /// list of updated plugins.
     /// </summary>
     private void updatePluginsBackgroundWorker_DoWork(object sender, DoWorkEventArgs e) {
-      var remotePlugins = installationManager.GetRemotePluginList();
-      var newerPlugins = (from local in pluginManager.Plugins
-                          let newest = (from remote in remotePlugins
-                                        where remote.Name == local.Name && remote.Version > local.Version
-                                        orderby remote.Version descending
-                                        select remote).FirstOrDefault()
-                          where newest != null
-                          select newest).ToList();
+      var newerPlugins = installationManager.GetNewerRemotePlugins(pluginManager.Plugins);
       var updatedPlugins = new List<IPluginDescription>();
       EventHandler<PluginInfrastructureEventArgs> collect = (s, args) => updatedPlugins.Add((IPluginDescription)args.Entity);
       installationManager.PluginUpdated += collect;
       try {
-        if (newerPlugins.Count > 0) installationManager.Update(newerPlugins);
+        if (newerPlugins.Any()) installationManager.Update(newerPlugins);
       }
       finally {
         installationManager.PluginUpdated -= collect;
@@ -123,26 +116,17 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
     }
     #endregion
 
-    #region Confirmations (asked on the UI thread; the worker waits for the answer)
+    #region Confirmations (those of the plugin manager window)
     private bool ConfirmRemoveAction(IEnumerable<IPluginDescription> plugins) {
-      return Confirm("Remove these plugins and delete their files?", "Confirm removal", plugins);
+      return InstallationManagerForm.ConfirmRemove(this, plugins);
     }
 
     private bool ConfirmUpdateAction(IEnumerable<IPluginDescription> plugins) {
-      return Confirm("Update these plugins?", "Confirm update", plugins);
+      return InstallationManagerForm.ConfirmUpdate(this, plugins);
     }
 
     private bool ConfirmInstallAction(IEnumerable<IPluginDescription> plugins) {
-      if (!Confirm("Install these plugins?", "Confirm installation", plugins)) return false;
-      return (bool)Invoke(new Func<bool>(() => plugins.Where(p => !string.IsNullOrEmpty(p.LicenseText)).All(plugin => {
-        using (var dialog = new LicenseConfirmationDialog(plugin)) return dialog.ShowDialog(this) == DialogResult.OK;
-      })));
-    }
-
-    private bool Confirm(string question, string caption, IEnumerable<IPluginDescription> plugins) {
-      string list = string.Join(Environment.NewLine, plugins.Select(p => "  " + p.Name + " " + p.Version));
-      return (bool)Invoke(new Func<bool>(() => MessageBox.Show(this, question + Environment.NewLine + list, caption,
-        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes));
+      return InstallationManagerForm.ConfirmInstall(this, plugins);
     }
     #endregion
 

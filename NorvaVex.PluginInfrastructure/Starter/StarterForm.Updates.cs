@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using NorvaVex.PluginInfrastructure.Advanced.DeploymentService;
+using NorvaVex.PluginInfrastructure.Advanced;
 
 namespace NorvaVex.PluginInfrastructure.Starter {
   public partial class StarterForm {
@@ -12,12 +12,11 @@ namespace NorvaVex.PluginInfrastructure.Starter {
     /// </summary>
     private void CheckUpdatesAvailableAsync() {
       List<IPluginDescription> installed = pluginManager.Plugins.Cast<IPluginDescription>().ToList();
-      Task.Factory.StartNew(() => {
+      InstallationManager installationManager = new InstallationManager(pluginManager.PluginDir);
+      Task.Run(() => { // never on the UI thread: Mono's WCF calls can hang under the WinForms synchronization context
         bool available;
         try {
-          using (UpdateServiceClient client = UpdateServiceClientFactory.CreateClient()) {
-            available = client.GetPlugins().Any(remote => installed.Any(local => local.Name == remote.Name && local.Version < remote.Version));
-          }
+          available = installationManager.GetNewerRemotePlugins(installed).Any();
         } catch (Exception) {
           return; // no server, no updates
         }
