@@ -27,18 +27,10 @@ namespace NorvaVex.DeploymentServer {
     public static ServiceHost Open(string updateLocation) {
       string baseAddress = updateLocation.TrimEnd('/') + "/";
       ServiceHost host = new ServiceHost(new DeploymentServer());
-      host.AddServiceEndpoint(typeof(IUpdateService), CreateBinding(), new Uri(baseAddress + "UpdateService.svc"));
-      host.AddServiceEndpoint(typeof(IAdminService), CreateBinding(), new Uri(baseAddress + "AdminService.svc"));
+      host.AddServiceEndpoint(typeof(IUpdateService), DeploymentClients.CreateBinding(), new Uri(baseAddress + "UpdateService.svc"));
+      host.AddServiceEndpoint(typeof(IAdminService), DeploymentClients.CreateBinding(), new Uri(baseAddress + "AdminService.svc"));
       host.Open();
       return host;
-    }
-
-    private static BasicHttpBinding CreateBinding() {
-      BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
-      binding.MaxReceivedMessageSize = int.MaxValue;
-      binding.MaxBufferSize = int.MaxValue;
-      binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-      return binding;
     }
 
     #region IUpdateService

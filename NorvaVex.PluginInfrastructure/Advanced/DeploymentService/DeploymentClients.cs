@@ -8,9 +8,10 @@ using System.Xml;
 
 namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
   /// <summary>
-  /// What the two client factories share: the binding, the addresses, the credentials and the server certificate.
+  /// What the two client factories share: the binding (the stand-in server's too), the addresses, the credentials
+  /// and the server certificate.
   /// </summary>
-  internal static class DeploymentClients {
+  public static class DeploymentClients {
     /// <summary>
     /// The name of the embedded resource with the server certificate (DER, public part only).
     /// </summary>
@@ -30,14 +31,14 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
     /// <summary>
     /// The address of a service of the deployment server, e.g. "UpdateService.svc", below the update location.
     /// </summary>
-    public static EndpointAddress CreateAddress(string serviceName) {
+    internal static EndpointAddress CreateAddress(string serviceName) {
       return new EndpointAddress(DeploymentSettings.UpdateLocation.TrimEnd('/') + "/" + serviceName);
     }
 
     /// <summary>
     /// Sets user name and password from the settings and checks the server against the certificate in serverCrtData.
     /// </summary>
-    public static void SetCredentials(ClientCredentials credentials, byte[] serverCrtData) {
+    internal static void SetCredentials(ClientCredentials credentials, byte[] serverCrtData) {
       credentials.UserName.UserName = DeploymentSettings.UserName;
       credentials.UserName.Password = DeploymentSettings.Password;
       credentials.ServiceCertificate.Authentication.CertificateValidationMode = X509CertificateValidationMode.Custom;
@@ -45,7 +46,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         new DeploymentServerCertificateValidator(new X509Certificate2(serverCrtData));
     }
 
-    public static byte[] ReadServerCertificate() {
+    internal static byte[] ReadServerCertificate() {
       using (Stream stream = typeof(DeploymentClients).Assembly.GetManifestResourceStream(ServerCertificateResource))
       using (MemoryStream bytes = new MemoryStream()) {
         stream.CopyTo(bytes);
