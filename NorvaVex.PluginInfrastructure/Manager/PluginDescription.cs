@@ -76,7 +76,7 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       get { return dependencies.Cast<IPluginDescription>(); }
     }
 
-    /// <summary>The full names of the plugin's assemblies.</summary>
+    /// <summary>The paths of the plugin's assembly files.</summary>
     public IEnumerable<string> AssemblyLocations {
       get { return from f in files where f.Type == PluginFileType.Assembly select f.Name; }
     }
