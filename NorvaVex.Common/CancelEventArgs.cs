@@ -9,10 +9,5 @@ namespace NorvaVex.Common {
     public CancelEventArgs(T value) {
       Value = value;
     }
-
-    public CancelEventArgs(T value, bool cancel)
-      : base(cancel) {
-      Value = value;
-    }
   }
 }

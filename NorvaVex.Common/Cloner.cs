@@ -30,13 +30,6 @@ namespace NorvaVex.Common {
       mapping[original] = clone;
     }
 
-    /// <summary>
-    /// Tells whether <paramref name="original"/> has already been copied.
-    /// </summary>
-    public bool ClonedObjectRegistered(IDeepCloneable original) {
-      return mapping.ContainsKey(original);
-    }
-
     private class ReferenceComparer : IEqualityComparer<IDeepCloneable> {
       public bool Equals(IDeepCloneable x, IDeepCloneable y) {
         return ReferenceEquals(x, y);

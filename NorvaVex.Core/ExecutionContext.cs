@@ -1,5 +1,3 @@
-using System;
-
 namespace NorvaVex.Core {
   /// <summary>
   /// A plain execution context over one scope.
@@ -8,7 +6,6 @@ namespace NorvaVex.Core {
     public IScope Scope { get; private set; }
 
     public ExecutionContext(IScope scope) {
-      if (scope == null) throw new ArgumentNullException("scope");
       Scope = scope;
     }
   }

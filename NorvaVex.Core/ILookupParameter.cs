@@ -4,14 +4,13 @@ namespace NorvaVex.Core {
   /// context's scope or the nearest parent scope that has one.
   /// </summary>
   public interface ILookupParameter : IParameter {
-    string ActualName { get; set; }
-    IItem ActualValue { get; set; }
+    string ActualName { get; }
   }
 
   /// <summary>
   /// The typed lookup parameter.
   /// </summary>
   public interface ILookupParameter<T> : ILookupParameter where T : class, IItem {
-    new T ActualValue { get; set; }
+    T ActualValue { get; set; }
   }
 }

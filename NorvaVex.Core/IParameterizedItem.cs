@@ -8,7 +8,7 @@ namespace NorvaVex.Core {
     IKeyedItemCollection<string, IParameter> Parameters { get; }
     /// <summary>
     /// Adds the values of the value parameters to <paramref name="values"/>, keyed by parameter
-    /// name; values that have parameters of their own add theirs as "name.inner".
+    /// name.
     /// </summary>
     void CollectParameterValues(IDictionary<string, IItem> values);
   }

@@ -3,10 +3,6 @@ namespace NorvaVex.Core {
   /// A random number generator.
   /// </summary>
   public interface IRandom : IItem {
-    void Reset();
-    void Reset(int seed);
-    /// <summary>A non-negative int below int.MaxValue.</summary>
-    int Next();
     /// <summary>An int in [0, maxValue).</summary>
     int Next(int maxValue);
     /// <summary>An int in [minValue, maxValue).</summary>

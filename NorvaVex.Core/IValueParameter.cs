@@ -3,7 +3,7 @@ namespace NorvaVex.Core {
   /// A parameter that holds a value of its own.
   /// </summary>
   public interface IValueParameter : IParameter {
-    IItem Value { get; set; }
+    IItem Value { get; }
   }
 
   /// <summary>

@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,7 +15,6 @@ namespace NorvaVex.Core {
     }
 
     public ItemArray(IEnumerable<T> collection) {
-      if (collection == null) throw new ArgumentNullException("collection");
       array = collection.ToArray();
     }
 
@@ -44,10 +42,6 @@ namespace NorvaVex.Core {
 
     public override IDeepCloneable Clone(Cloner cloner) {
       return new ItemArray<T>(this, cloner);
-    }
-
-    public override string ToString() {
-      return "[" + string.Join("; ", array.Select(item => item == null ? "null" : item.ToString())) + "]";
     }
   }
 }

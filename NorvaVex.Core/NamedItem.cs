@@ -4,7 +4,7 @@ using NorvaVex.Common;
 namespace NorvaVex.Core {
   /// <summary>
   /// Base class of named items. A rename raises NameChanging first; a handler may cancel it.
-  /// Setting Name or Description while it cannot be changed throws NotSupportedException.
+  /// Setting Name while it cannot be changed throws NotSupportedException.
   /// </summary>
   public abstract class NamedItem : Item, INamedItem {
     protected string name;
@@ -20,7 +20,6 @@ namespace NorvaVex.Core {
     }
 
     protected NamedItem(string name, string description) {
-      if (name == null) throw new ArgumentNullException("name");
       this.name = name;
       this.description = description ?? string.Empty;
     }
@@ -36,7 +35,6 @@ namespace NorvaVex.Core {
       get { return name; }
       set {
         if (!CanChangeName) throw new NotSupportedException("The name of this item cannot be changed.");
-        if (value == null) throw new ArgumentNullException("value");
         if (value == name) return;
         CancelEventArgs<string> e = new CancelEventArgs<string>(value);
         OnNameChanging(e);
@@ -53,14 +51,13 @@ namespace NorvaVex.Core {
     public string Description {
       get { return description; }
       set {
-        if (!CanChangeDescription) throw new NotSupportedException("The description of this item cannot be changed.");
         if (value == description) return;
         description = value ?? string.Empty;
         OnDescriptionChanged();
       }
     }
 
-    public virtual bool CanChangeDescription {
+    public bool CanChangeDescription {
       get { return true; }
     }
     #endregion

@@ -16,10 +16,6 @@ namespace NorvaVex.Core {
     protected Operator() {
     }
 
-    protected Operator(string name, string description)
-      : base(name, description) {
-    }
-
     protected Operator(Operator original, Cloner cloner)
       : base(original, cloner) {
       breakpoint = original.breakpoint;
@@ -38,11 +34,6 @@ namespace NorvaVex.Core {
       }
     }
 
-    /// <summary>
-    /// The token of the running Execute call (None outside of it).
-    /// </summary>
-    protected CancellationToken CancellationToken { get; private set; }
-
     public bool Breakpoint {
       get { return breakpoint; }
       set {
@@ -54,15 +45,11 @@ namespace NorvaVex.Core {
     #endregion
 
     public virtual IOperation Execute(IExecutionContext context, CancellationToken cancellationToken) {
-      if (context == null) throw new ArgumentNullException("context");
-      cancellationToken.ThrowIfCancellationRequested();
       ExecutionContext = context;
-      CancellationToken = cancellationToken;
       try {
         return Apply();
       } finally {
         ExecutionContext = null;
-        CancellationToken = CancellationToken.None;
         OnExecuted();
       }
     }

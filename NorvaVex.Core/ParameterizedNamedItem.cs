@@ -13,11 +13,6 @@ namespace NorvaVex.Core {
       parameters = new NamedItemCollection<IParameter>();
     }
 
-    protected ParameterizedNamedItem(string name, string description)
-      : base(name, description) {
-      parameters = new NamedItemCollection<IParameter>();
-    }
-
     protected ParameterizedNamedItem(ParameterizedNamedItem original, Cloner cloner)
       : base(original, cloner) {
       parameters = new NamedItemCollection<IParameter>();
@@ -34,12 +29,6 @@ namespace NorvaVex.Core {
         IValueParameter valueParameter = parameter as IValueParameter;
         if (valueParameter == null || valueParameter.Value == null) continue;
         values.Add(parameter.Name, valueParameter.Value);
-        IParameterizedItem parameterized = valueParameter.Value as IParameterizedItem;
-        if (parameterized == null) continue;
-        Dictionary<string, IItem> inner = new Dictionary<string, IItem>();
-        parameterized.CollectParameterValues(inner);
-        foreach (KeyValuePair<string, IItem> pair in inner)
-          values.Add(parameter.Name + "." + pair.Key, pair.Value);
       }
     }
   }

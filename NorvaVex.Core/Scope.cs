@@ -56,22 +56,6 @@ namespace NorvaVex.Core {
         item.Parent = owner;
         base.InsertItem(index, item);
       }
-
-      protected override void SetItem(int index, IScope item) {
-        this[index].Parent = null;
-        item.Parent = owner;
-        base.SetItem(index, item);
-      }
-
-      protected override void RemoveItem(int index) {
-        this[index].Parent = null;
-        base.RemoveItem(index);
-      }
-
-      protected override void ClearItems() {
-        foreach (IScope item in this) item.Parent = null;
-        base.ClearItems();
-      }
     }
   }
 }

@@ -15,29 +15,14 @@ namespace NorvaVex.Core {
     }
 
     public SystemRandom(int seed) {
-      Reset(seed);
-    }
-
-    protected SystemRandom(SystemRandom original, Cloner cloner)
-      : base(original, cloner) {
-      Reset(original.seed);
-    }
-
-    public int Seed {
-      get { return seed; }
-    }
-
-    public void Reset() {
-      Reset(seed);
-    }
-
-    public void Reset(int seed) {
       this.seed = seed;
       random = new Random(seed);
     }
 
-    public int Next() {
-      return random.Next();
+    protected SystemRandom(SystemRandom original, Cloner cloner)
+      : base(original, cloner) {
+      seed = original.seed;
+      random = new Random(seed);
     }
 
     public int Next(int maxValue) {

@@ -24,9 +24,5 @@ namespace NorvaVex.Core {
     public override IDeepCloneable Clone(Cloner cloner) {
       return new Variable(this, cloner);
     }
-
-    public override string ToString() {
-      return Name + ": " + (Value == null ? "null" : Value.ToString());
-    }
   }
 }

@@ -5,9 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding an array of bools.
   /// </summary>
   public class BoolArray : ValueTypeArray<bool> {
-    public BoolArray() {
-    }
-
     public BoolArray(int length)
       : base(length) {
     }

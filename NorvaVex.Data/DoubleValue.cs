@@ -5,9 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding one double.
   /// </summary>
   public class DoubleValue : ValueTypeValue<double> {
-    public DoubleValue() {
-    }
-
     public DoubleValue(double value)
       : base(value) {
     }

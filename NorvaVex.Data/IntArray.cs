@@ -5,9 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding an array of ints.
   /// </summary>
   public class IntArray : ValueTypeArray<int> {
-    public IntArray() {
-    }
-
     public IntArray(int length)
       : base(length) {
     }

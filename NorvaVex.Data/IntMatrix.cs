@@ -5,9 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding a matrix of ints.
   /// </summary>
   public class IntMatrix : ValueTypeMatrix<int> {
-    public IntMatrix() {
-    }
-
     public IntMatrix(int rows, int columns)
       : base(rows, columns) {
     }

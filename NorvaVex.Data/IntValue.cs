@@ -5,9 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding one int.
   /// </summary>
   public class IntValue : ValueTypeValue<int> {
-    public IntValue() {
-    }
-
     public IntValue(int value)
       : base(value) {
     }

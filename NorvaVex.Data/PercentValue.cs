@@ -2,12 +2,9 @@ using NorvaVex.Common;
 
 namespace NorvaVex.Data {
   /// <summary>
-  /// A fraction, held as a double (0.5 is 50 %), shown as a percentage.
+  /// A fraction, held as a double (0.5 is 50 %).
   /// </summary>
   public class PercentValue : DoubleValue {
-    public PercentValue() {
-    }
-
     public PercentValue(double value)
       : base(value) {
     }
@@ -18,10 +15,6 @@ namespace NorvaVex.Data {
 
     public override IDeepCloneable Clone(Cloner cloner) {
       return new PercentValue(this, cloner);
-    }
-
-    public override string ToString() {
-      return (value * 100).ToString() + " %";
     }
   }
 }

@@ -22,7 +22,6 @@ namespace NorvaVex.Data {
     }
 
     protected ValueTypeArray(T[] elements) {
-      if (elements == null) throw new ArgumentNullException("elements");
       array = (T[])elements.Clone();
     }
 

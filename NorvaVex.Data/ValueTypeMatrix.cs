@@ -1,5 +1,3 @@
-using System;
-using System.Text;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -10,16 +8,11 @@ namespace NorvaVex.Data {
   public abstract class ValueTypeMatrix<T> : Item where T : struct {
     protected T[,] matrix;
 
-    protected ValueTypeMatrix() {
-      matrix = new T[0, 0];
-    }
-
     protected ValueTypeMatrix(int rows, int columns) {
       matrix = new T[rows, columns];
     }
 
     protected ValueTypeMatrix(T[,] elements) {
-      if (elements == null) throw new ArgumentNullException("elements");
       matrix = (T[,])elements.Clone();
     }
 
@@ -43,19 +36,6 @@ namespace NorvaVex.Data {
         matrix[rowIndex, columnIndex] = value;
         OnToStringChanged();
       }
-    }
-
-    public override string ToString() {
-      StringBuilder sb = new StringBuilder("[");
-      for (int i = 0; i < Rows; i++) {
-        sb.Append(i == 0 ? "[" : "; [");
-        for (int j = 0; j < Columns; j++) {
-          if (j > 0) sb.Append("; ");
-          sb.Append(matrix[i, j]);
-        }
-        sb.Append("]");
-      }
-      return sb.Append("]").ToString();
     }
   }
 }

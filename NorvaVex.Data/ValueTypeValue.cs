@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -8,9 +7,6 @@ namespace NorvaVex.Data {
   /// </summary>
   public abstract class ValueTypeValue<T> : Item where T : struct {
     protected T value;
-
-    protected ValueTypeValue() {
-    }
 
     protected ValueTypeValue(T value) {
       this.value = value;
@@ -26,16 +22,8 @@ namespace NorvaVex.Data {
       set {
         if (value.Equals(this.value)) return;
         this.value = value;
-        OnValueChanged();
+        OnToStringChanged();
       }
-    }
-
-    public event EventHandler ValueChanged;
-
-    protected virtual void OnValueChanged() {
-      EventHandler handler = ValueChanged;
-      if (handler != null) handler(this, EventArgs.Empty);
-      OnToStringChanged();
     }
 
     public override string ToString() {

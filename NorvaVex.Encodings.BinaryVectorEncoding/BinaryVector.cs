@@ -8,9 +8,6 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
   /// A vector of bits, the solution of binary-vector problems.
   /// </summary>
   public class BinaryVector : BoolArray {
-    public BinaryVector() {
-    }
-
     public BinaryVector(int length)
       : base(length) {
     }

@@ -20,9 +20,5 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
     public override IDeepCloneable Clone(Cloner cloner) {
       return new OneBitflipMove(this, cloner);
     }
-
-    public override string ToString() {
-      return "flip " + Index;
-    }
   }
 }

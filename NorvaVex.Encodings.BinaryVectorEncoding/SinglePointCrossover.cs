@@ -18,19 +18,14 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
       return new SinglePointCrossover(this, cloner);
     }
 
-    public static BinaryVector Apply(IRandom random, BinaryVector parent1, BinaryVector parent2) {
-      CheckEqualLength(parent1, parent2);
-      if (parent1.Length < 2) throw new System.ArgumentException("The parents are too short to be cut.", "parent1");
-      int cut = random.Next(1, parent1.Length);
-      BinaryVector child = new BinaryVector(parent1.Length);
-      for (int i = 0; i < child.Length; i++)
-        child[i] = i < cut ? parent1[i] : parent2[i];
-      return child;
-    }
-
     protected override BinaryVector Cross(IRandom random, ItemArray<BinaryVector> parents) {
       CheckTwoParents(parents);
-      return Apply(random, parents[0], parents[1]);
+      CheckEqualLength(parents[0], parents[1]);
+      int cut = random.Next(1, parents[0].Length);
+      BinaryVector child = new BinaryVector(parents[0].Length);
+      for (int i = 0; i < child.Length; i++)
+        child[i] = i < cut ? parents[0][i] : parents[1][i];
+      return child;
     }
   }
 }

@@ -6,19 +6,12 @@ namespace NorvaVex.Encodings.PermutationEncoding {
   /// A permutation of 0..Length-1, changed in place by the manipulators and move operators.
   /// </summary>
   public class Permutation : IntArray {
-    public Permutation() {
-    }
-
     /// <summary>
     /// The identity permutation of the given length.
     /// </summary>
     public Permutation(int length)
       : base(length) {
       for (int i = 0; i < length; i++) array[i] = i;
-    }
-
-    public Permutation(int[] elements)
-      : base(elements) {
     }
 
     protected Permutation(Permutation original, Cloner cloner)

@@ -23,9 +23,5 @@ namespace NorvaVex.Encodings.PermutationEncoding {
     public override IDeepCloneable Clone(Cloner cloner) {
       return new Swap2Move(this, cloner);
     }
-
-    public override string ToString() {
-      return ItemName + " (" + Index1 + ", " + Index2 + ")";
-    }
   }
 }

@@ -1,49 +1,33 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
 namespace NorvaVex.Parameters {
   /// <summary>
-  /// A parameter whose value is the variable named ActualName (by default the parameter's name) in
-  /// the execution context's scope or its nearest parent that has one. Without a context, or when
-  /// no scope has the variable, ActualValue is null. Setting ActualValue changes the variable that
-  /// was found, or adds one to the context's scope.
+  /// A parameter whose value is the variable named ActualName (the parameter's name) in the
+  /// execution context's scope or its nearest parent that has one. Without a context, or when no
+  /// scope has the variable, ActualValue is null. Setting ActualValue changes the variable that was found, or adds one to
+  /// the context's scope.
   /// </summary>
   public class LookupParameter<T> : Parameter, ILookupParameter<T> where T : class, IItem {
-    private string actualName;
-
-    public LookupParameter(string name)
-      : this(name, string.Empty) {
-    }
-
     public LookupParameter(string name, string description)
-      : base(name, description, typeof(T)) {
-      actualName = name;
-    }
-
-    public LookupParameter(string name, string description, string actualName)
-      : base(name, description, typeof(T)) {
-      this.actualName = string.IsNullOrEmpty(actualName) ? name : actualName;
+      : base(name, description) {
     }
 
     protected LookupParameter(LookupParameter<T> original, Cloner cloner)
       : base(original, cloner) {
-      actualName = original.actualName;
     }
 
     public string ActualName {
-      get { return actualName; }
-      set { actualName = string.IsNullOrEmpty(value) ? Name : value; }
+      get { return Name; }
     }
 
     public T ActualValue {
       get { return GetActualValue(); }
-      set { SetActualValue(value); }
-    }
-
-    IItem ILookupParameter.ActualValue {
-      get { return ActualValue; }
-      set { ActualValue = (T)value; }
+      set {
+        IVariable variable = FindVariable();
+        if (variable != null) variable.Value = value;
+        else ExecutionContext.Scope.Variables.Add(new Variable(ActualName, value));
+      }
     }
 
     /// <summary>
@@ -53,7 +37,7 @@ namespace NorvaVex.Parameters {
       if (ExecutionContext == null) return null;
       for (IScope scope = ExecutionContext.Scope; scope != null; scope = scope.Parent) {
         IVariable variable;
-        if (scope.Variables.TryGetValue(actualName, out variable)) return variable;
+        if (scope.Variables.TryGetValue(ActualName, out variable)) return variable;
       }
       return null;
     }
@@ -61,13 +45,6 @@ namespace NorvaVex.Parameters {
     protected virtual T GetActualValue() {
       IVariable variable = FindVariable();
       return variable == null ? null : (T)variable.Value;
-    }
-
-    protected virtual void SetActualValue(T value) {
-      if (ExecutionContext == null) throw new InvalidOperationException("The parameter \"" + Name + "\" has no execution context.");
-      IVariable variable = FindVariable();
-      if (variable != null) variable.Value = value;
-      else ExecutionContext.Scope.Variables.Add(new Variable(actualName, value));
     }
 
     public override IDeepCloneable Clone(Cloner cloner) {

@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -8,18 +7,13 @@ namespace NorvaVex.Parameters {
   /// context is set by the owning operator while it runs and is not cloned.
   /// </summary>
   public abstract class Parameter : NamedItem, IParameter {
-    protected Parameter(string name, string description, Type dataType)
+    protected Parameter(string name, string description)
       : base(name, description) {
-      if (dataType == null) throw new ArgumentNullException("dataType");
-      DataType = dataType;
     }
 
     protected Parameter(Parameter original, Cloner cloner)
       : base(original, cloner) {
-      DataType = original.DataType;
     }
-
-    public Type DataType { get; private set; }
 
     public IExecutionContext ExecutionContext { get; set; }
 

@@ -6,12 +6,8 @@ namespace NorvaVex.Parameters {
   /// A parameter whose value is the scope the operator runs on (null without an execution context).
   /// </summary>
   public class ScopeParameter : Parameter {
-    public ScopeParameter(string name)
-      : this(name, string.Empty) {
-    }
-
     public ScopeParameter(string name, string description)
-      : base(name, description, typeof(IScope)) {
+      : base(name, description) {
     }
 
     protected ScopeParameter(ScopeParameter original, Cloner cloner)

@@ -7,10 +7,6 @@ namespace NorvaVex.Parameters {
   /// <see cref="Value"/> (also when there is no execution context).
   /// </summary>
   public class ValueLookupParameter<T> : LookupParameter<T>, IValueLookupParameter<T> where T : class, IItem {
-    public ValueLookupParameter(string name)
-      : base(name) {
-    }
-
     public ValueLookupParameter(string name, string description)
       : base(name, description) {
     }
@@ -29,7 +25,6 @@ namespace NorvaVex.Parameters {
 
     IItem IValueParameter.Value {
       get { return Value; }
-      set { Value = (T)value; }
     }
 
     protected override T GetActualValue() {
@@ -39,10 +34,6 @@ namespace NorvaVex.Parameters {
 
     public override IDeepCloneable Clone(Cloner cloner) {
       return new ValueLookupParameter<T>(this, cloner);
-    }
-
-    public override string ToString() {
-      return Name + ": " + (Value == null ? ActualName : Value.ToString());
     }
   }
 }

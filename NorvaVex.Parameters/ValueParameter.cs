@@ -6,16 +6,8 @@ namespace NorvaVex.Parameters {
   /// A parameter that holds its value itself.
   /// </summary>
   public class ValueParameter<T> : Parameter, IValueParameter<T> where T : class, IItem {
-    public ValueParameter(string name)
-      : this(name, string.Empty) {
-    }
-
-    public ValueParameter(string name, string description)
-      : base(name, description, typeof(T)) {
-    }
-
     public ValueParameter(string name, string description, T value)
-      : base(name, description, typeof(T)) {
+      : base(name, description) {
       Value = value;
     }
 
@@ -28,15 +20,10 @@ namespace NorvaVex.Parameters {
 
     IItem IValueParameter.Value {
       get { return Value; }
-      set { Value = (T)value; }
     }
 
     public override IDeepCloneable Clone(Cloner cloner) {
       return new ValueParameter<T>(this, cloner);
-    }
-
-    public override string ToString() {
-      return Name + ": " + (Value == null ? "null" : Value.ToString());
     }
   }
 }
