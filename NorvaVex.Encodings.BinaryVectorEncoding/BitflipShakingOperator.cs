@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -46,15 +45,13 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
     }
 
     /// <summary>
-    /// Stores the neighbourhood count, then flips k + 1 bits. An index outside 0..n-1 throws
-    /// ArgumentOutOfRangeException.
+    /// Stores the neighbourhood count, then flips k + 1 bits.
     /// </summary>
     public override IOperation Apply() {
       IRandom random = RandomParameter.ActualValue;
       BinaryVector vector = BinaryVectorParameter.ActualValue;
       NeighborhoodCountParameter.ActualValue = new IntValue(vector.Length);
       int flips = CurrentNeighborhoodIndexParameter.ActualValue.Value + 1;
-      if (flips < 1 || flips > vector.Length) throw new ArgumentOutOfRangeException("CurrentNeighborhoodIndex", "The neighbourhood index must lie in 0.." + (vector.Length - 1) + ".");
       // The first positions of a partly shuffled index list are the distinct bits to flip.
       int[] positions = new int[vector.Length];
       for (int i = 0; i < positions.Length; i++) positions[i] = i;

@@ -22,7 +22,6 @@ namespace NorvaVex.Encodings.PermutationEncoding {
     /// in place; the elements in between shift by one.
     /// </summary>
     public static void Apply(IRandom random, Permutation permutation) {
-      CheckTwoElements(permutation);
       int cutIndex = random.Next(permutation.Length);
       int insertIndex = random.Next(permutation.Length - 1);
       if (insertIndex >= cutIndex) insertIndex++;

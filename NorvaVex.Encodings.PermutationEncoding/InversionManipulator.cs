@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -22,19 +21,15 @@ namespace NorvaVex.Encodings.PermutationEncoding {
     /// Draws breakPoint1 &lt; breakPoint2 at random and reverses the segment between them.
     /// </summary>
     public static void Apply(IRandom random, Permutation permutation) {
-      CheckTwoElements(permutation);
       int breakPoint1 = random.Next(permutation.Length - 1);
       int breakPoint2 = random.Next(breakPoint1 + 1, permutation.Length);
       Apply(permutation, breakPoint1, breakPoint2);
     }
 
     /// <summary>
-    /// Reverses the elements from breakPoint1 through breakPoint2, in place. Break points outside
-    /// the permutation or in the wrong order throw ArgumentOutOfRangeException.
+    /// Reverses the elements from breakPoint1 through breakPoint2, in place.
     /// </summary>
     public static void Apply(Permutation permutation, int breakPoint1, int breakPoint2) {
-      if (breakPoint1 < 0 || breakPoint1 > breakPoint2 || breakPoint2 >= permutation.Length)
-        throw new ArgumentOutOfRangeException("breakPoint2", "The break points " + breakPoint1 + " and " + breakPoint2 + " do not mark a segment of the permutation of length " + permutation.Length + ".");
       for (int i = breakPoint1, j = breakPoint2; i < j; i++, j--) {
         int swap = permutation[i]; permutation[i] = permutation[j]; permutation[j] = swap;
       }

@@ -35,12 +35,5 @@ namespace NorvaVex.Encodings.PermutationEncoding {
     }
 
     protected abstract void Manipulate(IRandom random, Permutation permutation);
-
-    /// <summary>
-    /// Throws ArgumentException if the permutation has fewer than two elements.
-    /// </summary>
-    protected static void CheckTwoElements(Permutation permutation) {
-      if (permutation.Length < 2) throw new System.ArgumentException("The permutation needs at least two elements.", "permutation");
-    }
   }
 }

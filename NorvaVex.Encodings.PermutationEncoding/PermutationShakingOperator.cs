@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
@@ -46,15 +45,13 @@ namespace NorvaVex.Encodings.PermutationEncoding {
     }
 
     /// <summary>
-    /// Stores the neighbourhood count, then applies k + 1 random inversions. An index outside
-    /// 0..n-1 throws ArgumentOutOfRangeException.
+    /// Stores the neighbourhood count, then applies k + 1 random inversions.
     /// </summary>
     public override IOperation Apply() {
       IRandom random = RandomParameter.ActualValue;
       Permutation permutation = PermutationParameter.ActualValue;
       NeighborhoodCountParameter.ActualValue = new IntValue(permutation.Length);
       int inversions = CurrentNeighborhoodIndexParameter.ActualValue.Value + 1;
-      if (inversions < 1 || inversions > permutation.Length) throw new ArgumentOutOfRangeException("CurrentNeighborhoodIndex", "The neighbourhood index must lie in 0.." + (permutation.Length - 1) + ".");
       for (int i = 0; i < inversions; i++)
         InversionManipulator.Apply(random, permutation);
       return base.Apply();

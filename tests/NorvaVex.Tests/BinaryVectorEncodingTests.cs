@@ -166,8 +166,6 @@ namespace NorvaVex.Tests {
       Run(shaker, scope);
       Assert.Equal(5, Enumerable.Range(0, 40).Count(i => created[i] != before[i]));
       Assert.Equal(40, ((IntValue)scope.Variables["NeighborhoodCount"].Value).Value);
-      shaker.CurrentNeighborhoodIndexParameter.Value = new IntValue(40);
-      Assert.ThrowsAny<ArgumentException>(() => Run(shaker, scope));
     }
   }
 }

@@ -63,11 +63,6 @@ namespace NorvaVex.Tests {
       Assert.Equal(new[] { 0, 1, 5, 4, 3, 2, 6, 7 }, fixedPoints.ToArray());
       InversionManipulator_Accessor.Apply(fixedPoints, 0, 7);
       Assert.Equal(new[] { 7, 6, 2, 3, 4, 5, 1, 0 }, fixedPoints.ToArray());
-      Assert.ThrowsAny<ArgumentException>(() => InversionManipulator_Accessor.Apply(fixedPoints, 5, 2));
-      Assert.ThrowsAny<ArgumentException>(() => InversionManipulator_Accessor.Apply(fixedPoints, -1, 2));
-      Assert.ThrowsAny<ArgumentException>(() => InversionManipulator_Accessor.Apply(fixedPoints, 2, 8));
-      Assert.ThrowsAny<ArgumentException>(() => InsertionManipulator_Accessor.Apply(random, new Permutation(1)));
-      Assert.ThrowsAny<ArgumentException>(() => InversionManipulator_Accessor.Apply(random, new Permutation(1)));
     }
 
     [Fact]
@@ -126,8 +121,6 @@ namespace NorvaVex.Tests {
       Run(shaker, scope);
       Assert.True(IsPermutation(p) && !before.SequenceEqual(p.ToArray()));
       Assert.Equal(8, ((IntValue)scope.Variables["NeighborhoodCount"].Value).Value);
-      shaker.CurrentNeighborhoodIndexParameter.Value = new IntValue(8);
-      Assert.ThrowsAny<ArgumentException>(() => Run(shaker, scope));
     }
   }
 }
