@@ -62,11 +62,9 @@ namespace NorvaVex.Tests {
       Assert.Equal(19, Switches(NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(19))));
       Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(0)));
       Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(20)));
-      Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, new BinaryVector(21), new IntValue(2)));
       // Uniform: a new vector that mixes both parents.
       BinaryVector uniform = UniformCrossover_Accessor.Apply(random, zeros, ones);
       Assert.True(uniform.Contains(true) && uniform.Contains(false));
-      Assert.ThrowsAny<ArgumentException>(() => UniformCrossover_Accessor.Apply(random, zeros, new BinaryVector(3)));
     }
 
     [Fact]

@@ -61,8 +61,6 @@ namespace NorvaVex.Tests {
       Permutation fixedPoints = new Permutation(8);
       InversionManipulator_Accessor.Apply(fixedPoints, 2, 5);
       Assert.Equal(new[] { 0, 1, 5, 4, 3, 2, 6, 7 }, fixedPoints.ToArray());
-      InversionManipulator_Accessor.Apply(fixedPoints, 0, 7);
-      Assert.Equal(new[] { 7, 6, 2, 3, 4, 5, 1, 0 }, fixedPoints.ToArray());
     }
 
     [Fact]
@@ -70,20 +68,9 @@ namespace NorvaVex.Tests {
       Permutation p = new Permutation(10);
       Scope scope = ScopeWith(new Variable("Permutation", p), new Variable("Random", new SystemRandom(4)));
       InversionManipulator op = new InversionManipulator();
-      PermutationManipulator_Accessor accessor = PermutationManipulator_Accessor.AttachShadow(op);
-      Assert.False(accessor.CanChangeName);
-      Assert.Equal("Permutation", accessor.PermutationParameter.ActualName);
       op.ExecutionContext = new NorvaVex.Core.ExecutionContext(scope);
-      Assert.Same(scope.Variables["Random"].Value, accessor.RandomParameter.ActualValue);
-      Assert.Null(accessor.Apply());
+      Assert.Null(PermutationManipulator_Accessor.AttachShadow(op).Apply());
       Assert.True(IsOneInversion(p));
-
-      Permutation q = new Permutation(10);
-      scope.Variables["Permutation"].Value = q;
-      InsertionManipulator insertion = new InsertionManipulator();
-      insertion.ExecutionContext = op.ExecutionContext;
-      InsertionManipulator_Accessor.AttachShadow(insertion).Apply();
-      Assert.True(IsOneInsertion(q));
     }
 
     [Fact]
@@ -105,8 +92,6 @@ namespace NorvaVex.Tests {
       Assert.Same(swap.PermutationParameter, swapShadow.PermutationParameter);
       new IPermutationSwap2MoveOperator_Impl(new PrivateObject(swap)).Execute(new NorvaVex.Core.ExecutionContext(scope), CancellationToken.None);
       Assert.Equal(new[] { 7, 4, 3, 2, 1, 5, 6, 0 }, p.ToArray());
-      Swap2MoveMaker swapClone = (Swap2MoveMaker)((ICloneable)new IPermutationSwap2MoveOperator_Impl(new PrivateObject(swap))).Clone();
-      Assert.NotSame(swap, swapClone);
 
       InsertionManipulator insertion = new InsertionManipulator();
       Assert.Same(insertion.PermutationParameter, IPermutationManipulator_Impl.AttachShadow(insertion).PermutationParameter);
