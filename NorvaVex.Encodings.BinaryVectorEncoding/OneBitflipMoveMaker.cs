@@ -16,10 +16,6 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
       : base(original, cloner) {
     }
 
-    public override bool CanChangeName {
-      get { return false; }
-    }
-
     public ILookupParameter<BinaryVector> BinaryVectorParameter {
       get { return (ILookupParameter<BinaryVector>)Parameters["BinaryVector"]; }
     }

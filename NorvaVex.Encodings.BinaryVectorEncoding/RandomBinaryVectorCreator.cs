@@ -18,10 +18,6 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
       : base(original, cloner) {
     }
 
-    public override bool CanChangeName {
-      get { return false; }
-    }
-
     public ILookupParameter<IRandom> RandomParameter {
       get { return (ILookupParameter<IRandom>)Parameters["Random"]; }
     }

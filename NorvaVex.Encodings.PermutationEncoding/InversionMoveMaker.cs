@@ -16,10 +16,6 @@ namespace NorvaVex.Encodings.PermutationEncoding {
       : base(original, cloner) {
     }
 
-    public override bool CanChangeName {
-      get { return false; }
-    }
-
     public ILookupParameter<Permutation> PermutationParameter {
       get { return (ILookupParameter<Permutation>)Parameters["Permutation"]; }
     }

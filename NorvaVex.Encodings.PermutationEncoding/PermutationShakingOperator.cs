@@ -20,10 +20,6 @@ namespace NorvaVex.Encodings.PermutationEncoding {
       : base(original, cloner) {
     }
 
-    public override bool CanChangeName {
-      get { return false; }
-    }
-
     public ILookupParameter<IRandom> RandomParameter {
       get { return (ILookupParameter<IRandom>)Parameters["Random"]; }
     }

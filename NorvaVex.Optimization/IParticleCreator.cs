@@ -1,5 +1,3 @@
-using NorvaVex.Core;
-
 namespace NorvaVex.Optimization {
   /// <summary>
   /// An operator that creates a particle of a particle swarm.
