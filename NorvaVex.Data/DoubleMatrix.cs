@@ -5,10 +5,6 @@ namespace NorvaVex.Data {
   /// An item holding a matrix of doubles.
   /// </summary>
   public class DoubleMatrix : ValueTypeMatrix<double> {
-    public DoubleMatrix(int rows, int columns)
-      : base(rows, columns) {
-    }
-
     public DoubleMatrix(double[,] elements)
       : base(elements) {
     }

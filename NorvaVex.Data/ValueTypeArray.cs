@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -35,20 +34,12 @@ namespace NorvaVex.Data {
     /// </summary>
     public virtual int Length {
       get { return array.Length; }
-      set {
-        if (value == array.Length) return;
-        Array.Resize(ref array, value);
-        OnToStringChanged();
-      }
+      set { Array.Resize(ref array, value); }
     }
 
     public virtual T this[int index] {
       get { return array[index]; }
-      set {
-        if (value.Equals(array[index])) return;
-        array[index] = value;
-        OnToStringChanged();
-      }
+      set { array[index] = value; }
     }
 
     public T[] ToArray() {
@@ -61,10 +52,6 @@ namespace NorvaVex.Data {
 
     IEnumerator IEnumerable.GetEnumerator() {
       return GetEnumerator();
-    }
-
-    public override string ToString() {
-      return "[" + string.Join("; ", array.Select(x => x.ToString())) + "]";
     }
   }
 }

@@ -31,11 +31,7 @@ namespace NorvaVex.Data {
 
     public T this[int rowIndex, int columnIndex] {
       get { return matrix[rowIndex, columnIndex]; }
-      set {
-        if (value.Equals(matrix[rowIndex, columnIndex])) return;
-        matrix[rowIndex, columnIndex] = value;
-        OnToStringChanged();
-      }
+      set { matrix[rowIndex, columnIndex] = value; }
     }
   }
 }

@@ -6,28 +6,15 @@ namespace NorvaVex.Data {
   /// An item holding one value of a value type.
   /// </summary>
   public abstract class ValueTypeValue<T> : Item where T : struct {
-    protected T value;
-
     protected ValueTypeValue(T value) {
-      this.value = value;
+      Value = value;
     }
 
     protected ValueTypeValue(ValueTypeValue<T> original, Cloner cloner)
       : base(original, cloner) {
-      value = original.value;
+      Value = original.Value;
     }
 
-    public virtual T Value {
-      get { return value; }
-      set {
-        if (value.Equals(this.value)) return;
-        this.value = value;
-        OnToStringChanged();
-      }
-    }
-
-    public override string ToString() {
-      return value.ToString();
-    }
+    public T Value { get; set; }
   }
 }
