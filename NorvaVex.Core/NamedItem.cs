@@ -7,8 +7,8 @@ namespace NorvaVex.Core {
   /// Setting Name while it cannot be changed throws NotSupportedException.
   /// </summary>
   public abstract class NamedItem : Item, INamedItem {
-    protected string name;
-    protected string description;
+    private string name;
+    private string description;
 
     protected NamedItem() {
       name = ItemName;
@@ -21,7 +21,7 @@ namespace NorvaVex.Core {
 
     protected NamedItem(string name, string description) {
       this.name = name;
-      this.description = description ?? string.Empty;
+      this.description = description;
     }
 
     protected NamedItem(NamedItem original, Cloner cloner)
@@ -52,7 +52,7 @@ namespace NorvaVex.Core {
       get { return description; }
       set {
         if (value == description) return;
-        description = value ?? string.Empty;
+        description = value;
         OnDescriptionChanged();
       }
     }
