@@ -1,4 +1,3 @@
-using System;
 using NorvaVex.Common;
 using NorvaVex.Core;
 
@@ -7,39 +6,15 @@ namespace NorvaVex.Data {
   /// An item holding one value of a value type.
   /// </summary>
   public abstract class ValueTypeValue<T> : Item where T : struct {
-    protected T value;
-
-    protected ValueTypeValue() {
-    }
-
     protected ValueTypeValue(T value) {
-      this.value = value;
+      Value = value;
     }
 
     protected ValueTypeValue(ValueTypeValue<T> original, Cloner cloner)
       : base(original, cloner) {
-      value = original.value;
+      Value = original.Value;
     }
 
-    public virtual T Value {
-      get { return value; }
-      set {
-        if (value.Equals(this.value)) return;
-        this.value = value;
-        OnValueChanged();
-      }
-    }
-
-    public event EventHandler ValueChanged;
-
-    protected virtual void OnValueChanged() {
-      EventHandler handler = ValueChanged;
-      if (handler != null) handler(this, EventArgs.Empty);
-      OnToStringChanged();
-    }
-
-    public override string ToString() {
-      return value.ToString();
-    }
+    public T Value { get; set; }
   }
 }

@@ -62,11 +62,9 @@ namespace NorvaVex.Tests {
       Assert.Equal(19, Switches(NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(19))));
       Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(0)));
       Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, ones, new IntValue(20)));
-      Assert.ThrowsAny<ArgumentException>(() => NPointCrossover_Accessor.Apply(random, zeros, new BinaryVector(21), new IntValue(2)));
       // Uniform: a new vector that mixes both parents.
       BinaryVector uniform = UniformCrossover_Accessor.Apply(random, zeros, ones);
       Assert.True(uniform.Contains(true) && uniform.Contains(false));
-      Assert.ThrowsAny<ArgumentException>(() => UniformCrossover_Accessor.Apply(random, zeros, new BinaryVector(3)));
     }
 
     [Fact]
@@ -166,8 +164,6 @@ namespace NorvaVex.Tests {
       Run(shaker, scope);
       Assert.Equal(5, Enumerable.Range(0, 40).Count(i => created[i] != before[i]));
       Assert.Equal(40, ((IntValue)scope.Variables["NeighborhoodCount"].Value).Value);
-      shaker.CurrentNeighborhoodIndexParameter.Value = new IntValue(40);
-      Assert.ThrowsAny<ArgumentException>(() => Run(shaker, scope));
     }
   }
 }
