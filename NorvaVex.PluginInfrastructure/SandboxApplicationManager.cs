@@ -81,7 +81,7 @@ namespace NorvaVex.PluginInfrastructure {
       try {
         runnablePlugin.Run(args);
       } finally {
-        foreach (IPlugin plugin in loadedPlugins) plugin.OnUnload();
+        foreach (IPlugin plugin in Enumerable.Reverse(loadedPlugins)) plugin.OnUnload(); // dependents first, as the descriptions
         foreach (PluginDescription desc in PluginDescriptionIterator.IterateDependentsTopDown(plugins, plugins)) {
           desc.Unload();
           OnPluginUnloaded(new PluginInfrastructureEventArgs(desc));

@@ -89,13 +89,18 @@ namespace NorvaVex.PluginInfrastructure.Manager {
       return assemblies;
     }
 
-    /// <summary>One description per plugin class (a class that implements IPlugin) of the assemblies.</summary>
+    /// <summary>One description per plugin class (a class that implements IPlugin) of the assemblies that has a PluginAttribute.</summary>
     private IEnumerable<PluginDescription> GatherPluginDescriptions(IEnumerable<Assembly> assemblies) {
       List<PluginDescription> pluginDescriptions = new List<PluginDescription>();
       foreach (Assembly asm in assemblies) {
         foreach (Type t in asm.GetLoadableTypes()) {
           if (t.IsAbstract || t.IsInterface || !t.GetInterfaces().Any(i => i.FullName == typeof(IPlugin).FullName)) continue;
-          PluginDescription desc = GetPluginDescription(t);
+          PluginDescription desc;
+          try {
+            desc = GetPluginDescription(t);
+          } catch (InvalidPluginException) {
+            continue; // a plugin class without its PluginAttribute is left out
+          }
           pluginDescriptions.Add(desc);
           pluginDependencies[desc] = GetPluginDependencyMetaData(t);
         }

@@ -137,7 +137,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
     #region Starting applications
     /// <summary>
     /// Starts the Optimizer with the arguments when files are to be opened, and the applications
-    /// the start arguments name; a hidden starter that starts nothing closes.
+    /// the start arguments name; a hidden starter closes unless it started an application.
     /// </summary>
     private void HandleArguments() {
       bool started = false;
@@ -151,7 +151,8 @@ namespace NorvaVex.PluginInfrastructure.Starter {
         }
         foreach (StartArgument start in arguments.OfType<StartArgument>().Where(a => a.Valid)) {
           InitiateApplicationStart(start.Value);
-          started = true;
+          // the plugin manager and updater windows have closed when it returns; only an application goes on
+          started |= pluginManager.Applications.Any(a => a.Name == start.Value);
         }
       }
       if (HideStarter && !started) BeginInvoke(new Action(Close));

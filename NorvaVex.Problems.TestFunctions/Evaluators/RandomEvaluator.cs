@@ -7,9 +7,11 @@ using NorvaVex.Parameters;
 namespace NorvaVex.Problems.TestFunctions {
   /// <summary>
   /// Gives every point a random quality in [0, 1), from the random number generator in scope or,
-  /// without one, from a fresh one. No optimum is known.
+  /// without one, from the evaluator's own generator, made once. No optimum is known.
   /// </summary>
   public class RandomEvaluator : SingleObjectiveTestFunctionProblemEvaluator {
+    private readonly IRandom random = new SystemRandom();
+
     public override string FunctionName {
       get { return "Random"; }
     }
@@ -50,8 +52,7 @@ namespace NorvaVex.Problems.TestFunctions {
     }
 
     public override double Evaluate(RealVector point) {
-      IRandom random = RandomParameter.ActualValue ?? new SystemRandom();
-      return random.NextDouble();
+      return (RandomParameter.ActualValue ?? random).NextDouble();
     }
   }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -100,6 +101,17 @@ namespace NorvaVex.Tests {
     }
 
     [Fact]
+    public void AHiddenStarterWhoseStartNamesNoApplicationEnds() {
+      // the program itself, as it is started: Mono ticks no WinForms timer in the loop of a never shown starter
+      ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(binDir, "NorvaVex 3.3.exe") + "\" --hideStarter=true --start=NoSuchApp") { UseShellExecute = false };
+      using (Process program = Process.Start(start)) {
+        bool ended = program.WaitForExit(30000);
+        if (!ended) program.Kill();
+        Assert.True(ended, "the hidden starter still ran after 30 s");
+      }
+    }
+
+    [Fact]
     public void GetArgumentsTypesTheKnownEntriesAndDropsTheOthers() {
       ICommandLineArgument[] args = CommandLineArgumentHandling_Accessor.GetArguments(
         new[] { "--start=Test Application", "--OPEN=", "--hideStarter=true", "--unknown=x", "plain" });
@@ -134,6 +146,12 @@ namespace NorvaVex.Tests {
       PluginValidator_Accessor.PluginDependency dependency = validator.Value.pluginDependencies[Plugin("NorvaVex.TestPlugin.Incompatible")].Single();
       Assert.Equal(new Version(2, 0, 0, 0), dependency.Version);
       Assert.Equal(2, PluginValidator_Accessor.GetPluginDependencyMetaData(TestPluginsType("NorvaVex.TestPlugins.DependentPlugin")).Count());
+    }
+
+    [Fact]
+    public void DiscoveryLeavesOutAPluginClassWithoutItsAttributeAndGivesTheOthers() {
+      Assert.Equal(7, validator.Value.Plugins.Count()); // the six attributed test plugins and the plugin infrastructure
+      Assert.Equal(PluginState.Loaded, Plugin("NorvaVex.TestPlugin").PluginState);
     }
 
     [Fact]
@@ -225,6 +243,25 @@ namespace NorvaVex.Tests {
         Assert.Equal("Test Application ran in Test Application", File.ReadAllText(marker));
         Assert.Contains("NorvaVex.TestPlugin", loaded.Cast<PluginDescription>().Select(p => p.Name));
       } finally {
+        File.Delete(marker);
+      }
+    }
+
+    [Fact]
+    public void RunUnloadsADependentPluginBeforeItsDependency() {
+      string marker = Path.Combine(Path.GetTempPath(), "norvavex-testapp-" + Guid.NewGuid() + ".txt");
+      PluginManager pluginManager = new PluginManager(testPluginDir);
+      pluginManager.DiscoverAndCheckPlugins();
+      SandboxApplicationManager_Accessor manager = SandboxApplicationManager_Accessor.AttachShadow(new SandboxApplicationManager());
+      ApplicationManager_Accessor.appManager = null;
+      try {
+        manager.PrepareApplicationDomain(pluginManager.Applications, pluginManager.Plugins.Where(p => p.Name == "NorvaVex.TestPlugin" || p.Name == "NorvaVex.TestPlugin.Dependent"));
+        List<string> unloaded = (List<string>)TestPluginsType("NorvaVex.TestPlugins.TestPlugin").GetField("Unloaded").GetValue(null);
+        unloaded.Clear();
+        manager.Run(pluginManager.Applications.Single(), CommandLineArgumentHandling.GetArguments(new[] { "--open=" + marker }));
+        Assert.Equal(new[] { "NorvaVex.TestPlugin.Dependent", "NorvaVex.TestPlugin" }, unloaded);
+      } finally {
+        ApplicationManager_Accessor.appManager = null;
         File.Delete(marker);
       }
     }

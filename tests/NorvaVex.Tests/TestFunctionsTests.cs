@@ -62,7 +62,7 @@ namespace NorvaVex.Tests {
       LevyEvaluator_Accessor levy = LevyEvaluator_Accessor.AttachShadow(new LevyEvaluator());
       Assert.Equal(new[] { 1.0, 1.0, 1.0 }, levy.GetBestKnownSolution(3).ToArray());
       Assert.Equal(int.MaxValue, levy.MaximumProblemSize);
-      // Random: a value in [0, 1) from the generator in scope, else from a fresh one; no optimum.
+      // Random: a value in [0, 1) from the generator in scope, else from its own; no optimum.
       RandomEvaluator op = new RandomEvaluator();
       RandomEvaluator_Accessor random = RandomEvaluator_Accessor.AttachShadow(op);
       Assert.Null(random.GetBestKnownSolution(2));
@@ -71,6 +71,12 @@ namespace NorvaVex.Tests {
       Scope scope = ScopeWith(new Variable("Random", new SystemRandom(5)), new Variable("Point", V(1, 2)));
       Run(op, scope);
       Assert.Equal(new SystemRandom(5).NextDouble(), ((DoubleValue)scope.Variables["Quality"].Value).Value);
+    }
+
+    [Fact]
+    public void RandomGivesSuccessivePointsSuccessiveValuesWithoutAGeneratorInScope() {
+      RandomEvaluator_Accessor random = RandomEvaluator_Accessor.AttachShadow(new RandomEvaluator());
+      Assert.NotEqual(random.Evaluate(V(1, 2)), random.Evaluate(V(3, 4)));
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using NorvaVex.PluginInfrastructure;
@@ -8,7 +9,11 @@ namespace NorvaVex.TestPlugins {
   [PluginFile("NorvaVex.TestPlugins.dll", PluginFileType.Assembly)]
   [PluginFile("license.txt", PluginFileType.License)]
   [ContactInformation("Test Contact", "test@example.org")]
-  public class TestPlugin : PluginBase { }
+  public class TestPlugin : PluginBase {
+    /// <summary>The names of the test plugins whose OnUnload ran, in that order.</summary>
+    public static readonly List<string> Unloaded = new List<string>();
+    public override void OnUnload() { Unloaded.Add(Name); }
+  }
 
   /// <summary>Depends on a plugin that doesn't exist.</summary>
   [Plugin("NorvaVex.TestPlugin.MissingDependency", "1.0.0.0")]
@@ -19,7 +24,9 @@ namespace NorvaVex.TestPlugins {
   [Plugin("NorvaVex.TestPlugin.Dependent", "1.0.0.0")]
   [PluginDependency("NorvaVex.TestPlugin", "1.0.0.0")]
   [PluginDependency("NorvaVex.TestPlugin.MissingDependency", "1.0.0.0")]
-  public class DependentPlugin : PluginBase { }
+  public class DependentPlugin : PluginBase {
+    public override void OnUnload() { TestPlugin.Unloaded.Add(Name); }
+  }
 
   /// <summary>Depends on a version of the valid plugin that isn't there.</summary>
   [Plugin("NorvaVex.TestPlugin.Incompatible", "1.0.0.0")]
@@ -35,6 +42,9 @@ namespace NorvaVex.TestPlugins {
   [Plugin("NorvaVex.TestPlugin.CycleB", "1.0.0.0")]
   [PluginDependency("NorvaVex.TestPlugin.CycleA", "1.0.0.0")]
   public class CycleBPlugin : PluginBase { }
+
+  /// <summary>A plugin class without its PluginAttribute: discovery leaves it out.</summary>
+  public class UnattributedPlugin : PluginBase { }
 
   /// <summary>Writes its name and AppDomain into the file of the first open argument.</summary>
   [Application("Test Application", "The application of the test plugin.")]
