@@ -40,13 +40,9 @@ namespace NorvaVex.Core {
       }
     }
 
-    public event EventHandler ItemImageChanged;
+    /// <summary>Never raised: the image doesn't change.</summary>
+    public event EventHandler ItemImageChanged { add { } remove { } }
     public event EventHandler ToStringChanged;
-
-    protected virtual void OnItemImageChanged() {
-      EventHandler handler = ItemImageChanged;
-      if (handler != null) handler(this, EventArgs.Empty);
-    }
 
     protected virtual void OnToStringChanged() {
       EventHandler handler = ToStringChanged;
