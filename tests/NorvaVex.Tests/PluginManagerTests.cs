@@ -246,6 +246,25 @@ namespace NorvaVex.Tests {
         Assert.Equal("new", Installed("NorvaVex.PluginInfrastructure"));
         Assert.StartsWith("Updated: NorvaVex.PluginInfrastructure 3.4.0.0.", updater.statusLabel.Text);
         Assert.True(updater.okButton.Enabled);
+
+        // The window stays open while an update runs, and closes once none does.
+        CancelEventArgs closing = new CancelEventArgs();
+        updater.OnClosing(closing);
+        Assert.False(closing.Cancel);
+        using (ManualResetEventSlim release = new ManualResetEventSlim())
+        using (BackgroundWorker busy = new BackgroundWorker()) {
+          busy.DoWork += (s, e) => release.Wait();
+          busy.RunWorkerAsync();
+          updater.updatePluginsBackgroundWorker = busy;
+          updater.OnClosing(closing);
+          Assert.True(closing.Cancel);
+          release.Set();
+        }
+
+        // Disposed, the window no longer follows the plugin manager.
+        updater.Dispose(true);
+        pluginManager.DiscoverAndCheckPlugins();
+        Assert.StartsWith("Updated: ", updater.statusLabel.Text);
       }
     }
   }
