@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NorvaVex.Tests {
   /// <summary>
-  /// Folder 001: the binary-vector crossovers, the vector itself and the operators run in a scope,
+  /// The binary-vector crossovers, the vector itself and the operators run in a scope,
   /// all through the accessors.
   /// </summary>
   public class BinaryVectorEncodingTests {

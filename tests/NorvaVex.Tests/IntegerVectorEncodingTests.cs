@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NorvaVex.Tests {
   /// <summary>
-  /// Folder 002: creating, crossing, rounding and manipulating integer vectors within bounds, and
+  /// Creating, crossing, rounding and manipulating integer vectors within bounds, and
   /// the operators run in a scope, all through the accessors.
   /// </summary>
   public class IntegerVectorEncodingTests {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NorvaVex.Tests {
   /// <summary>
-  /// Folder 003: the permutation manipulators, run directly and in a scope, and the move and shaking
+  /// The permutation manipulators, run directly and in a scope, and the move and shaking
   /// operators behind their interface shadows.
   /// </summary>
   public class PermutationEncodingTests {

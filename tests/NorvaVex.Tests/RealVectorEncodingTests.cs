@@ -9,7 +9,7 @@ using ExecutionContext = NorvaVex.Core.ExecutionContext;
 
 namespace NorvaVex.Tests {
   /// <summary>
-  /// Folder 004: the real vector encoding through its accessors.
+  /// The real vector encoding through its accessors.
   /// </summary>
   public class RealVectorEncodingTests {
     private static readonly DoubleMatrix TwoRowBounds = new DoubleMatrix(new double[,] { { -1, 1 }, { 5, 6 } });

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace NorvaVex.Tests {
   /// <summary>
-  /// Folder 006: the test functions, their move evaluators and operators, through the accessors.
+  /// The test functions, their move evaluators and operators, through the accessors.
   /// </summary>
   public class TestFunctionsTests {
     private static RealVector V(params double[] elements) {
