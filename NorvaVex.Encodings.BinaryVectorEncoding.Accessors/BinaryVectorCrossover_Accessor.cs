@@ -35,8 +35,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Initialize wrapper instance
         ///</summary>
-        public BinaryVectorCrossover_Accessor(PrivateObject a) : 
-                base(a) {
+        public BinaryVectorCrossover_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -51,10 +51,10 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Attach to static shadowed object, if any
         ///</summary>
-        public static BinaryVectorCrossover_Accessor AttachShadow(object a) {
+        public static BinaryVectorCrossover_Accessor AttachShadow(object target) {
             // Wraps an existing instance so its non-public members can be reached by name; the
             // object must be of the bound type or derived from it.
-            return new BinaryVectorCrossover_Accessor(new PrivateObject(a, m_privateType));
+            return new BinaryVectorCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>

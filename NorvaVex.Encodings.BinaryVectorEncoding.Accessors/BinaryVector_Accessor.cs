@@ -29,8 +29,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Initialize wrapper instance
         ///</summary>
-        public BinaryVector_Accessor(PrivateObject a) : 
-                base(a) {
+        public BinaryVector_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -45,8 +45,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Attach to static shadowed object, if any
         ///</summary>
-        public static BinaryVector_Accessor AttachShadow(object a) {
-            return new BinaryVector_Accessor(new PrivateObject(a, m_privateType));
+        public static BinaryVector_Accessor AttachShadow(object target) {
+            return new BinaryVector_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]

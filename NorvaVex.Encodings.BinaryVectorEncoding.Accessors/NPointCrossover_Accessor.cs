@@ -32,8 +32,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Initialize wrapper instance
         ///</summary>
-        public NPointCrossover_Accessor(PrivateObject a) : 
-                base(a) {
+        public NPointCrossover_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -48,8 +48,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Attach to static shadowed object, if any
         ///</summary>
-        public static new NPointCrossover_Accessor AttachShadow(object a) {
-            return new NPointCrossover_Accessor(new PrivateObject(a, m_privateType));
+        public static new NPointCrossover_Accessor AttachShadow(object target) {
+            return new NPointCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>

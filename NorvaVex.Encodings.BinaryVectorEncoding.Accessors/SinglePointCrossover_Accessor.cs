@@ -31,8 +31,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Initialize wrapper instance
         ///</summary>
-        public SinglePointCrossover_Accessor(PrivateObject a) : 
-                base(a) {
+        public SinglePointCrossover_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -47,8 +47,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Attach to static shadowed object, if any
         ///</summary>
-        public static new SinglePointCrossover_Accessor AttachShadow(object a) {
-            return new SinglePointCrossover_Accessor(new PrivateObject(a, m_privateType));
+        public static new SinglePointCrossover_Accessor AttachShadow(object target) {
+            return new SinglePointCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>

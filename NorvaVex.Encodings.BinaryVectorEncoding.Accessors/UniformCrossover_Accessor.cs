@@ -31,8 +31,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Initialize wrapper instance
         ///</summary>
-        public UniformCrossover_Accessor(PrivateObject a) : 
-                base(a) {
+        public UniformCrossover_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -47,10 +47,10 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         /// <summary>
         ///Attach to static shadowed object, if any
         ///</summary>
-        public static new UniformCrossover_Accessor AttachShadow(object a) {
+        public static new UniformCrossover_Accessor AttachShadow(object target) {
             // Declared new rather than override because static members cannot be overridden;
             // calling through a base-typed reference reaches the base version.
-            return new UniformCrossover_Accessor(new PrivateObject(a, m_privateType));
+            return new UniformCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
