@@ -68,7 +68,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
                 object[] paramValues = new object[0];
                 // An empty type array selects the parameterless getter; the member name is a
                 // string, so renaming the property in the target breaks this only at run time.
-                return ((bool)(this.m_privateObject.Invoke("get_CanChangeName", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+                return ((bool)(this.m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
@@ -83,7 +83,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
                 object[] paramValues = new object[0];
                 // The cast assumes the target getter still returns this interface type; a changed
                 // return type fails as an invalid cast during the test.
-                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Core.IRandom>)(this.m_privateObject.Invoke("get_RandomParameter", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Core.IRandom>)(this.m_privateObject.Invoke("get_RandomParameter", paramTypes, paramValues)));
             }
         }
         
@@ -96,7 +96,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Core.ItemArray<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>>)(this.m_privateObject.Invoke("get_ParentsParameter", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Core.ItemArray<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>>)(this.m_privateObject.Invoke("get_ParentsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -109,7 +109,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>)(this.m_privateObject.Invoke("get_ChildParameter", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>)(this.m_privateObject.Invoke("get_ChildParameter", paramTypes, paramValues)));
             }
         }
         
@@ -121,7 +121,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         public NorvaVex.Core.IOperation Apply() {
             Type[] paramTypes = new Type[0];
             object[] paramValues = new object[0];
-            return ((NorvaVex.Core.IOperation)(this.m_privateObject.Invoke("Apply", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Core.IOperation)(this.m_privateObject.Invoke("Apply", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -138,7 +138,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramValues[1] = parents;
             // A wrapped object that derives from the bound type resolves the call to its own
             // override through normal virtual dispatch.
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", paramTypes, paramValues)));
         }
     }
 }

@@ -55,7 +55,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Common.Cloner);
             paramValues[0] = cloner;
-            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -76,7 +76,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramValues[2] = length;
             // The result is discarded; the effect shows only as a change in the wrapped vector's
             // bits.
-            this.m_privateObject.Invoke("Randomize", ((Type[])(paramTypes)), ((object[])(paramValues)));
+            this.m_privateObject.Invoke("Randomize", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Randomize@1")]
@@ -87,7 +87,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Core.IRandom);
             paramValues[0] = random;
-            this.m_privateObject.Invoke("Randomize", ((Type[])(paramTypes)), ((object[])(paramValues)));
+            this.m_privateObject.Invoke("Randomize", paramTypes, paramValues);
         }
     }
 }

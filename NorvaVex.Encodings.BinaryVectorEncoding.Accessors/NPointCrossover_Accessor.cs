@@ -65,7 +65,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
                 object[] paramValues = new object[0];
                 // Cast to the concrete parameter class, not an interface, so the target must keep
                 // returning this exact type or a subclass.
-                return ((NorvaVex.Parameters.ValueLookupParameter<NorvaVex.Data.IntValue>)(this.m_privateObject.Invoke("get_NParameter", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+                return ((NorvaVex.Parameters.ValueLookupParameter<NorvaVex.Data.IntValue>)(this.m_privateObject.Invoke("get_NParameter", paramTypes, paramValues)));
             }
         }
         
@@ -75,7 +75,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Common.Cloner);
             paramValues[0] = cloner;
-            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -96,7 +96,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramValues[3] = n;
             // Static call on this type's binding; no wrapped instance is needed, so it works
             // before any object is attached.
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(m_privateType.InvokeStatic("Apply", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(m_privateType.InvokeStatic("Apply", paramTypes, paramValues)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Cross@2")]
@@ -107,7 +107,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramTypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>);
             paramValues[0] = random;
             paramValues[1] = parents;
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", paramTypes, paramValues)));
         }
     }
 }

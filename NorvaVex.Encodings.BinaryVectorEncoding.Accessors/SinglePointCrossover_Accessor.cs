@@ -61,7 +61,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Common.Cloner);
             paramValues[0] = cloner;
-            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -76,7 +76,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramTypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>);
             paramValues[0] = random;
             paramValues[1] = parents;
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", paramTypes, paramValues)));
         }
     }
 }

@@ -59,7 +59,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(NorvaVex.Common.Cloner);
             paramValues[0] = cloner;
-            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Common.IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramValues[2] = parent2;
             // Uses this class's own field, so the lookup targets this type's static method and not
             // the base crossover type.
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(m_privateType.InvokeStatic("Apply", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(m_privateType.InvokeStatic("Apply", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -94,7 +94,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             paramTypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector>);
             paramValues[0] = random;
             paramValues[1] = parents;
-            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", ((Type[])(paramTypes)), ((object[])(paramValues)))));
+            return ((NorvaVex.Encodings.BinaryVectorEncoding.BinaryVector)(this.m_privateObject.Invoke("Cross", paramTypes, paramValues)));
         }
     }
 }
