@@ -25,8 +25,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       // together if the library's strong name changes.
       m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("NorvaVex.Encodings.BinaryVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.BinaryVectorEncoding.IBinaryVectorCreator");
     }
-    public IBinaryVectorCreator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) :
-        base(a)
+    public IBinaryVectorCreator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) :
+        base(privateObject)
     {
     }
     public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -40,9 +40,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     /// The wrapped object is bound to the creator type, so the Length and BinaryVector parameter
     /// getters resolve against that interface.
     /// </summary>
-    public static IBinaryVectorCreator_Impl AttachShadow(object a)
+    public static IBinaryVectorCreator_Impl AttachShadow(object target)
     {
-      return new IBinaryVectorCreator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+      return new IBinaryVectorCreator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
     }
     /// <summary>
     /// The parameter object itself is returned, not its value. Tests read or set the length through
@@ -54,11 +54,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_LengthParameter@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
         // An IValueLookupParameter can carry a local IntValue as well as an actual name to look up
         // in scope; which one applies is decided by the wrapped creator at execution.
-        return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_LengthParameter", (System.Type[])a, b);
+        return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_LengthParameter", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -71,9 +71,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BinaryVectorParameter@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (NorvaVex.Core.ILookupParameter<BinaryVector>)(object)m_privateObject.Invoke("get_BinaryVectorParameter", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (NorvaVex.Core.ILookupParameter<BinaryVector>)(object)m_privateObject.Invoke("get_BinaryVectorParameter", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual bool Breakpoint
@@ -81,18 +81,18 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Breakpoint@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
       set
       {
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(bool);
-        b[0] = (object)value;
-        m_privateObject.Invoke("set_Breakpoint", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(bool);
+        paramValues[0] = (object)value;
+        m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -102,15 +102,15 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Execute@2")]
     public virtual NorvaVex.Core.IOperation Execute(NorvaVex.Core.IExecutionContext context, System.Threading.CancellationToken cancellationToken)
     {
-      System.Type[] a = new System.Type[2] ;
-      object[] b = new object[2] ;
-      a[0] = typeof(NorvaVex.Core.IExecutionContext);
-      a[1] = typeof(System.Threading.CancellationToken);
-      b[0] = context;
+      System.Type[] paramTypes = new System.Type[2] ;
+      object[] paramValues = new object[2] ;
+      paramTypes[0] = typeof(NorvaVex.Core.IExecutionContext);
+      paramTypes[1] = typeof(System.Threading.CancellationToken);
+      paramValues[0] = context;
       // The token is boxed, as in the operator shadow; cancellation is observed only if the
       // wrapped creator checks it.
-      b[1] = (object)cancellationToken;
-      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])a, b);
+      paramValues[1] = (object)cancellationToken;
+      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Handlers attach to the wrapped creator, not to this shadow, so removing them requires going
@@ -120,59 +120,59 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_BreakpointChanged@1")]
     public virtual void add_BreakpointChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
     public virtual void remove_BreakpointChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
     public virtual void add_Executed(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_Executed", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
     public virtual void remove_Executed(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_Executed", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, paramValues);
     }
     public virtual string Name
     {
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
       set
       {
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(string);
-        b[0] = value;
-        m_privateObject.Invoke("set_Name", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(string);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeName
@@ -180,9 +180,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeName@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual string Description
@@ -190,18 +190,18 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
       set
       {
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(string);
-        b[0] = value;
-        m_privateObject.Invoke("set_Description", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(string);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeDescription
@@ -209,9 +209,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeDescription@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -222,70 +222,70 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanging@1")]
     public virtual void add_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-      b[0] = value;
-      m_privateObject.Invoke("add_NameChanging", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
     public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-      b[0] = value;
-      m_privateObject.Invoke("remove_NameChanging", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
     public virtual void add_NameChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_NameChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
     public virtual void remove_NameChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_NameChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
     public virtual void add_DescriptionChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
     public virtual void remove_DescriptionChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, paramValues);
     }
     public virtual string ItemName
     {
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemName@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual string ItemDescription
@@ -293,9 +293,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemDescription@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual System.Version ItemVersion
@@ -303,9 +303,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemVersion@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual System.Drawing.Image ItemImage
@@ -313,50 +313,50 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemImage@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, paramValues);
       }
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ItemImageChanged@1")]
     public virtual void add_ItemImageChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
     public virtual void remove_ItemImageChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
     public virtual void add_ToStringChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
     public virtual void remove_ToStringChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Only the Cloner overload is shadowed here. The parameterless ICloneable.Clone is not routed
@@ -365,11 +365,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
     public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(NorvaVex.Common.Cloner);
-      b[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(NorvaVex.Common.Cloner);
+      paramValues[0] = cloner;
+      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Live collection of the wrapped creator, including LengthParameter and BinaryVectorParameter.
@@ -380,9 +380,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, paramValues);
       }
     }
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
@@ -390,11 +390,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     {
       // Values are written into the caller-supplied dictionary, which must be non-null and
       // writable for the wrapped call to succeed.
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
-      b[0] = values;
-      m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
+      paramValues[0] = values;
+      m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, paramValues);
     }
     object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
   }

@@ -31,8 +31,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     /// The PrivateObject passed in must wrap an object whose type matches ShadowedType; the base
     /// class keeps it as m_privateObject for all forwarded calls.
     /// </summary>
-    public IBinaryVectorOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) :
-        base(a)
+    public IBinaryVectorOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) :
+        base(privateObject)
     {
     }
     public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
@@ -46,31 +46,31 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     /// Wraps any object as this operator type. The object is not checked here; a mismatch shows up
     /// on the first forwarded call that cannot be resolved.
     /// </summary>
-    public static IBinaryVectorOperator_Impl AttachShadow(object a)
+    public static IBinaryVectorOperator_Impl AttachShadow(object target)
     {
-      return new IBinaryVectorOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+      return new IBinaryVectorOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
     }
     public virtual bool Breakpoint
     {
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Breakpoint@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
         // The double cast unboxes the reflected result; a null return would throw here rather than
         // yield false.
-        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])a, b);
+        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
       set
       {
-        // The type array selects the overload by exact signature, so a[0] must stay typeof(bool)
-        // even though value is boxed into b.
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(bool);
-        b[0] = (object)value;
-        m_privateObject.Invoke("set_Breakpoint", (System.Type[])a, b);
+        // The type array selects the overload by exact signature, so paramTypes[0] must stay typeof(bool)
+        // even though value is boxed into paramValues.
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(bool);
+        paramValues[0] = (object)value;
+        m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -80,15 +80,15 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Execute@2")]
     public virtual NorvaVex.Core.IOperation Execute(NorvaVex.Core.IExecutionContext context, System.Threading.CancellationToken cancellationToken)
     {
-      System.Type[] a = new System.Type[2] ;
-      object[] b = new object[2] ;
-      a[0] = typeof(NorvaVex.Core.IExecutionContext);
-      a[1] = typeof(System.Threading.CancellationToken);
-      b[0] = context;
+      System.Type[] paramTypes = new System.Type[2] ;
+      object[] paramValues = new object[2] ;
+      paramTypes[0] = typeof(NorvaVex.Core.IExecutionContext);
+      paramTypes[1] = typeof(System.Threading.CancellationToken);
+      paramValues[0] = context;
       // The CancellationToken is boxed, so the target receives a copy of the token struct;
       // cancellation still flows through the shared source behind it.
-      b[1] = (object)cancellationToken;
-      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])a, b);
+      paramValues[1] = (object)cancellationToken;
+      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Event accessors are forwarded as their add_ and remove_ methods, because reflection cannot
@@ -99,11 +99,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_BreakpointChanged@1")]
     public virtual void add_BreakpointChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Removal goes to the same wrapped instance. It only detaches a handler that was earlier added
@@ -113,49 +113,49 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
     public virtual void remove_BreakpointChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
     public virtual void add_Executed(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_Executed", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
     public virtual void remove_Executed(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_Executed", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, paramValues);
     }
     public virtual string Name
     {
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
       set
       {
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(string);
-        b[0] = value;
-        m_privateObject.Invoke("set_Name", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(string);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeName
@@ -163,9 +163,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeName@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual string Description
@@ -173,18 +173,18 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
       set
       {
-        System.Type[] a = new System.Type[1] ;
-        object[] b = new object[1] ;
-        a[0] = typeof(string);
-        b[0] = value;
-        m_privateObject.Invoke("set_Description", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[1] ;
+        object[] paramValues = new object[1] ;
+        paramTypes[0] = typeof(string);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeDescription
@@ -192,9 +192,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeDescription@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -205,61 +205,61 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanging@1")]
     public virtual void add_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-      b[0] = value;
-      m_privateObject.Invoke("add_NameChanging", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
     public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-      b[0] = value;
-      m_privateObject.Invoke("remove_NameChanging", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
     public virtual void add_NameChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_NameChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
     public virtual void remove_NameChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_NameChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
     public virtual void add_DescriptionChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
     public virtual void remove_DescriptionChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Read-only item metadata is forwarded the same way. No value is cached, so each read reflects
@@ -270,9 +270,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemName@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual string ItemDescription
@@ -280,9 +280,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemDescription@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, paramValues);
       }
     }
     public virtual System.Version ItemVersion
@@ -290,9 +290,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemVersion@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -304,50 +304,50 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemImage@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, paramValues);
       }
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ItemImageChanged@1")]
     public virtual void add_ItemImageChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
     public virtual void remove_ItemImageChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
     public virtual void add_ToStringChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
     public virtual void remove_ToStringChanged(System.EventHandler value)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.EventHandler);
-      b[0] = value;
-      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.EventHandler);
+      paramValues[0] = value;
+      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Forwards to the cloner-taking overload only, selected by its single Cloner parameter. The
@@ -356,11 +356,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
     public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner)
     {
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(NorvaVex.Common.Cloner);
-      b[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(NorvaVex.Common.Cloner);
+      paramValues[0] = cloner;
+      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, paramValues);
     }
     /// <summary>
     /// Returns the wrapped instance's own collection, so changes made through it affect the
@@ -371,9 +371,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
       get
       {
-        System.Type[] a = new System.Type[0] ;
-        object[] b = new object[0] ;
-        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])a, b);
+        System.Type[] paramTypes = new System.Type[0] ;
+        object[] paramValues = new object[0] ;
+        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, paramValues);
       }
     }
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
@@ -381,11 +381,11 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
     {
       // The dictionary is passed by reference; entries are added by the wrapped instance into the
       // caller's dictionary.
-      System.Type[] a = new System.Type[1] ;
-      object[] b = new object[1] ;
-      a[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
-      b[0] = values;
-      m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, b);
+      System.Type[] paramTypes = new System.Type[1] ;
+      object[] paramValues = new object[1] ;
+      paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
+      paramValues[0] = values;
+      m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, paramValues);
     }
     object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
   }
