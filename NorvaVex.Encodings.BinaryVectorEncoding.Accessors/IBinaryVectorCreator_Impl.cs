@@ -58,7 +58,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         object[] paramValues = new object[0] ;
         // An IValueLookupParameter can carry a local IntValue as well as an actual name to look up
         // in scope; which one applies is decided by the wrapped creator at execution.
-        return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_LengthParameter", (System.Type[])paramTypes, paramValues);
+        return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)m_privateObject.Invoke("get_LengthParameter", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -73,7 +73,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (NorvaVex.Core.ILookupParameter<BinaryVector>)(object)m_privateObject.Invoke("get_BinaryVectorParameter", (System.Type[])paramTypes, paramValues);
+        return (NorvaVex.Core.ILookupParameter<BinaryVector>)m_privateObject.Invoke("get_BinaryVectorParameter", paramTypes, paramValues);
       }
     }
     public virtual bool Breakpoint
@@ -83,7 +83,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
       set
@@ -91,8 +91,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         System.Type[] paramTypes = new System.Type[1] ;
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(bool);
-        paramValues[0] = (object)value;
-        m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, paramValues);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -109,8 +109,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       paramValues[0] = context;
       // The token is boxed, as in the operator shadow; cancellation is observed only if the
       // wrapped creator checks it.
-      paramValues[1] = (object)cancellationToken;
-      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, paramValues);
+      paramValues[1] = cancellationToken;
+      return (NorvaVex.Core.IOperation)m_privateObject.Invoke("Execute", paramTypes, paramValues);
     }
     /// <summary>
     /// Handlers attach to the wrapped creator, not to this shadow, so removing them requires going
@@ -124,7 +124,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
@@ -134,7 +134,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
@@ -144,7 +144,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
@@ -154,7 +154,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
     }
     public virtual string Name
     {
@@ -163,7 +163,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_Name", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
       set
@@ -172,7 +172,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(string);
         paramValues[0] = value;
-        m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, paramValues);
+        m_privateObject.Invoke("set_Name", paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeName
@@ -182,7 +182,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues);
       }
     }
     public virtual string Description
@@ -192,7 +192,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_Description", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
       set
@@ -201,7 +201,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(string);
         paramValues[0] = value;
-        m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, paramValues);
+        m_privateObject.Invoke("set_Description", paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeDescription
@@ -211,7 +211,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -226,7 +226,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
@@ -236,7 +236,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
@@ -246,7 +246,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
@@ -256,7 +256,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
@@ -266,7 +266,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
@@ -276,7 +276,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
     }
     public virtual string ItemName
     {
@@ -285,7 +285,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_ItemName", paramTypes, paramValues);
       }
     }
     public virtual string ItemDescription
@@ -295,7 +295,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues);
       }
     }
     public virtual System.Version ItemVersion
@@ -305,7 +305,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, paramValues);
+        return (System.Version)m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues);
       }
     }
     public virtual System.Drawing.Image ItemImage
@@ -315,7 +315,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, paramValues);
+        return (System.Drawing.Image)m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues);
       }
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -326,7 +326,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
@@ -336,7 +336,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
@@ -346,7 +346,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
@@ -356,7 +356,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
     }
     /// <summary>
     /// Only the Cloner overload is shadowed here. The parameterless ICloneable.Clone is not routed
@@ -369,7 +369,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(NorvaVex.Common.Cloner);
       paramValues[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, paramValues);
+      return (NorvaVex.Common.IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
     }
     /// <summary>
     /// Live collection of the wrapped creator, including LengthParameter and BinaryVectorParameter.
@@ -382,7 +382,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, paramValues);
+        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)m_privateObject.Invoke("get_Parameters", paramTypes, paramValues);
       }
     }
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
@@ -394,7 +394,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
       paramValues[0] = values;
-      m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
     }
     object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
   }

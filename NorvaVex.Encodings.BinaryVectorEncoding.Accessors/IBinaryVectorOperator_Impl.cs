@@ -57,9 +57,9 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        // The double cast unboxes the reflected result; a null return would throw here rather than
+        // The cast unboxes the reflected result; a null return would throw here rather than
         // yield false.
-        return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
       set
@@ -69,8 +69,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         System.Type[] paramTypes = new System.Type[1] ;
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(bool);
-        paramValues[0] = (object)value;
-        m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, paramValues);
+        paramValues[0] = value;
+        m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -87,8 +87,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       paramValues[0] = context;
       // The CancellationToken is boxed, so the target receives a copy of the token struct;
       // cancellation still flows through the shared source behind it.
-      paramValues[1] = (object)cancellationToken;
-      return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, paramValues);
+      paramValues[1] = cancellationToken;
+      return (NorvaVex.Core.IOperation)m_privateObject.Invoke("Execute", paramTypes, paramValues);
     }
     /// <summary>
     /// Event accessors are forwarded as their add_ and remove_ methods, because reflection cannot
@@ -103,7 +103,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
     }
     /// <summary>
     /// Removal goes to the same wrapped instance. It only detaches a handler that was earlier added
@@ -117,7 +117,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
@@ -127,7 +127,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
@@ -137,7 +137,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
     }
     public virtual string Name
     {
@@ -146,7 +146,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_Name", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
       set
@@ -155,7 +155,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(string);
         paramValues[0] = value;
-        m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, paramValues);
+        m_privateObject.Invoke("set_Name", paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeName
@@ -165,7 +165,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues);
       }
     }
     public virtual string Description
@@ -175,7 +175,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_Description", paramTypes, paramValues);
       }
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
       set
@@ -184,7 +184,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
         object[] paramValues = new object[1] ;
         paramTypes[0] = typeof(string);
         paramValues[0] = value;
-        m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, paramValues);
+        m_privateObject.Invoke("set_Description", paramTypes, paramValues);
       }
     }
     public virtual bool CanChangeDescription
@@ -194,7 +194,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, paramValues);
+        return (bool)m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -209,7 +209,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
@@ -219,7 +219,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
@@ -229,7 +229,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
@@ -239,7 +239,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
@@ -249,7 +249,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
@@ -259,7 +259,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
     }
     /// <summary>
     /// Read-only item metadata is forwarded the same way. No value is cached, so each read reflects
@@ -272,7 +272,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_ItemName", paramTypes, paramValues);
       }
     }
     public virtual string ItemDescription
@@ -282,7 +282,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, paramValues);
+        return (string)m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues);
       }
     }
     public virtual System.Version ItemVersion
@@ -292,7 +292,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, paramValues);
+        return (System.Version)m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues);
       }
     }
     /// <summary>
@@ -306,7 +306,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, paramValues);
+        return (System.Drawing.Image)m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues);
       }
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -317,7 +317,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
@@ -327,7 +327,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
@@ -337,7 +337,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
     }
     [System.Runtime.CompilerServices.SpecialName]
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
@@ -347,7 +347,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.EventHandler);
       paramValues[0] = value;
-      m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
     }
     /// <summary>
     /// Forwards to the cloner-taking overload only, selected by its single Cloner parameter. The
@@ -360,7 +360,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(NorvaVex.Common.Cloner);
       paramValues[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, paramValues);
+      return (NorvaVex.Common.IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
     }
     /// <summary>
     /// Returns the wrapped instance's own collection, so changes made through it affect the
@@ -373,7 +373,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       {
         System.Type[] paramTypes = new System.Type[0] ;
         object[] paramValues = new object[0] ;
-        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, paramValues);
+        return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)m_privateObject.Invoke("get_Parameters", paramTypes, paramValues);
       }
     }
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
@@ -385,7 +385,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding
       object[] paramValues = new object[1] ;
       paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
       paramValues[0] = values;
-      m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, paramValues);
+      m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
     }
     object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
   }
