@@ -94,7 +94,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(Boolean)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
         }
     }
@@ -113,8 +113,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         // Values follow the order of paramTypes; the two arrays must always agree in length and
         // order.
         object[] paramValues = new object[] {
-                    ((object)(context)),
-                    ((object)(cancellationToken))};
+                    context,
+                    cancellationToken};
         // Exceptions raised by the shadowed Execute arrive through the reflection call.
         return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
     }
@@ -185,7 +185,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(String)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             m_privateObject.Invoke("set_Name", paramTypes, paramValues);
         }
     }
@@ -215,7 +215,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(String)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             m_privateObject.Invoke("set_Description", paramTypes, paramValues);
         }
     }
@@ -394,7 +394,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         Type[] paramTypes = new Type[] {
                     typeof(Cloner)};
         object[] paramValues = new object[] {
-                    ((object)(cloner))};
+                    cloner};
         return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
     }
 #endregion
@@ -426,7 +426,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         Type[] paramTypes = new Type[] {
                     typeof(IDictionary<string, IItem>)};
         object[] paramValues = new object[] {
-                    ((object)(values))};
+                    values};
         m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
     }
 #endregion

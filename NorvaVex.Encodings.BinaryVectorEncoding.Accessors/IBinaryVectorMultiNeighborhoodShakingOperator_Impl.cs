@@ -99,7 +99,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(Boolean)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             // Property access goes through the generated accessor method name, so renaming the
             // property on the shadowed type breaks this only at run time.
             m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
@@ -120,8 +120,8 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         // Values are passed in the same order as paramTypes; swapping them would bind the wrong
         // arguments or fail to find the method.
         object[] paramValues = new object[] {
-                    ((object)(context)),
-                    ((object)(cancellationToken))};
+                    context,
+                    cancellationToken};
         // Exceptions thrown by the shadowed Execute come back through the reflection call rather
         // than directly.
         return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
@@ -193,7 +193,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(String)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             m_privateObject.Invoke("set_Name", paramTypes, paramValues);
         }
     }
@@ -223,7 +223,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
             Type[] paramTypes = new Type[] {
                         typeof(String)};
             object[] paramValues = new object[] {
-                        ((object)(value))};
+                        value};
             m_privateObject.Invoke("set_Description", paramTypes, paramValues);
         }
     }
@@ -404,7 +404,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         Type[] paramTypes = new Type[] {
                     typeof(Cloner)};
         object[] paramValues = new object[] {
-                    ((object)(cloner))};
+                    cloner};
         return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
     }
 #endregion
@@ -437,7 +437,7 @@ namespace NorvaVex.Encodings.BinaryVectorEncoding {
         Type[] paramTypes = new Type[] {
                     typeof(IDictionary<string, IItem>)};
         object[] paramValues = new object[] {
-                    ((object)(values))};
+                    values};
         m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
     }
 #endregion
