@@ -26,8 +26,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                     "licKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.BoundedIntegerVectorManipulator");
         }
         
-        public BoundedIntegerVectorManipulator_Accessor(PrivateObject b) : 
-                base(b) {
+        public BoundedIntegerVectorManipulator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -36,8 +36,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         
-        public static new BoundedIntegerVectorManipulator_Accessor AttachShadow(object b) {
-            return new BoundedIntegerVectorManipulator_Accessor(new PrivateObject(b, m_privateType));
+        public static new BoundedIntegerVectorManipulator_Accessor AttachShadow(object target) {
+            return new BoundedIntegerVectorManipulator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"BoundsParameter")]

@@ -16,7 +16,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// through it by name, so a member renamed in the library fails only at run time, not at
     /// compile time.
     /// </summary>
-    public IIntegerVectorCreator_Impl(PrivateObject b) : base(b) {
+    public IIntegerVectorCreator_Impl(PrivateObject privateObject) : base(privateObject) {
     }
 
     /// <summary>
@@ -41,8 +41,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Binds an existing library object to this shadow; the object must be an instance of the
     /// shadowed type or the PrivateObject lookups below will not find its members.
     /// </summary>
-    public static IIntegerVectorCreator_Impl AttachShadow(Object b) {
-      return new IIntegerVectorCreator_Impl(new PrivateObject(b, m_privateType));
+    public static IIntegerVectorCreator_Impl AttachShadow(Object target) {
+      return new IIntegerVectorCreator_Impl(new PrivateObject(target, m_privateType));
     }
 
     [ShadowingAttribute("LengthParameter")]

@@ -34,8 +34,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// The PrivateObject passed in must wrap an instance of the shadowed type, otherwise each
         /// Invoke below fails at call time rather than here.
         /// </summary>
-        public IIntegerVectorManipulator_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorManipulator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -49,8 +49,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// m_privateType, so members are looked up on the interface type rather than the runtime
         /// class.
         /// </summary>
-        public static new IIntegerVectorManipulator_Impl AttachShadow(object b) {
-            return new IIntegerVectorManipulator_Impl(new PrivateObject(b, m_privateType));
+        public static new IIntegerVectorManipulator_Impl AttachShadow(object target) {
+            return new IIntegerVectorManipulator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"IntegerVectorParameter")]

@@ -22,8 +22,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// The PrivateObject should wrap an object implementing the shadowed interface, or member
         /// invocations fail at call time.
         /// </summary>
-        public IIntegerVectorMultiNeighborhoodShakingOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorMultiNeighborhoodShakingOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         /// <summary>
@@ -36,11 +36,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         /// <summary>Attaches a shadow of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorMultiNeighborhoodShakingOperator_Impl to a given instance.</summary>
-        /// <param name="b">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorMultiNeighborhoodShakingOperator to attach to.</param>
-        public static IIntegerVectorMultiNeighborhoodShakingOperator_Impl AttachShadow(object b) {
+        /// <param name="target">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorMultiNeighborhoodShakingOperator to attach to.</param>
+        public static IIntegerVectorMultiNeighborhoodShakingOperator_Impl AttachShadow(object target) {
             // Binding members against the interface type exposes only what the interface declares,
             // whatever the object's concrete class.
-            return new IIntegerVectorMultiNeighborhoodShakingOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+            return new IIntegerVectorMultiNeighborhoodShakingOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>

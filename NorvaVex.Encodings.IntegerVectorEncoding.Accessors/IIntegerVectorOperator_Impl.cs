@@ -18,8 +18,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Constructors
 
-    public IIntegerVectorOperator_Impl(PrivateObject b)
-      : base(b) {
+    public IIntegerVectorOperator_Impl(PrivateObject privateObject)
+      : base(privateObject) {
     }
     #endregion
 
@@ -34,8 +34,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Methods
 
-    public static new IIntegerVectorOperator_Impl AttachShadow(object b) {
-      return new IIntegerVectorOperator_Impl(new PrivateObject(b, m_privateType));
+    public static new IIntegerVectorOperator_Impl AttachShadow(object target) {
+      return new IIntegerVectorOperator_Impl(new PrivateObject(target, m_privateType));
     }
     #endregion
 

@@ -37,8 +37,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// The PrivateObject must already be bound to the shadowed type. AttachShadow is the usual
         /// way to build one.
         /// </summary>
-        public IIntegerVectorStdDevStrategyParameterCrossover_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorStdDevStrategyParameterCrossover_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -56,8 +56,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// from it. The PrivateObject is bound to m_privateType, so the type is given explicitly
         /// and not inferred from the object's runtime type.
         /// </summary>
-        public static IIntegerVectorStdDevStrategyParameterCrossover_Impl AttachShadow(object b) {
-            return new IIntegerVectorStdDevStrategyParameterCrossover_Impl(new PrivateObject(b, m_privateType));
+        public static IIntegerVectorStdDevStrategyParameterCrossover_Impl AttachShadow(object target) {
+            return new IIntegerVectorStdDevStrategyParameterCrossover_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("ParentsParameter")]

@@ -29,8 +29,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             m_privateType = new PrivateType("NorvaVex.Encodings.IntegerVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorStdDevStrategyParameterManipulator");
         }
         
-        public IIntegerVectorStdDevStrategyParameterManipulator_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorStdDevStrategyParameterManipulator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -43,8 +43,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// The argument must be an instance of the hidden manipulator type. Passing any other
         /// object fails when a member is first invoked, not when the wrapper is built.
         /// </summary>
-        public static IIntegerVectorStdDevStrategyParameterManipulator_Impl AttachShadow(object b) {
-            return new IIntegerVectorStdDevStrategyParameterManipulator_Impl(new PrivateObject(b, m_privateType));
+        public static IIntegerVectorStdDevStrategyParameterManipulator_Impl AttachShadow(object target) {
+            return new IIntegerVectorStdDevStrategyParameterManipulator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("BoundsParameter")]

@@ -22,8 +22,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// The given PrivateObject is stored by the base class but never used by members of this
         /// wrapper.
         /// </summary>
-        public IIntegerVectorStdDevStrategyParameterOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorStdDevStrategyParameterOperator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         /// <summary>
@@ -36,11 +36,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         /// <summary>Attaches a shadow of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorStdDevStrategyParameterOperator_Impl to a given instance.</summary>
-        /// <param name="b">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorStdDevStrategyParameterOperator to attach to.</param>
-        public static IIntegerVectorStdDevStrategyParameterOperator_Impl AttachShadow(object b) {
+        /// <param name="target">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorStdDevStrategyParameterOperator to attach to.</param>
+        public static IIntegerVectorStdDevStrategyParameterOperator_Impl AttachShadow(object target) {
             // Attaching yields a wrapper with no members, useful mainly to pass the instance where
             // this accessor type is expected.
-            return new IIntegerVectorStdDevStrategyParameterOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+            return new IIntegerVectorStdDevStrategyParameterOperator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
     }
 }

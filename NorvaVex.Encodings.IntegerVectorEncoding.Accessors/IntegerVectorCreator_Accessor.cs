@@ -15,7 +15,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Base shadow for the abstract creator; the uniform random creator shadow derives from it and
     /// hides m_privateType with its own.
     /// </summary>
-    public IntegerVectorCreator_Accessor(PrivateObject b) : base(b) {
+    public IntegerVectorCreator_Accessor(PrivateObject privateObject) : base(privateObject) {
     }
 
     protected static PrivateType m_privateType;
@@ -36,8 +36,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Creator shadows are attached per instance; a shadow of a derived creator should use its own
     /// AttachShadow to get the narrower type.
     /// </summary>
-    public static IntegerVectorCreator_Accessor AttachShadow(Object b) {
-      return new IntegerVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+    public static IntegerVectorCreator_Accessor AttachShadow(Object target) {
+      return new IntegerVectorCreator_Accessor(new PrivateObject(target, m_privateType));
     }
 
     [ShadowingAttribute("CanChangeName")]

@@ -25,8 +25,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                     "licKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.IntegerVectorManipulator");
         }
         
-        public IntegerVectorManipulator_Accessor(PrivateObject b) : 
-                base(b) {
+        public IntegerVectorManipulator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -39,8 +39,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// Each level redeclares AttachShadow with new, so the static type used at the call site
         /// decides which hidden type the wrapper binds to.
         /// </summary>
-        public static new IntegerVectorManipulator_Accessor AttachShadow(object b) {
-            return new IntegerVectorManipulator_Accessor(new PrivateObject(b, m_privateType));
+        public static new IntegerVectorManipulator_Accessor AttachShadow(object target) {
+            return new IntegerVectorManipulator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"CanChangeName")]

@@ -17,8 +17,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Constructors
 
-    public IntegerVectorOperator_Accessor(PrivateObject b)
-      : base(b) {
+    public IntegerVectorOperator_Accessor(PrivateObject privateObject)
+      : base(privateObject) {
     }
     #endregion
 
@@ -33,8 +33,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Methods
 
-    public static new IntegerVectorOperator_Accessor AttachShadow(object b) {
-      return new IntegerVectorOperator_Accessor(new PrivateObject(b, m_privateType));
+    public static new IntegerVectorOperator_Accessor AttachShadow(object target) {
+      return new IntegerVectorOperator_Accessor(new PrivateObject(target, m_privateType));
     }
     #endregion
 

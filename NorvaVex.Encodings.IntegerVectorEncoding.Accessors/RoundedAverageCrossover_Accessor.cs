@@ -15,7 +15,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Derives from the bounded crossover shadow, so the inherited members forward to the same
     /// wrapped crossover.
     /// </summary>
-    public RoundedAverageCrossover_Accessor(PrivateObject b) : base(b) {
+    public RoundedAverageCrossover_Accessor(PrivateObject privateObject) : base(privateObject) {
     }
 
     protected static PrivateType m_privateType;
@@ -32,8 +32,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       }
     }
 
-    public static RoundedAverageCrossover_Accessor AttachShadow(Object b) {
-      return new RoundedAverageCrossover_Accessor(new PrivateObject(b, m_privateType));
+    public static RoundedAverageCrossover_Accessor AttachShadow(Object target) {
+      return new RoundedAverageCrossover_Accessor(new PrivateObject(target, m_privateType));
     }
 
     [ShadowingAttribute("Clone@1")]

@@ -23,8 +23,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// Passes the PrivateObject up through the bounded crossover accessor chain, where it is
         /// stored for the instance calls below.
         /// </summary>
-        public RoundedUniformArithmeticCrossover_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public RoundedUniformArithmeticCrossover_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         /// <summary>
@@ -37,11 +37,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         /// <summary>Attaches a shadow of type NorvaVex.Encodings.IntegerVectorEncoding.RoundedUniformArithmeticCrossover_Accessor to a given instance.</summary>
-        /// <param name="b">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.RoundedUniformArithmeticCrossover to attach to.</param>
-        public static RoundedUniformArithmeticCrossover_Accessor AttachShadow(object b) {
+        /// <param name="target">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.RoundedUniformArithmeticCrossover to attach to.</param>
+        public static RoundedUniformArithmeticCrossover_Accessor AttachShadow(object target) {
             // Creates a new PrivateObject each time, so two attached shadows of the same instance
             // are separate wrappers over one object.
-            return new RoundedUniformArithmeticCrossover_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+            return new RoundedUniformArithmeticCrossover_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>

@@ -24,8 +24,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// Wraps an already created PrivateObject; the base class keeps it as m_privateObject,
         /// which the instance members below invoke through.
         /// </summary>
-        public SinglePointCrossover_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public SinglePointCrossover_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         /// <summary>
@@ -38,11 +38,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         /// <summary>Attaches a shadow of type NorvaVex.Encodings.IntegerVectorEncoding.SinglePointCrossover_Accessor to a given instance.</summary>
-        /// <param name="b">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.SinglePointCrossover to attach to.</param>
-        public static SinglePointCrossover_Accessor AttachShadow(object b) {
+        /// <param name="target">An instance of type NorvaVex.Encodings.IntegerVectorEncoding.SinglePointCrossover to attach to.</param>
+        public static SinglePointCrossover_Accessor AttachShadow(object target) {
             // Pairs the given instance with the shadowed type so member lookups resolve against
-            // SinglePointCrossover rather than the runtime type of b.
-            return new SinglePointCrossover_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+            // SinglePointCrossover rather than the runtime type of target.
+            return new SinglePointCrossover_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Clone@1")]

@@ -15,7 +15,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Passes the PrivateObject to the base shadow, so the inherited members and the members below
     /// share one wrapped instance.
     /// </summary>
-    public UniformRandomIntegerVectorCreator_Accessor(PrivateObject b) : base(b) {
+    public UniformRandomIntegerVectorCreator_Accessor(PrivateObject privateObject) : base(privateObject) {
     }
 
     protected static PrivateType m_privateType;
@@ -34,8 +34,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       }
     }
 
-    public static UniformRandomIntegerVectorCreator_Accessor AttachShadow(Object b) {
-      return new UniformRandomIntegerVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+    public static UniformRandomIntegerVectorCreator_Accessor AttachShadow(Object target) {
+      return new UniformRandomIntegerVectorCreator_Accessor(new PrivateObject(target, m_privateType));
     }
 
     [ShadowingAttribute("Clone@1")]
