@@ -5,7 +5,6 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using System.Runtime.CompilerServices;
     using NorvaVex.Core;
     using NorvaVex.Data;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.BoundedIntegerVectorManipulator_Accessor;
     
     
     /// <summary>

@@ -9,10 +9,9 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using NorvaVex.Core;
     using NorvaVex.Common;
     using NorvaVex.Optimization;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorManipulator_Accessor;
     
     
-    public class IIntegerVectorManipulator_Impl : BaseShadow, Accessor, IIntegerVectorOperator_Accessor, IOperator, INamedItem, IDeepCloneable, IManipulator {
+    public class IIntegerVectorManipulator_Impl : BaseShadow, IIntegerVectorManipulator_Accessor, IIntegerVectorOperator_Accessor, IOperator, INamedItem, IDeepCloneable, IManipulator {
         
         /// <summary>
         /// Shared by all instances and resolved once per AppDomain; each derived accessor declares

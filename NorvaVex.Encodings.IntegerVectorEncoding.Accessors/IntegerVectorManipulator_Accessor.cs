@@ -4,7 +4,6 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using NorvaVex.Core;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.IntegerVectorManipulator_Accessor;
     
     
     /// <summary>
