@@ -53,7 +53,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         // overloads apart.
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_LengthParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_LengthParameter", argumentTypes, arguments));
       }
     }
 
@@ -63,7 +63,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (ILookupParameter<IntegerVector>)(m_privateObject.Invoke("get_IntegerVectorParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (ILookupParameter<IntegerVector>)(m_privateObject.Invoke("get_IntegerVectorParameter", argumentTypes, arguments));
       }
     }
 
@@ -76,7 +76,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (bool)(m_privateObject.Invoke("get_Breakpoint", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (bool)(m_privateObject.Invoke("get_Breakpoint", argumentTypes, arguments));
       }
       [ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -86,7 +86,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         Object[] arguments = new object[1];
         argumentTypes[0] = typeof(bool);
         arguments[0] = value;
-        m_privateObject.Invoke("set_Breakpoint", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+        m_privateObject.Invoke("set_Breakpoint", argumentTypes, arguments);
       }
     }
 
@@ -98,7 +98,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       argumentTypes[1] = typeof(System.Threading.CancellationToken);
       arguments[0] = context;
       arguments[1] = cancellationToken;
-      return (IOperation)(m_privateObject.Invoke("Execute", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IOperation)(m_privateObject.Invoke("Execute", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -113,7 +113,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_BreakpointChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_BreakpointChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_BreakpointChanged@1")]
@@ -123,7 +123,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_BreakpointChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_BreakpointChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("add_Executed@1")]
@@ -133,7 +133,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_Executed", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_Executed", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_Executed@1")]
@@ -143,7 +143,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_Executed", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_Executed", argumentTypes, arguments);
     }
 
     public virtual string Name {
@@ -151,7 +151,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (string)(m_privateObject.Invoke("get_Name", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (string)(m_privateObject.Invoke("get_Name", argumentTypes, arguments));
       }
       [ShadowingAttribute("set_Name@1")]
             set {
@@ -159,7 +159,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         Object[] arguments = new object[1];
         argumentTypes[0] = typeof(string);
         arguments[0] = value;
-        m_privateObject.Invoke("set_Name", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+        m_privateObject.Invoke("set_Name", argumentTypes, arguments);
       }
     }
 
@@ -168,7 +168,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (bool)(m_privateObject.Invoke("get_CanChangeName", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (bool)(m_privateObject.Invoke("get_CanChangeName", argumentTypes, arguments));
       }
     }
 
@@ -177,7 +177,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (string)(m_privateObject.Invoke("get_Description", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (string)(m_privateObject.Invoke("get_Description", argumentTypes, arguments));
       }
       [ShadowingAttribute("set_Description@1")]
             set {
@@ -185,7 +185,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         Object[] arguments = new object[1];
         argumentTypes[0] = typeof(string);
         arguments[0] = value;
-        m_privateObject.Invoke("set_Description", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+        m_privateObject.Invoke("set_Description", argumentTypes, arguments);
       }
     }
 
@@ -194,7 +194,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (bool)(m_privateObject.Invoke("get_CanChangeDescription", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (bool)(m_privateObject.Invoke("get_CanChangeDescription", argumentTypes, arguments));
       }
     }
 
@@ -209,7 +209,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       arguments[0] = value;
-      m_privateObject.Invoke("add_NameChanging", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_NameChanging", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_NameChanging@1")]
@@ -219,7 +219,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_NameChanging", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_NameChanging", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("add_NameChanged@1")]
@@ -229,7 +229,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_NameChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_NameChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_NameChanged@1")]
@@ -239,7 +239,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_NameChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_NameChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("add_DescriptionChanged@1")]
@@ -249,7 +249,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_DescriptionChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_DescriptionChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_DescriptionChanged@1")]
@@ -259,7 +259,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_DescriptionChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_DescriptionChanged", argumentTypes, arguments);
     }
 
     public virtual string ItemName {
@@ -267,7 +267,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (string)(m_privateObject.Invoke("get_ItemName", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (string)(m_privateObject.Invoke("get_ItemName", argumentTypes, arguments));
       }
     }
 
@@ -276,7 +276,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (string)(m_privateObject.Invoke("get_ItemDescription", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (string)(m_privateObject.Invoke("get_ItemDescription", argumentTypes, arguments));
       }
     }
 
@@ -285,7 +285,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (global::System.Version)(m_privateObject.Invoke("get_ItemVersion", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (global::System.Version)(m_privateObject.Invoke("get_ItemVersion", argumentTypes, arguments));
       }
     }
 
@@ -294,7 +294,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (global::System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (global::System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", argumentTypes, arguments));
       }
     }
 
@@ -305,7 +305,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_ItemImageChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_ItemImageChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_ItemImageChanged@1")]
@@ -315,7 +315,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_ItemImageChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_ItemImageChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("add_ToStringChanged@1")]
@@ -325,7 +325,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("add_ToStringChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("add_ToStringChanged", argumentTypes, arguments);
     }
 
     [ShadowingAttribute("remove_ToStringChanged@1")]
@@ -335,7 +335,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(EventHandler);
       arguments[0] = value;
-      m_privateObject.Invoke("remove_ToStringChanged", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("remove_ToStringChanged", argumentTypes, arguments);
     }
 
     /// <summary>
@@ -348,7 +348,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
       arguments[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -360,7 +360,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", argumentTypes, arguments));
       }
     }
 
@@ -373,7 +373,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(IDictionary<string, IItem>);
       arguments[0] = values;
-      m_privateObject.Invoke("CollectParameterValues", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("CollectParameterValues", argumentTypes, arguments);
     }
 
     /// <summary>
@@ -385,7 +385,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (IValueLookupParameter<IntMatrix>)(m_privateObject.Invoke("get_BoundsParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (IValueLookupParameter<IntMatrix>)(m_privateObject.Invoke("get_BoundsParameter", argumentTypes, arguments));
       }
     }
   }

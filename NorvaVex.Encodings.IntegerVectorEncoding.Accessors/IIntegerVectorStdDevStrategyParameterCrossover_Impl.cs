@@ -71,7 +71,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // The cast only checks the returned object's type. A null from the hidden getter
                 // passes through as null.
-                return ((ILookupParameter<ItemArray<NorvaVex.Data.DoubleArray>>)(m_privateObject.Invoke("get_ParentsParameter", ((Type[])(paramTypes)), paramValues)));
+                return ((ILookupParameter<ItemArray<NorvaVex.Data.DoubleArray>>)(m_privateObject.Invoke("get_ParentsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -83,7 +83,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // Unboxing to bool throws if the hidden getter ever returns null. The property
                 // type therefore has to stay a non-nullable value type on both sides.
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -94,7 +94,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // a null argument, since a null has no type to match on.
                 paramTypes[0] = typeof(bool);
                 paramValues[0] = ((bool)(value));
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
@@ -108,7 +108,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             // CancellationToken is a struct, so it is boxed into the argument array. Cancellation
             // still works because the boxed copy shares the same underlying source.
             paramValues[1] = ((CancellationToken)(cancellationToken));
-            return ((IOperation)(m_privateObject.Invoke("Execute", ((Type[])(paramTypes)), paramValues)));
+            return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -133,7 +133,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -143,7 +143,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_Executed", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -153,7 +153,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_Executed", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
         public virtual string Name
@@ -162,7 +162,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // Whether a rename is accepted is decided by the hidden operator. Tests should check
             // CanChangeName before relying on the new value.
@@ -172,7 +172,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
                 paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Name", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -182,7 +182,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
@@ -192,7 +192,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
@@ -200,7 +200,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
                 paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Description", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
@@ -210,7 +210,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
@@ -221,7 +221,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
             paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -231,7 +231,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
             paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -241,7 +241,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -251,7 +251,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -261,7 +261,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -271,7 +271,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
         public virtual string ItemName
@@ -280,7 +280,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
@@ -290,7 +290,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
@@ -300,7 +300,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(paramTypes)), paramValues)));
+                return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
@@ -313,7 +313,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(paramTypes)), paramValues)));
+                return ((Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
@@ -324,7 +324,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -334,7 +334,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -344,7 +344,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -354,7 +354,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -368,7 +368,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
             paramValues[0] = ((Cloner)(cloner));
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
@@ -382,7 +382,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(paramTypes)), paramValues)));
+                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
@@ -396,7 +396,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
             paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // The hidden value is cast to a lookup parameter over DoubleMatrix. If the hidden
                 // property's declared type changes, this cast throws InvalidCastException at run
                 // time.
-                return ((IValueLookupParameter<NorvaVex.Data.DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", ((Type[])(paramTypes)), paramValues)));
+                return ((IValueLookupParameter<NorvaVex.Data.DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -69,7 +69,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // Unboxing to bool throws if null comes back, so the hidden property must remain a
                 // plain bool.
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -79,7 +79,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // signature during reflection lookup.
                 paramTypes[0] = typeof(bool);
                 paramValues[0] = ((bool)(value));
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
@@ -93,7 +93,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             // The token is boxed into the object array. The copy still observes cancellation from
             // the same source.
             paramValues[1] = ((CancellationToken)(cancellationToken));
-            return ((IOperation)(m_privateObject.Invoke("Execute", ((Type[])(paramTypes)), paramValues)));
+            return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -107,7 +107,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -117,7 +117,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -127,7 +127,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_Executed", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -137,7 +137,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_Executed", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
         public virtual string Name
@@ -146,7 +146,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // A rename may be refused by the hidden operator. Check CanChangeName first when a
             // test depends on the value changing.
@@ -156,7 +156,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
                 paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Name", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -166,7 +166,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
@@ -176,7 +176,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
@@ -184,7 +184,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
                 paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Description", ((Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
@@ -194,7 +194,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
@@ -205,7 +205,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
             paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -215,7 +215,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
             paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -225,7 +225,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -235,7 +235,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -245,7 +245,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -255,7 +255,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
         public virtual string ItemName
@@ -264,7 +264,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
@@ -274,7 +274,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
@@ -284,7 +284,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(paramTypes)), paramValues)));
+                return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
@@ -294,7 +294,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(paramTypes)), paramValues)));
+                return ((Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
@@ -305,7 +305,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -315,7 +315,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -325,7 +325,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -335,7 +335,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
             paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -348,7 +348,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
             paramValues[0] = ((Cloner)(cloner));
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
@@ -362,7 +362,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(paramTypes)), paramValues)));
+                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
@@ -376,7 +376,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
             paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

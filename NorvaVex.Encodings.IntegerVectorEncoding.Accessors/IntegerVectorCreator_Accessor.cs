@@ -46,7 +46,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (bool)(m_privateObject.Invoke("get_CanChangeName", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (bool)(m_privateObject.Invoke("get_CanChangeName", argumentTypes, arguments));
       }
     }
 
@@ -56,7 +56,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", argumentTypes, arguments));
       }
     }
 
@@ -66,7 +66,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (ILookupParameter<IntegerVector>)(m_privateObject.Invoke("get_IntegerVectorParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (ILookupParameter<IntegerVector>)(m_privateObject.Invoke("get_IntegerVectorParameter", argumentTypes, arguments));
       }
     }
 
@@ -76,7 +76,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_LengthParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_LengthParameter", argumentTypes, arguments));
       }
     }
 
@@ -86,7 +86,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       get {
         global::System.Type[] argumentTypes = new global::System.Type[0];
         Object[] arguments = new object[0];
-        return (IValueLookupParameter<IntMatrix>)(m_privateObject.Invoke("get_BoundsParameter", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+        return (IValueLookupParameter<IntMatrix>)(m_privateObject.Invoke("get_BoundsParameter", argumentTypes, arguments));
       }
     }
 
@@ -98,7 +98,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     public void AfterDeserialization() {
       global::System.Type[] argumentTypes = new global::System.Type[0];
       Object[] arguments = new object[0];
-      m_privateObject.Invoke("AfterDeserialization", ((global::System.Type[])(argumentTypes)), ((object[])(arguments)));
+      m_privateObject.Invoke("AfterDeserialization", argumentTypes, arguments);
     }
 
     /// <summary>
@@ -109,7 +109,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     public IOperation Apply() {
       global::System.Type[] argumentTypes = new global::System.Type[0];
       Object[] arguments = new object[0];
-      return (IOperation)(m_privateObject.Invoke("Apply", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IOperation)(m_privateObject.Invoke("Apply", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -128,7 +128,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = length;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateObject.Invoke("Create", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateObject.Invoke("Create", argumentTypes, arguments));
     }
   }
 }

@@ -42,7 +42,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
       arguments[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = parents;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateType.InvokeStatic("Apply", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateType.InvokeStatic("Apply", argumentTypes, arguments));
     }
 
     [ShadowingAttribute("CrossBounded@3")]
@@ -73,7 +73,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = parents;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateObject.Invoke("CrossBounded", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateObject.Invoke("CrossBounded", argumentTypes, arguments));
     }
   }
 }

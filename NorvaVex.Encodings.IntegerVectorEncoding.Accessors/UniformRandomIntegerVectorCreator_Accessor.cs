@@ -44,7 +44,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
       arguments[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -62,7 +62,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = length;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateType.InvokeStatic("Apply", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateType.InvokeStatic("Apply", argumentTypes, arguments));
     }
 
     [ShadowingAttribute("Create@3")]
@@ -75,7 +75,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = length;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateObject.Invoke("Create", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateObject.Invoke("Create", argumentTypes, arguments));
     }
   }
 }
