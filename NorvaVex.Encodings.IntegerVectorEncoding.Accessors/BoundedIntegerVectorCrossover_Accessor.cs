@@ -72,8 +72,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             // The parents type is the closed ItemArray<IntegerVector>; a different element type
             // would not match the mirrored signature.
             argumentTypes[1] = typeof(NorvaVex.Core.ItemArray<IntegerVector>);
-            arguments[0] = ((NorvaVex.Core.IRandom)(random));
-            arguments[1] = ((NorvaVex.Core.ItemArray<IntegerVector>)(parents));
+            arguments[0] = random;
+            arguments[1] = parents;
             return ((IntegerVector)(m_privateObject.Invoke("Cross", argumentTypes, arguments)));
         }
         /// <summary>
@@ -88,9 +88,9 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             argumentTypes[0] = typeof(NorvaVex.Core.IRandom);
             argumentTypes[1] = typeof(NorvaVex.Core.ItemArray<IntegerVector>);
             argumentTypes[2] = typeof(NorvaVex.Data.IntMatrix);
-            arguments[0] = ((NorvaVex.Core.IRandom)(random));
-            arguments[1] = ((NorvaVex.Core.ItemArray<IntegerVector>)(parents));
-            arguments[2] = ((NorvaVex.Data.IntMatrix)(bounds));
+            arguments[0] = random;
+            arguments[1] = parents;
+            arguments[2] = bounds;
             return ((IntegerVector)(m_privateObject.Invoke("CrossBounded", argumentTypes, arguments)));
         }
     }

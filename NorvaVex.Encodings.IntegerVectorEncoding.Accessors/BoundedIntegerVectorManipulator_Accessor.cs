@@ -55,8 +55,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
-            paramValues[0] = ((object)(random));
-            paramValues[1] = ((object)(integerVector));
+            paramValues[0] = random;
+            paramValues[1] = integerVector;
             this.m_privateObject.Invoke("Manipulate", paramTypes, paramValues);
         }
         
@@ -67,10 +67,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
             paramTypes[2] = typeof(IntMatrix);
-            paramValues[0] = ((object)(random));
-            paramValues[1] = ((object)(integerVector));
+            paramValues[0] = random;
+            paramValues[1] = integerVector;
             // The bounds matrix is forwarded without any check on its shape or contents here.
-            paramValues[2] = ((object)(bounds));
+            paramValues[2] = bounds;
             this.m_privateObject.Invoke("ManipulateBounded", paramTypes, paramValues);
         }
     }

@@ -95,7 +95,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] argumentTypes = new Type[1];
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(bool);
-                arguments[0] = ((bool)(value));
+                arguments[0] = value;
                 m_privateObject.Invoke("set_Breakpoint", argumentTypes, arguments);
             }
         }
@@ -110,10 +110,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             // CancellationToken) overload.
             argumentTypes[0] = typeof(NorvaVex.Core.IExecutionContext);
             argumentTypes[1] = typeof(System.Threading.CancellationToken);
-            arguments[0] = ((NorvaVex.Core.IExecutionContext)(context));
+            arguments[0] = context;
             // The CancellationToken is boxed into the argument array; cancelling the source still
             // reaches the target because the token refers to the same source.
-            arguments[1] = ((System.Threading.CancellationToken)(cancellationToken));
+            arguments[1] = cancellationToken;
             return ((NorvaVex.Core.IOperation)(m_privateObject.Invoke("Execute", argumentTypes, arguments)));
         }
         
@@ -128,7 +128,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             // The handler is subscribed on the target object itself, so it fires for the target's
             // own events; tests must call the matching remove_ method to detach it.
             m_privateObject.Invoke("add_BreakpointChanged", argumentTypes, arguments);
@@ -141,7 +141,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_BreakpointChanged", argumentTypes, arguments);
         }
         
@@ -152,7 +152,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_Executed", argumentTypes, arguments);
         }
         
@@ -163,7 +163,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_Executed", argumentTypes, arguments);
         }
         
@@ -182,7 +182,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] argumentTypes = new Type[1];
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
-                arguments[0] = ((string)(value));
+                arguments[0] = value;
                 m_privateObject.Invoke("set_Name", argumentTypes, arguments);
             }
         }
@@ -213,7 +213,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] argumentTypes = new Type[1];
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
-                arguments[0] = ((string)(value));
+                arguments[0] = value;
                 m_privateObject.Invoke("set_Description", argumentTypes, arguments);
             }
         }
@@ -240,7 +240,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            arguments[0] = ((System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_NameChanging", argumentTypes, arguments);
         }
         
@@ -251,7 +251,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            arguments[0] = ((System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_NameChanging", argumentTypes, arguments);
         }
         
@@ -262,7 +262,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_NameChanged", argumentTypes, arguments);
         }
         
@@ -273,7 +273,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_NameChanged", argumentTypes, arguments);
         }
         
@@ -284,7 +284,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_DescriptionChanged", argumentTypes, arguments);
         }
         
@@ -295,7 +295,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_DescriptionChanged", argumentTypes, arguments);
         }
         
@@ -350,7 +350,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_ItemImageChanged", argumentTypes, arguments);
         }
         
@@ -361,7 +361,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_ItemImageChanged", argumentTypes, arguments);
         }
         
@@ -372,7 +372,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("add_ToStringChanged", argumentTypes, arguments);
         }
         
@@ -383,7 +383,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler);
-            arguments[0] = ((System.EventHandler)(value));
+            arguments[0] = value;
             m_privateObject.Invoke("remove_ToStringChanged", argumentTypes, arguments);
         }
         
@@ -397,7 +397,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
-            arguments[0] = ((NorvaVex.Common.Cloner)(cloner));
+            arguments[0] = cloner;
             return ((NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments)));
         }
         
@@ -426,7 +426,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
-            arguments[0] = ((System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>)(values));
+            arguments[0] = values;
             m_privateObject.Invoke("CollectParameterValues", argumentTypes, arguments);
         }
     }

@@ -81,7 +81,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 // The declared parameter type, not the runtime type of value, picks the overload,
                 // so this must match the setter's signature exactly.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
@@ -98,10 +98,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             // position by position.
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((object)(context));
+            paramValues[0] = context;
             // The token is a struct and is boxed here; cancellation still works because the boxed
             // copy shares the same underlying source.
-            paramValues[1] = ((object)(cancellationToken));
+            paramValues[1] = cancellationToken;
             return ((IOperation)(this.m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
@@ -115,7 +115,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -125,7 +125,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -135,7 +135,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
@@ -145,7 +145,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
@@ -161,7 +161,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 System.Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
@@ -187,7 +187,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 System.Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
@@ -207,7 +207,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
@@ -217,7 +217,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
@@ -227,7 +227,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
@@ -237,7 +237,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
@@ -247,7 +247,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -257,7 +257,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -304,7 +304,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -314,7 +314,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -324,7 +324,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -334,7 +334,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -343,7 +343,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((object)(cloner));
+            paramValues[0] = cloner;
             return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
@@ -362,7 +362,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(IDictionary<string, IItem>);
-            paramValues[0] = ((object)(values));
+            paramValues[0] = values;
             this.m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }

@@ -53,7 +53,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.Boolean);
-        paramValues[0] = (System.Boolean)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
       }
     }
@@ -128,7 +128,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.String);
-        paramValues[0] = (System.String)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Name", paramTypes, paramValues);
       }
     }
@@ -154,7 +154,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.String);
-        paramValues[0] = (System.String)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Description", paramTypes, paramValues);
       }
     }

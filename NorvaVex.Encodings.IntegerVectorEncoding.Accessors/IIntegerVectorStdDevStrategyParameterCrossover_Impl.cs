@@ -93,7 +93,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // reflection picks the exact setter signature. Passing only values would fail for
                 // a null argument, since a null has no type to match on.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((bool)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
@@ -104,10 +104,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((IExecutionContext)(context));
+            paramValues[0] = context;
             // CancellationToken is a struct, so it is boxed into the argument array. Cancellation
             // still works because the boxed copy shares the same underlying source.
-            paramValues[1] = ((CancellationToken)(cancellationToken));
+            paramValues[1] = cancellationToken;
             return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
@@ -122,7 +122,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -132,7 +132,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -142,7 +142,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
@@ -152,7 +152,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
@@ -171,7 +171,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
@@ -199,7 +199,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
@@ -220,7 +220,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
@@ -230,7 +230,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
@@ -240,7 +240,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
@@ -250,7 +250,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
@@ -260,7 +260,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -270,7 +270,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -323,7 +323,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -333,7 +333,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -343,7 +343,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -353,7 +353,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -367,7 +367,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((Cloner)(cloner));
+            paramValues[0] = cloner;
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
@@ -395,7 +395,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
-            paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
+            paramValues[0] = values;
             m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }

@@ -78,7 +78,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // The argument type is given explicitly so the setter is matched exactly by
                 // signature during reflection lookup.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((bool)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
@@ -89,10 +89,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((IExecutionContext)(context));
+            paramValues[0] = context;
             // The token is boxed into the object array. The copy still observes cancellation from
             // the same source.
-            paramValues[1] = ((CancellationToken)(cancellationToken));
+            paramValues[1] = cancellationToken;
             return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
@@ -106,7 +106,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -116,7 +116,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -126,7 +126,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
@@ -136,7 +136,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
@@ -155,7 +155,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
@@ -183,7 +183,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
+                paramValues[0] = value;
                 m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
@@ -204,7 +204,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
@@ -214,7 +214,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
@@ -224,7 +224,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
@@ -234,7 +234,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
@@ -244,7 +244,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -254,7 +254,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -304,7 +304,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -314,7 +314,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -324,7 +324,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -334,7 +334,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
+            paramValues[0] = value;
             m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -347,7 +347,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((Cloner)(cloner));
+            paramValues[0] = cloner;
             return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
@@ -375,7 +375,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
-            paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
+            paramValues[0] = values;
             m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }

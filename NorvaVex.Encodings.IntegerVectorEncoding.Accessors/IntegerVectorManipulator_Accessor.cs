@@ -89,10 +89,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
-            paramValues[0] = ((object)(random));
+            paramValues[0] = random;
             // The vector is passed by reference, so changes made by the wrapped operator are
             // visible to the caller after the call.
-            paramValues[1] = ((object)(integerVector));
+            paramValues[1] = integerVector;
             this.m_privateObject.Invoke("Manipulate", paramTypes, paramValues);
         }
     }
