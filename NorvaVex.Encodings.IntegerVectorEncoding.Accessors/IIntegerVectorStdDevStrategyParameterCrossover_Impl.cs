@@ -5,7 +5,6 @@ using System.Threading;
 using System.Diagnostics.CodeAnalysis;
 using NorvaVex.Core;
 using NorvaVex.Collections;
-using System.Collections.Generic;
 using NorvaVex.Data;
 using NorvaVex.Common;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
