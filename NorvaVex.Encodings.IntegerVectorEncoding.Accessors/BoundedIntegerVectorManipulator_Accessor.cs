@@ -5,7 +5,6 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using System.Runtime.CompilerServices;
     using NorvaVex.Core;
     using NorvaVex.Data;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.BoundedIntegerVectorManipulator_Accessor;
     
     
     /// <summary>
@@ -26,8 +25,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                     "licKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.BoundedIntegerVectorManipulator");
         }
         
-        public BoundedIntegerVectorManipulator_Accessor(PrivateObject b) : 
-                base(b) {
+        public BoundedIntegerVectorManipulator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -36,8 +35,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             }
         }
         
-        public static new BoundedIntegerVectorManipulator_Accessor AttachShadow(object b) {
-            return new BoundedIntegerVectorManipulator_Accessor(new PrivateObject(b, m_privateType));
+        public static new BoundedIntegerVectorManipulator_Accessor AttachShadow(object target) {
+            return new BoundedIntegerVectorManipulator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"BoundsParameter")]
@@ -56,8 +55,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
-            paramValues[0] = ((object)(random));
-            paramValues[1] = ((object)(integerVector));
+            paramValues[0] = random;
+            paramValues[1] = integerVector;
             this.m_privateObject.Invoke("Manipulate", paramTypes, paramValues);
         }
         
@@ -68,10 +67,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
             paramTypes[2] = typeof(IntMatrix);
-            paramValues[0] = ((object)(random));
-            paramValues[1] = ((object)(integerVector));
+            paramValues[0] = random;
+            paramValues[1] = integerVector;
             // The bounds matrix is forwarded without any check on its shape or contents here.
-            paramValues[2] = ((object)(bounds));
+            paramValues[2] = bounds;
             this.m_privateObject.Invoke("ManipulateBounded", paramTypes, paramValues);
         }
     }

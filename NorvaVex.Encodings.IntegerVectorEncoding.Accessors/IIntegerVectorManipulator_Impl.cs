@@ -9,10 +9,9 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using NorvaVex.Core;
     using NorvaVex.Common;
     using NorvaVex.Optimization;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorManipulator_Accessor;
     
     
-    public class IIntegerVectorManipulator_Impl : BaseShadow, Accessor, IIntegerVectorOperator_Accessor, IOperator, INamedItem, IDeepCloneable, IManipulator {
+    public class IIntegerVectorManipulator_Impl : BaseShadow, IIntegerVectorManipulator_Accessor, IIntegerVectorOperator_Accessor, IOperator, INamedItem, IDeepCloneable, IManipulator {
         
         /// <summary>
         /// Shared by all instances and resolved once per AppDomain; each derived accessor declares
@@ -34,8 +33,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// The PrivateObject passed in must wrap an instance of the shadowed type, otherwise each
         /// Invoke below fails at call time rather than here.
         /// </summary>
-        public IIntegerVectorManipulator_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorManipulator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -49,8 +48,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// m_privateType, so members are looked up on the interface type rather than the runtime
         /// class.
         /// </summary>
-        public static new IIntegerVectorManipulator_Impl AttachShadow(object b) {
-            return new IIntegerVectorManipulator_Impl(new PrivateObject(b, m_privateType));
+        public static new IIntegerVectorManipulator_Impl AttachShadow(object target) {
+            return new IIntegerVectorManipulator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"IntegerVectorParameter")]
@@ -82,7 +81,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 // The declared parameter type, not the runtime type of value, picks the overload,
                 // so this must match the setter's signature exactly.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
@@ -99,10 +98,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             // position by position.
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((object)(context));
+            paramValues[0] = context;
             // The token is a struct and is boxed here; cancellation still works because the boxed
             // copy shares the same underlying source.
-            paramValues[1] = ((object)(cancellationToken));
+            paramValues[1] = cancellationToken;
             return ((IOperation)(this.m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
@@ -116,7 +115,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -126,7 +125,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
@@ -136,7 +135,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
@@ -146,7 +145,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
@@ -162,7 +161,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 System.Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
@@ -188,7 +187,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                 System.Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((object)(value));
+                paramValues[0] = value;
                 this.m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
@@ -208,7 +207,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
@@ -218,7 +217,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
@@ -228,7 +227,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
@@ -238,7 +237,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
@@ -248,7 +247,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -258,7 +257,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
@@ -305,7 +304,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -315,7 +314,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
@@ -325,7 +324,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -335,7 +334,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.EventHandler);
-            paramValues[0] = ((object)(value));
+            paramValues[0] = value;
             this.m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
@@ -344,7 +343,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((object)(cloner));
+            paramValues[0] = cloner;
             return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
@@ -363,7 +362,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             System.Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(IDictionary<string, IItem>);
-            paramValues[0] = ((object)(values));
+            paramValues[0] = values;
             this.m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Diagnostics.CodeAnalysis;
 using NorvaVex.Core;
 using NorvaVex.Collections;
-using System.Collections.Generic;
 using NorvaVex.Data;
 using NorvaVex.Common;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -37,8 +36,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// The PrivateObject must already be bound to the shadowed type. AttachShadow is the usual
         /// way to build one.
         /// </summary>
-        public IIntegerVectorStdDevStrategyParameterCrossover_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorStdDevStrategyParameterCrossover_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -56,8 +55,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// from it. The PrivateObject is bound to m_privateType, so the type is given explicitly
         /// and not inferred from the object's runtime type.
         /// </summary>
-        public static IIntegerVectorStdDevStrategyParameterCrossover_Impl AttachShadow(object b) {
-            return new IIntegerVectorStdDevStrategyParameterCrossover_Impl(new PrivateObject(b, m_privateType));
+        public static IIntegerVectorStdDevStrategyParameterCrossover_Impl AttachShadow(object target) {
+            return new IIntegerVectorStdDevStrategyParameterCrossover_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("ParentsParameter")]
@@ -71,7 +70,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // The cast only checks the returned object's type. A null from the hidden getter
                 // passes through as null.
-                return ((ILookupParameter<ItemArray<NorvaVex.Data.DoubleArray>>)(m_privateObject.Invoke("get_ParentsParameter", ((Type[])(paramTypes)), paramValues)));
+                return ((ILookupParameter<ItemArray<NorvaVex.Data.DoubleArray>>)(m_privateObject.Invoke("get_ParentsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -83,7 +82,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // Unboxing to bool throws if the hidden getter ever returns null. The property
                 // type therefore has to stay a non-nullable value type on both sides.
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -93,8 +92,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // reflection picks the exact setter signature. Passing only values would fail for
                 // a null argument, since a null has no type to match on.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((bool)(value));
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
@@ -104,11 +103,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((IExecutionContext)(context));
+            paramValues[0] = context;
             // CancellationToken is a struct, so it is boxed into the argument array. Cancellation
             // still works because the boxed copy shares the same underlying source.
-            paramValues[1] = ((CancellationToken)(cancellationToken));
-            return ((IOperation)(m_privateObject.Invoke("Execute", ((Type[])(paramTypes)), paramValues)));
+            paramValues[1] = cancellationToken;
+            return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -122,8 +121,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -132,8 +131,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -142,8 +141,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_Executed", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -152,8 +151,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_Executed", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
         public virtual string Name
@@ -162,7 +161,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // Whether a rename is accepted is decided by the hidden operator. Tests should check
             // CanChangeName before relying on the new value.
@@ -171,8 +170,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Name", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -182,7 +181,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
@@ -192,15 +191,15 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Description", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
@@ -210,7 +209,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
@@ -220,8 +219,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -230,8 +229,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -240,8 +239,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -250,8 +249,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -260,8 +259,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -270,8 +269,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
         public virtual string ItemName
@@ -280,7 +279,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
@@ -290,7 +289,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
@@ -300,7 +299,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(paramTypes)), paramValues)));
+                return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
@@ -313,7 +312,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(paramTypes)), paramValues)));
+                return ((Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
@@ -323,8 +322,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -333,8 +332,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -343,8 +342,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -353,8 +352,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -367,8 +366,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((Cloner)(cloner));
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
@@ -382,7 +381,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(paramTypes)), paramValues)));
+                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
@@ -395,8 +394,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
-            paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = values;
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

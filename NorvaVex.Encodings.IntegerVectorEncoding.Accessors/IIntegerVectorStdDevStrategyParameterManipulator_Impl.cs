@@ -29,8 +29,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             m_privateType = new PrivateType("NorvaVex.Encodings.IntegerVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.IIntegerVectorStdDevStrategyParameterManipulator");
         }
         
-        public IIntegerVectorStdDevStrategyParameterManipulator_Impl(PrivateObject b) : 
-                base(b) {
+        public IIntegerVectorStdDevStrategyParameterManipulator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -43,8 +43,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
         /// The argument must be an instance of the hidden manipulator type. Passing any other
         /// object fails when a member is first invoked, not when the wrapper is built.
         /// </summary>
-        public static IIntegerVectorStdDevStrategyParameterManipulator_Impl AttachShadow(object b) {
-            return new IIntegerVectorStdDevStrategyParameterManipulator_Impl(new PrivateObject(b, m_privateType));
+        public static IIntegerVectorStdDevStrategyParameterManipulator_Impl AttachShadow(object target) {
+            return new IIntegerVectorStdDevStrategyParameterManipulator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("BoundsParameter")]
@@ -57,7 +57,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // The hidden value is cast to a lookup parameter over DoubleMatrix. If the hidden
                 // property's declared type changes, this cast throws InvalidCastException at run
                 // time.
-                return ((IValueLookupParameter<NorvaVex.Data.DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", ((Type[])(paramTypes)), paramValues)));
+                return ((IValueLookupParameter<NorvaVex.Data.DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -69,7 +69,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 object[] paramValues = new object[0];
                 // Unboxing to bool throws if null comes back, so the hidden property must remain a
                 // plain bool.
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -78,8 +78,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 // The argument type is given explicitly so the setter is matched exactly by
                 // signature during reflection lookup.
                 paramTypes[0] = typeof(bool);
-                paramValues[0] = ((bool)(value));
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
@@ -89,11 +89,11 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IExecutionContext);
             paramTypes[1] = typeof(CancellationToken);
-            paramValues[0] = ((IExecutionContext)(context));
+            paramValues[0] = context;
             // The token is boxed into the object array. The copy still observes cancellation from
             // the same source.
-            paramValues[1] = ((CancellationToken)(cancellationToken));
-            return ((IOperation)(m_privateObject.Invoke("Execute", ((Type[])(paramTypes)), paramValues)));
+            paramValues[1] = cancellationToken;
+            return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -106,8 +106,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -116,8 +116,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -126,8 +126,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_Executed", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -136,8 +136,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_Executed", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
         public virtual string Name
@@ -146,7 +146,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // A rename may be refused by the hidden operator. Check CanChangeName first when a
             // test depends on the value changing.
@@ -155,8 +155,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Name", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -166,7 +166,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
@@ -176,15 +176,15 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_Description", ((Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
@@ -194,7 +194,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
@@ -204,8 +204,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -214,8 +214,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            paramValues[0] = ((EventHandler<NorvaVex.Common.CancelEventArgs<string>>)(value));
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -224,8 +224,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -234,8 +234,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -244,8 +244,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -254,8 +254,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
         public virtual string ItemName
@@ -264,7 +264,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
@@ -274,7 +274,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(paramTypes)), paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
@@ -284,7 +284,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(paramTypes)), paramValues)));
+                return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
@@ -294,7 +294,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(paramTypes)), paramValues)));
+                return ((Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
@@ -304,8 +304,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -314,8 +314,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -324,8 +324,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -334,8 +334,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(EventHandler);
-            paramValues[0] = ((EventHandler)(value));
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -347,8 +347,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
-            paramValues[0] = ((Cloner)(cloner));
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(paramTypes)), paramValues)));
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
         
@@ -362,7 +362,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(paramTypes)), paramValues)));
+                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
@@ -375,8 +375,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
-            paramValues[0] = ((System.Collections.Generic.IDictionary<string, IItem>)(values));
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(paramTypes)), paramValues);
+            paramValues[0] = values;
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

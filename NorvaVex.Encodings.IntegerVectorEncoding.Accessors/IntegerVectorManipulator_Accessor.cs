@@ -4,7 +4,6 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using NorvaVex.Core;
-    using Accessor = NorvaVex.Encodings.IntegerVectorEncoding.IntegerVectorManipulator_Accessor;
     
     
     /// <summary>
@@ -25,8 +24,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
                     "licKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.IntegerVectorEncoding.IntegerVectorManipulator");
         }
         
-        public IntegerVectorManipulator_Accessor(PrivateObject b) : 
-                base(b) {
+        public IntegerVectorManipulator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -39,8 +38,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         /// Each level redeclares AttachShadow with new, so the static type used at the call site
         /// decides which hidden type the wrapper binds to.
         /// </summary>
-        public static new IntegerVectorManipulator_Accessor AttachShadow(object b) {
-            return new IntegerVectorManipulator_Accessor(new PrivateObject(b, m_privateType));
+        public static new IntegerVectorManipulator_Accessor AttachShadow(object target) {
+            return new IntegerVectorManipulator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute(@"CanChangeName")]
@@ -90,10 +89,10 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
             object[] paramValues = new object[2];
             paramTypes[0] = typeof(IRandom);
             paramTypes[1] = typeof(IntegerVector);
-            paramValues[0] = ((object)(random));
+            paramValues[0] = random;
             // The vector is passed by reference, so changes made by the wrapped operator are
             // visible to the caller after the call.
-            paramValues[1] = ((object)(integerVector));
+            paramValues[1] = integerVector;
             this.m_privateObject.Invoke("Manipulate", paramTypes, paramValues);
         }
     }

@@ -15,7 +15,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     /// Passes the PrivateObject to the base shadow, so the inherited members and the members below
     /// share one wrapped instance.
     /// </summary>
-    public UniformRandomIntegerVectorCreator_Accessor(PrivateObject b) : base(b) {
+    public UniformRandomIntegerVectorCreator_Accessor(PrivateObject privateObject) : base(privateObject) {
     }
 
     protected static PrivateType m_privateType;
@@ -34,8 +34,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       }
     }
 
-    public static UniformRandomIntegerVectorCreator_Accessor AttachShadow(Object b) {
-      return new UniformRandomIntegerVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+    public static UniformRandomIntegerVectorCreator_Accessor AttachShadow(Object target) {
+      return new UniformRandomIntegerVectorCreator_Accessor(new PrivateObject(target, m_privateType));
     }
 
     [ShadowingAttribute("Clone@1")]
@@ -44,7 +44,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       Object[] arguments = new object[1];
       argumentTypes[0] = typeof(NorvaVex.Common.Cloner);
       arguments[0] = cloner;
-      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", argumentTypes, arguments));
     }
 
     /// <summary>
@@ -62,7 +62,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = length;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateType.InvokeStatic("Apply", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateType.InvokeStatic("Apply", argumentTypes, arguments));
     }
 
     [ShadowingAttribute("Create@3")]
@@ -75,7 +75,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
       arguments[0] = random;
       arguments[1] = length;
       arguments[2] = bounds;
-      return (IntegerVector)(m_privateObject.Invoke("Create", ((global::System.Type[])(argumentTypes)), ((object[])(arguments))));
+      return (IntegerVector)(m_privateObject.Invoke("Create", argumentTypes, arguments));
     }
   }
 }

@@ -18,8 +18,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Constructors
 
-    public IIntegerVectorOperator_Impl(PrivateObject b)
-      : base(b) {
+    public IIntegerVectorOperator_Impl(PrivateObject privateObject)
+      : base(privateObject) {
     }
     #endregion
 
@@ -34,8 +34,8 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
 
     #region Methods
 
-    public static new IIntegerVectorOperator_Impl AttachShadow(object b) {
-      return new IIntegerVectorOperator_Impl(new PrivateObject(b, m_privateType));
+    public static new IIntegerVectorOperator_Impl AttachShadow(object target) {
+      return new IIntegerVectorOperator_Impl(new PrivateObject(target, m_privateType));
     }
     #endregion
 
@@ -53,7 +53,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.Boolean);
-        paramValues[0] = (System.Boolean)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
       }
     }
@@ -128,7 +128,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.String);
-        paramValues[0] = (System.String)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Name", paramTypes, paramValues);
       }
     }
@@ -154,7 +154,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding {
         System.Type[] paramTypes = new System.Type[1];
         var paramValues = new object[1];
         paramTypes[0] = typeof(System.String);
-        paramValues[0] = (System.String)value;
+        paramValues[0] = value;
         m_privateObject.Invoke("set_Description", paramTypes, paramValues);
       }
     }
