@@ -23,7 +23,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         ///直接使用に適したコンストラクター
 
         ///</summary>
-        public IPermutationMultiNeighborhoodShakingOperator_Impl(PrivateObject a) : base(a) {
+        public IPermutationMultiNeighborhoodShakingOperator_Impl(PrivateObject privateObject) : base(privateObject) {
         }
         /// <summary>
         ///シャドウする型を取得
@@ -39,11 +39,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         ///直接使用に適したコンストラクター
 
         ///</summary>
-        public static IPermutationMultiNeighborhoodShakingOperator_Impl AttachShadow(object a) {
+        public static IPermutationMultiNeighborhoodShakingOperator_Impl AttachShadow(object target) {
             // The object is paired with the interface type rather than its own runtime type, so
             // members are looked up as the interface declares them. An object that does not
             // implement that interface fails at the first invoked member, not here.
-            return new IPermutationMultiNeighborhoodShakingOperator_Impl(new PrivateObject(a, m_privateType));
+            return new IPermutationMultiNeighborhoodShakingOperator_Impl(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         ///PermutationParameter のシャドウ プロパティのアクセサー
@@ -55,13 +55,13 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 // The zero-length type and argument arrays must agree in length and order.
                 // Together they mean "no arguments" when the member is matched by signature.
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
                 // Lookup is by the accessor's compiled name with an empty type list, which selects
                 // the parameterless getter. The returned object is cast to the declared parameter
                 // type, so a mismatch throws an InvalidCastException here rather than in the
                 // target.
-                return (NorvaVex.Core.ILookupParameter<Permutation>)(object)m_privateObject.Invoke("get_PermutationParameter", (System.Type[])a, (object[])b);
+                return (NorvaVex.Core.ILookupParameter<Permutation>)(object)m_privateObject.Invoke("get_PermutationParameter", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -71,9 +71,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue> CurrentNeighborhoodIndexParameter {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CurrentNeighborhoodIndexParameter@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_CurrentNeighborhoodIndexParameter", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_CurrentNeighborhoodIndexParameter", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -83,9 +83,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual NorvaVex.Core.ILookupParameter<NorvaVex.Data.IntValue> NeighborhoodCountParameter {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_NeighborhoodCountParameter@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (NorvaVex.Core.ILookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_NeighborhoodCountParameter", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (NorvaVex.Core.ILookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_NeighborhoodCountParameter", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -95,17 +95,17 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual bool Breakpoint {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Breakpoint@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, (object[])paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
             set {
                 // The type list, not the runtime type of the value, decides which setter is
                 // matched. The bool is boxed into the argument array and unboxed by the target.
-                System.Type[] a = new System.Type[1]{typeof(bool)};
-                object[] b = new object[1]{value};
-                m_privateObject.Invoke("set_Breakpoint", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[1]{typeof(bool)};
+                object[] paramValues = new object[1]{value};
+                m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -117,11 +117,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // The argument types are listed in declaration order to match the two-parameter
             // Execute. The cancellation token is boxed, so the target receives a copy of the
             // struct, which still refers to the same cancellation source.
-            System.Type[] a = new System.Type[2]{typeof(NorvaVex.Core.IExecutionContext), typeof(System.Threading.CancellationToken)};
-            object[] b = new object[2]{context, cancellationToken};
+            System.Type[] paramTypes = new System.Type[2]{typeof(NorvaVex.Core.IExecutionContext), typeof(System.Threading.CancellationToken)};
+            object[] paramValues = new object[2]{context, cancellationToken};
             // Whatever operation the target returns, including null, is handed back unchanged
             // after the cast.
-            return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])a, (object[])b);
+            return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///add_BreakpointChanged のシャドウ用メソッド
@@ -133,9 +133,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // Events can only be subscribed through their add accessor when reached by reflection.
             // This forwards the handler to the target's own subscription list, and nothing is
             // recorded on this wrapper.
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_BreakpointChanged のシャドウ用メソッド
@@ -144,11 +144,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
         public virtual void remove_BreakpointChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
             // Removal goes through the target's remove accessor and follows delegate equality.
             // Removing a handler that was never added leaves the list as it was.
-            m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])a, (object[])b);
+            m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///add_Executed のシャドウ用メソッド
@@ -157,9 +157,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
         public virtual void add_Executed(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_Executed", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_Executed のシャドウ用メソッド
@@ -168,9 +168,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
         public virtual void remove_Executed(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_Executed", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///Name のシャドウ プロパティのアクセサー
@@ -179,17 +179,17 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual string Name {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, (object[])paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                System.Type[] a = new System.Type[1]{typeof(string)};
-                object[] b = new object[1]{value};
+                System.Type[] paramTypes = new System.Type[1]{typeof(string)};
+                object[] paramValues = new object[1]{value};
                 // The value, including null, is passed straight through with no check here. Any
                 // rejection or change event comes from the target.
-                m_privateObject.Invoke("set_Name", (System.Type[])a, (object[])b);
+                m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -199,11 +199,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual bool CanChangeName {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeName@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
                 // This only reports the target's flag. Setting Name does not consult it on this
                 // side.
-                return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])a, (object[])b);
+                return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -213,15 +213,15 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual string Description {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, (object[])paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
             set {
-                System.Type[] a = new System.Type[1]{typeof(string)};
-                object[] b = new object[1]{value};
-                m_privateObject.Invoke("set_Description", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[1]{typeof(string)};
+                object[] paramValues = new object[1]{value};
+                m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -231,9 +231,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual bool CanChangeDescription {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeDescription@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -245,9 +245,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value) {
             // The type entry must be the fully closed generic handler type. An open or differently
             // parameterised type would fail to match the accessor.
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_NameChanging", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_NameChanging のシャドウ用メソッド
@@ -256,9 +256,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
         public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_NameChanging", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///add_NameChanged のシャドウ用メソッド
@@ -267,9 +267,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
         public virtual void add_NameChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_NameChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_NameChanged のシャドウ用メソッド
@@ -278,9 +278,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
         public virtual void remove_NameChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_NameChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///add_DescriptionChanged のシャドウ用メソッド
@@ -289,9 +289,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
         public virtual void add_DescriptionChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_DescriptionChanged のシャドウ用メソッド
@@ -300,9 +300,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
         public virtual void remove_DescriptionChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///ItemName のシャドウ プロパティのアクセサー
@@ -311,9 +311,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual string ItemName {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemName@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -323,9 +323,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual string ItemDescription {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemDescription@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])a, (object[])b);
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
+                return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -335,11 +335,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual System.Version ItemVersion {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemVersion@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
                 // The version object comes from the target's metadata. A null result passes
                 // through the cast as null.
-                return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])a, (object[])b);
+                return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -349,11 +349,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual System.Drawing.Image ItemImage {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemImage@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
                 // The image is returned as the target provides it. Whether it is shared or new is
                 // decided by the target.
-                return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])a, (object[])b);
+                return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -363,9 +363,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ItemImageChanged@1")]
         public virtual void add_ItemImageChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_ItemImageChanged のシャドウ用メソッド
@@ -374,9 +374,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
         public virtual void remove_ItemImageChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///add_ToStringChanged のシャドウ用メソッド
@@ -385,9 +385,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
         public virtual void add_ToStringChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("add_ToStringChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///remove_ToStringChanged のシャドウ用メソッド
@@ -396,9 +396,9 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         [System.Runtime.CompilerServices.SpecialName()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
         public virtual void remove_ToStringChanged(System.EventHandler value) {
-            System.Type[] a = new System.Type[1]{typeof(System.EventHandler)};
-            object[] b = new object[1]{value};
-            m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])a, (object[])b);
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
+            object[] paramValues = new object[1]{value};
+            m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///Clone のシャドウ用メソッド
@@ -406,11 +406,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         ///</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
         public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
-            System.Type[] a = new System.Type[1]{typeof(NorvaVex.Common.Cloner)};
-            object[] b = new object[1]{cloner};
+            System.Type[] paramTypes = new System.Type[1]{typeof(NorvaVex.Common.Cloner)};
+            object[] paramValues = new object[1]{cloner};
             // Listing Cloner as the single parameter type selects the deep-clone overload instead
             // of the parameterless ICloneable.Clone.
-            return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])a, (object[])b);
+            return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, (object[])paramValues);
         }
         /// <summary>
         ///Parameters のシャドウ プロパティのアクセサー
@@ -419,11 +419,11 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter> Parameters {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
             get {
-                System.Type[] a = new System.Type[0]{};
-                object[] b = new object[0]{};
+                System.Type[] paramTypes = new System.Type[0]{};
+                object[] paramValues = new object[0]{};
                 // The collection returned is the target's own object. Changes made to it by a test
                 // act on the wrapped operator's parameters.
-                return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])a, (object[])b);
+                return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, (object[])paramValues);
             }
         }
         /// <summary>
@@ -432,12 +432,12 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         ///</summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
         public virtual void CollectParameterValues(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem> values) {
-            System.Type[] a = new System.Type[1]{typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>)};
-            object[] b = new object[1]{values};
+            System.Type[] paramTypes = new System.Type[1]{typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>)};
+            object[] paramValues = new object[1]{values};
             // The dictionary is passed by reference, so entries the target adds are visible to the
             // caller after this returns. Existing entries and duplicate keys are handled by the
             // target.
-            m_privateObject.Invoke("CollectParameterValues", (System.Type[])a, (object[])b);
+            m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, (object[])paramValues);
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
     }
