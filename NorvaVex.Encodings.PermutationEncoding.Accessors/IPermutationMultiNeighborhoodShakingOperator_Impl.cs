@@ -61,7 +61,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 // the parameterless getter. The returned object is cast to the declared parameter
                 // type, so a mismatch throws an InvalidCastException here rather than in the
                 // target.
-                return (NorvaVex.Core.ILookupParameter<Permutation>)(object)m_privateObject.Invoke("get_PermutationParameter", (System.Type[])paramTypes, (object[])paramValues);
+                return (NorvaVex.Core.ILookupParameter<Permutation>)m_privateObject.Invoke("get_PermutationParameter", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -73,7 +73,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_CurrentNeighborhoodIndexParameter", (System.Type[])paramTypes, (object[])paramValues);
+                return (NorvaVex.Core.IValueLookupParameter<NorvaVex.Data.IntValue>)m_privateObject.Invoke("get_CurrentNeighborhoodIndexParameter", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (NorvaVex.Core.ILookupParameter<NorvaVex.Data.IntValue>)(object)m_privateObject.Invoke("get_NeighborhoodCountParameter", (System.Type[])paramTypes, (object[])paramValues);
+                return (NorvaVex.Core.ILookupParameter<NorvaVex.Data.IntValue>)m_privateObject.Invoke("get_NeighborhoodCountParameter", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (bool)(object)m_privateObject.Invoke("get_Breakpoint", (System.Type[])paramTypes, (object[])paramValues);
+                return (bool)m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
             set {
@@ -105,7 +105,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 // matched. The bool is boxed into the argument array and unboxed by the target.
                 System.Type[] paramTypes = new System.Type[1]{typeof(bool)};
                 object[] paramValues = new object[1]{value};
-                m_privateObject.Invoke("set_Breakpoint", (System.Type[])paramTypes, (object[])paramValues);
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             object[] paramValues = new object[2]{context, cancellationToken};
             // Whatever operation the target returns, including null, is handed back unchanged
             // after the cast.
-            return (NorvaVex.Core.IOperation)(object)m_privateObject.Invoke("Execute", (System.Type[])paramTypes, (object[])paramValues);
+            return (NorvaVex.Core.IOperation)m_privateObject.Invoke("Execute", paramTypes, paramValues);
         }
         /// <summary>
         ///add_BreakpointChanged のシャドウ用メソッド
@@ -135,7 +135,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // recorded on this wrapper.
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_BreakpointChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_BreakpointChanged のシャドウ用メソッド
@@ -148,7 +148,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             object[] paramValues = new object[1]{value};
             // Removal goes through the target's remove accessor and follows delegate equality.
             // Removing a handler that was never added leaves the list as it was.
-            m_privateObject.Invoke("remove_BreakpointChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///add_Executed のシャドウ用メソッド
@@ -159,7 +159,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_Executed(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_Executed", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_Executed のシャドウ用メソッド
@@ -170,7 +170,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_Executed(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_Executed", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         /// <summary>
         ///Name のシャドウ プロパティのアクセサー
@@ -181,7 +181,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_Name", (System.Type[])paramTypes, (object[])paramValues);
+                return (string)m_privateObject.Invoke("get_Name", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
@@ -189,7 +189,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 object[] paramValues = new object[1]{value};
                 // The value, including null, is passed straight through with no check here. Any
                 // rejection or change event comes from the target.
-                m_privateObject.Invoke("set_Name", (System.Type[])paramTypes, (object[])paramValues);
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 object[] paramValues = new object[0]{};
                 // This only reports the target's flag. Setting Name does not consult it on this
                 // side.
-                return (bool)(object)m_privateObject.Invoke("get_CanChangeName", (System.Type[])paramTypes, (object[])paramValues);
+                return (bool)m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -215,13 +215,13 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_Description", (System.Type[])paramTypes, (object[])paramValues);
+                return (string)m_privateObject.Invoke("get_Description", paramTypes, paramValues);
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
             set {
                 System.Type[] paramTypes = new System.Type[1]{typeof(string)};
                 object[] paramValues = new object[1]{value};
-                m_privateObject.Invoke("set_Description", (System.Type[])paramTypes, (object[])paramValues);
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (bool)(object)m_privateObject.Invoke("get_CanChangeDescription", (System.Type[])paramTypes, (object[])paramValues);
+                return (bool)m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // parameterised type would fail to match the accessor.
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_NameChanging", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_NameChanging のシャドウ用メソッド
@@ -258,7 +258,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_NameChanging", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         /// <summary>
         ///add_NameChanged のシャドウ用メソッド
@@ -269,7 +269,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_NameChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_NameChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_NameChanged のシャドウ用メソッド
@@ -280,7 +280,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_NameChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_NameChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///add_DescriptionChanged のシャドウ用メソッド
@@ -291,7 +291,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_DescriptionChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_DescriptionChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_DescriptionChanged のシャドウ用メソッド
@@ -302,7 +302,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_DescriptionChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_DescriptionChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///ItemName のシャドウ プロパティのアクセサー
@@ -313,7 +313,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_ItemName", (System.Type[])paramTypes, (object[])paramValues);
+                return (string)m_privateObject.Invoke("get_ItemName", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -325,7 +325,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             get {
                 System.Type[] paramTypes = new System.Type[0]{};
                 object[] paramValues = new object[0]{};
-                return (string)(object)m_privateObject.Invoke("get_ItemDescription", (System.Type[])paramTypes, (object[])paramValues);
+                return (string)m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 object[] paramValues = new object[0]{};
                 // The version object comes from the target's metadata. A null result passes
                 // through the cast as null.
-                return (System.Version)(object)m_privateObject.Invoke("get_ItemVersion", (System.Type[])paramTypes, (object[])paramValues);
+                return (System.Version)m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -353,7 +353,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 object[] paramValues = new object[0]{};
                 // The image is returned as the target provides it. Whether it is shared or new is
                 // decided by the target.
-                return (System.Drawing.Image)(object)m_privateObject.Invoke("get_ItemImage", (System.Type[])paramTypes, (object[])paramValues);
+                return (System.Drawing.Image)m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -365,7 +365,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_ItemImageChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_ItemImageChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_ItemImageChanged のシャドウ用メソッド
@@ -376,7 +376,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_ItemImageChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_ItemImageChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///add_ToStringChanged のシャドウ用メソッド
@@ -387,7 +387,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void add_ToStringChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("add_ToStringChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///remove_ToStringChanged のシャドウ用メソッド
@@ -398,7 +398,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
         public virtual void remove_ToStringChanged(System.EventHandler value) {
             System.Type[] paramTypes = new System.Type[1]{typeof(System.EventHandler)};
             object[] paramValues = new object[1]{value};
-            m_privateObject.Invoke("remove_ToStringChanged", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         /// <summary>
         ///Clone のシャドウ用メソッド
@@ -410,7 +410,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             object[] paramValues = new object[1]{cloner};
             // Listing Cloner as the single parameter type selects the deep-clone overload instead
             // of the parameterless ICloneable.Clone.
-            return (NorvaVex.Common.IDeepCloneable)(object)m_privateObject.Invoke("Clone", (System.Type[])paramTypes, (object[])paramValues);
+            return (NorvaVex.Common.IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         /// <summary>
         ///Parameters のシャドウ プロパティのアクセサー
@@ -423,7 +423,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
                 object[] paramValues = new object[0]{};
                 // The collection returned is the target's own object. Changes made to it by a test
                 // act on the wrapped operator's parameters.
-                return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(object)m_privateObject.Invoke("get_Parameters", (System.Type[])paramTypes, (object[])paramValues);
+                return (NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)m_privateObject.Invoke("get_Parameters", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -437,7 +437,7 @@ namespace NorvaVex.Encodings.PermutationEncoding {
             // The dictionary is passed by reference, so entries the target adds are visible to the
             // caller after this returns. Existing entries and duplicate keys are handled by the
             // target.
-            m_privateObject.Invoke("CollectParameterValues", (System.Type[])paramTypes, (object[])paramValues);
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
         object System.ICloneable.Clone() { return Clone(new NorvaVex.Common.Cloner()); }
     }
