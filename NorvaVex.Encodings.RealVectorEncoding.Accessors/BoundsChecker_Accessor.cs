@@ -22,16 +22,16 @@ public class BoundsChecker_Accessor : BaseShadow {
         m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961" +
                 "d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.BoundsChecker");
     }
-    public BoundsChecker_Accessor(PrivateObject b) : 
-            base(b) {
+    public BoundsChecker_Accessor(PrivateObject privateObject) : 
+            base(privateObject) {
     }
     public static PrivateType ShadowedType {
         get {
             return m_privateType;
         }
     }
-    public static BoundsChecker_Accessor AttachShadow(object b) {
-        return new BoundsChecker_Accessor(new PrivateObject(b, m_privateType));
+    public static BoundsChecker_Accessor AttachShadow(object target) {
+        return new BoundsChecker_Accessor(new PrivateObject(target, m_privateType));
     }
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RealVectorParameter")]
     public LookupParameter<RealVector> RealVectorParameter {

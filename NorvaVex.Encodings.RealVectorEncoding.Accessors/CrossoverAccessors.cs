@@ -26,7 +26,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             // token included, or the type lookup fails when the class is first used.
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.RandomConvexCrossover");
         }
-        public RandomConvexCrossover_Accessor(PrivateObject b) : base(b) { }
+        public RandomConvexCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -40,9 +40,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         /// Wraps an existing operator instance; the object passed in must be of the shadowed type
         /// for the member calls to find their targets.
         /// </summary>
-        public static RandomConvexCrossover_Accessor AttachShadow(object b)
+        public static RandomConvexCrossover_Accessor AttachShadow(object target)
         {
-            return new RandomConvexCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new RandomConvexCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("Clone@1")]
         public override IDeepCloneable Clone(Cloner cloner)
@@ -102,7 +102,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.SimulatedBinaryCrossover");
         }
-        public SimulatedBinaryCrossover_Accessor(PrivateObject b) : base(b) { }
+        public SimulatedBinaryCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -112,9 +112,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static SimulatedBinaryCrossover_Accessor AttachShadow(object b)
+        public static SimulatedBinaryCrossover_Accessor AttachShadow(object target)
         {
-            return new SimulatedBinaryCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new SimulatedBinaryCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("ContiguityParameter")]
@@ -185,7 +185,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.SinglePointCrossover");
         }
-        public SinglePointCrossover_Accessor(PrivateObject b) : base(b) { }
+        public SinglePointCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -195,9 +195,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static SinglePointCrossover_Accessor AttachShadow(object b)
+        public static SinglePointCrossover_Accessor AttachShadow(object target)
         {
-            return new SinglePointCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new SinglePointCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("Clone@1")]
         public override IDeepCloneable Clone(Cloner cloner)
@@ -248,7 +248,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.UniformAllPositionsArithmeticCrossover");
         }
-        public UniformAllPositionsArithmeticCrossover_Accessor(PrivateObject b) : base(b) { }
+        public UniformAllPositionsArithmeticCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -258,9 +258,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static UniformAllPositionsArithmeticCrossover_Accessor AttachShadow(object b)
+        public static UniformAllPositionsArithmeticCrossover_Accessor AttachShadow(object target)
         {
-            return new UniformAllPositionsArithmeticCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new UniformAllPositionsArithmeticCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("AlphaParameter")]
@@ -330,7 +330,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.UniformSomePositionsArithmeticCrossover");
         }
-        public UniformSomePositionsArithmeticCrossover_Accessor(PrivateObject b) : base(b) { }
+        public UniformSomePositionsArithmeticCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -340,9 +340,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static UniformSomePositionsArithmeticCrossover_Accessor AttachShadow(object b)
+        public static UniformSomePositionsArithmeticCrossover_Accessor AttachShadow(object target)
         {
-            return new UniformSomePositionsArithmeticCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new UniformSomePositionsArithmeticCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("AlphaParameter")]

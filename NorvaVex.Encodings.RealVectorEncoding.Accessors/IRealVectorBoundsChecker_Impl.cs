@@ -31,8 +31,8 @@ public class IRealVectorBoundsChecker_Impl : BaseShadow, IRealVectorBoundsChecke
     /// The PrivateObject must wrap an instance of the type in m_privateType, or each Invoke below
     /// fails at run time rather than at compile time.
     /// </summary>
-    public IRealVectorBoundsChecker_Impl(PrivateObject b) : 
-            base(b) {
+    public IRealVectorBoundsChecker_Impl(PrivateObject privateObject) : 
+            base(privateObject) {
     }
     public static PrivateType ShadowedType {
         get {
@@ -43,8 +43,8 @@ public class IRealVectorBoundsChecker_Impl : BaseShadow, IRealVectorBoundsChecke
     /// Wraps any object against the fixed shadowed type; a mismatched object is not rejected here,
     /// only when a member is first invoked.
     /// </summary>
-    public static IRealVectorBoundsChecker_Impl AttachShadow(object b) {
-        return new IRealVectorBoundsChecker_Impl(new PrivateObject(b, m_privateType));
+    public static IRealVectorBoundsChecker_Impl AttachShadow(object target) {
+        return new IRealVectorBoundsChecker_Impl(new PrivateObject(target, m_privateType));
     }
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RealVectorParameter")]
     public virtual LookupParameter<RealVector> RealVectorParameter {

@@ -27,8 +27,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.IRealVectorMultiNeighborhoodShakingOperator");
         }
         
-        public IRealVectorMultiNeighborhoodShakingOperator_Impl(PrivateObject b) : 
-                base(b) {
+        public IRealVectorMultiNeighborhoodShakingOperator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -41,8 +41,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// Any object implementing the interface can be wrapped. Calls are dispatched on that
         /// object, so its own implementation runs.
         /// </summary>
-        public static IRealVectorMultiNeighborhoodShakingOperator_Impl AttachShadow(object b) {
-            return new IRealVectorMultiNeighborhoodShakingOperator_Impl(new PrivateObject(b, m_privateType));
+        public static IRealVectorMultiNeighborhoodShakingOperator_Impl AttachShadow(object target) {
+            return new IRealVectorMultiNeighborhoodShakingOperator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("RealVectorParameter")]

@@ -28,8 +28,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// Takes an already wrapped object. Use AttachShadow to wrap a raw instance against the
         /// shadowed type.
         /// </summary>
-        public IRealVectorParticleCreator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public IRealVectorParticleCreator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -43,11 +43,11 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         }
         
         /// <summary>
-        /// Wraps b as an instance of the named interface type rather than its runtime type, so
-        /// members are looked up on IRealVectorParticleCreator even when b is a concrete creator.
+        /// Wraps target as an instance of the named interface type rather than its runtime type, so
+        /// members are looked up on IRealVectorParticleCreator even when target is a concrete creator.
         /// </summary>
-        public static IRealVectorParticleCreator_Impl AttachShadow(object b) {
-            return new IRealVectorParticleCreator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+        public static IRealVectorParticleCreator_Impl AttachShadow(object target) {
+            return new IRealVectorParticleCreator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         /// <summary>

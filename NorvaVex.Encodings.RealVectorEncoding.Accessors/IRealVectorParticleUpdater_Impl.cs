@@ -33,8 +33,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// The wrapped PrivateObject must already hold an object of the shadowed type, because
         /// every call below is resolved against it by member name.
         /// </summary>
-        public IRealVectorParticleUpdater_Impl(PrivateObject b) : 
-                base(b) {
+        public IRealVectorParticleUpdater_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -45,11 +45,11 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         
         /// <summary>
         /// Preferred way to wrap a live object: it binds the object to ShadowedType, so members are
-        /// resolved against the interface type rather than whatever concrete type b has.
+        /// resolved against the interface type rather than whatever concrete type target has.
         /// </summary>
-        public static IRealVectorParticleUpdater_Impl AttachShadow(object b) {
+        public static IRealVectorParticleUpdater_Impl AttachShadow(object target) {
             return new IRealVectorParticleUpdater_Impl(new PrivateObject(
-                            b, m_privateType));
+                            target, m_privateType));
         }
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             // object can be reached; there is nothing to construct or call statically.
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.IRealVectorStdDevStrategyParameterOperator");
         }
-        public IRealVectorStdDevStrategyParameterOperator_Impl(PrivateObject b) : base(b) { }
+        public IRealVectorStdDevStrategyParameterOperator_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -27,9 +27,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         /// <summary>
         /// The object passed in must implement the shadowed interface.
         /// </summary>
-        public static IRealVectorStdDevStrategyParameterOperator_Impl AttachShadow(object b)
+        public static IRealVectorStdDevStrategyParameterOperator_Impl AttachShadow(object target)
         {
-            return new IRealVectorStdDevStrategyParameterOperator_Impl(new PrivateObject(b, m_privateType));
+            return new IRealVectorStdDevStrategyParameterOperator_Impl(new PrivateObject(target, m_privateType));
         }
 
     }

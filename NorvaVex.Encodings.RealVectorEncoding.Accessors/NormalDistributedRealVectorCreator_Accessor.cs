@@ -27,8 +27,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.NormalDistributedRealVectorCreator");
         }
         
-        public NormalDistributedRealVectorCreator_Accessor(PrivateObject b) : 
-                base(b) {
+        public NormalDistributedRealVectorCreator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static new PrivateType ShadowedType {
@@ -41,8 +41,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// "new" rather than override, because static members cannot be virtual. Which AttachShadow
         /// runs depends on the class named at the call site.
         /// </summary>
-        public static new NormalDistributedRealVectorCreator_Accessor AttachShadow(object b) {
-            return new NormalDistributedRealVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+        public static new NormalDistributedRealVectorCreator_Accessor AttachShadow(object target) {
+            return new NormalDistributedRealVectorCreator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("MeanParameter")]

@@ -33,8 +33,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// The caller must build the PrivateObject against the matching PrivateType. AttachShadow
         /// does this for you.
         /// </summary>
-        public RealVectorCreator_Accessor(PrivateObject b) : 
-                base(b) {
+        public RealVectorCreator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -47,8 +47,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         /// Wraps an existing instance without creating a new one. Calls made through the wrapper
         /// act on that same object.
         /// </summary>
-        public static RealVectorCreator_Accessor AttachShadow(object b) {
-            return new RealVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+        public static RealVectorCreator_Accessor AttachShadow(object target) {
+            return new RealVectorCreator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.RealVectorCrossover");
         }
-        public RealVectorCrossover_Accessor(PrivateObject b) : base(b) { }
+        public RealVectorCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -28,9 +28,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static RealVectorCrossover_Accessor AttachShadow(object b)
+        public static RealVectorCrossover_Accessor AttachShadow(object target)
         {
-            return new RealVectorCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new RealVectorCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner)

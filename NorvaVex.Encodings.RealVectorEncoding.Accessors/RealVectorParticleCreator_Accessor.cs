@@ -22,8 +22,8 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
                     "al, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.RealVectorParticleCreator");
         }
         
-        public RealVectorParticleCreator_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject b) : 
-                base(b) {
+        public RealVectorParticleCreator_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType {
@@ -33,11 +33,11 @@ namespace NorvaVex.Encodings.RealVectorEncoding {
         }
         
         /// <summary>
-        /// Resolves members against RealVectorParticleCreator, so b must be that type or derive
+        /// Resolves members against RealVectorParticleCreator, so target must be that type or derive
         /// from it for the by-name calls to find its members.
         /// </summary>
-        public static RealVectorParticleCreator_Accessor AttachShadow(object b) {
-            return new RealVectorParticleCreator_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(b, m_privateType));
+        public static RealVectorParticleCreator_Accessor AttachShadow(object target) {
+            return new RealVectorParticleCreator_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ProblemSizeParameter")]

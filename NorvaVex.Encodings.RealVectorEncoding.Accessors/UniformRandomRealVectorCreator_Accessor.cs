@@ -21,16 +21,16 @@ public class UniformRandomRealVectorCreator_Accessor : RealVectorCreator_Accesso
         m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961" +
                 "d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.UniformRandomRealVectorCreator");
     }
-    public UniformRandomRealVectorCreator_Accessor(PrivateObject b) : 
-            base(b) {
+    public UniformRandomRealVectorCreator_Accessor(PrivateObject privateObject) : 
+            base(privateObject) {
     }
     public static PrivateType ShadowedType {
         get {
             return m_privateType;
         }
     }
-    public static UniformRandomRealVectorCreator_Accessor AttachShadow(object b) {
-        return new UniformRandomRealVectorCreator_Accessor(new PrivateObject(b, m_privateType));
+    public static UniformRandomRealVectorCreator_Accessor AttachShadow(object target) {
+        return new UniformRandomRealVectorCreator_Accessor(new PrivateObject(target, m_privateType));
     }
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
     public override IDeepCloneable Clone(Cloner cloner) {
