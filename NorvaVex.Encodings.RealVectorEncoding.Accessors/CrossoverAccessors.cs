@@ -55,7 +55,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[0] = cloner;
             // Calls through the wrapped instance, so the clone comes from the real operator and
             // only its result is cast back.
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Apply@3")]
         public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2)
@@ -72,7 +72,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[2] = parent2;
             // The cast fails at run time if the real method's return type no longer fits
             // RealVector.
-            return (RealVector)m_privateType.InvokeStatic("Apply", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateType.InvokeStatic("Apply", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public override RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -83,7 +83,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
@@ -127,7 +127,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
                 // Empty arrays select the parameterless getter overload.
                 System.Type[] ptypes = new System.Type[0];
                 System.Object[] pvals = new System.Object[0];
-                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_ContiguityParameter", (System.Type[])ptypes, (System.Object[])pvals);
+                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_ContiguityParameter", ptypes, pvals);
             }
         }
 
@@ -138,7 +138,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Apply@4")]
         public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2, DoubleValue contiguity)
@@ -155,7 +155,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[1] = parent1;
             pvals[2] = parent2;
             pvals[3] = contiguity;
-            return (RealVector)m_privateType.InvokeStatic("Apply", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateType.InvokeStatic("Apply", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public override RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -166,7 +166,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
@@ -206,7 +206,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Apply@3")]
         public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2)
@@ -219,7 +219,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[0] = random;
             pvals[1] = parent1;
             pvals[2] = parent2;
-            return (RealVector)m_privateType.InvokeStatic("Apply", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateType.InvokeStatic("Apply", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public override RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -230,7 +230,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
@@ -274,7 +274,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
                 System.Object[] pvals = new System.Object[0];
                 // Returns the parameter object itself, not its current value; tests read the value
                 // through it.
-                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_AlphaParameter", (System.Type[])ptypes, (System.Object[])pvals);
+                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_AlphaParameter", ptypes, pvals);
             }
         }
 
@@ -285,7 +285,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Apply@4")]
         public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2, DoubleValue alpha)
@@ -300,7 +300,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[1] = parent1;
             pvals[2] = parent2;
             pvals[3] = alpha;
-            return (RealVector)m_privateType.InvokeStatic("Apply", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateType.InvokeStatic("Apply", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public override RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -311,7 +311,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
@@ -354,7 +354,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             {
                 System.Type[] ptypes = new System.Type[0];
                 System.Object[] pvals = new System.Object[0];
-                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_AlphaParameter", (System.Type[])ptypes, (System.Object[])pvals);
+                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_AlphaParameter", ptypes, pvals);
             }
         }
 
@@ -367,7 +367,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             {
                 System.Type[] ptypes = new System.Type[0];
                 System.Object[] pvals = new System.Object[0];
-                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_ProbabilityParameter", (System.Type[])ptypes, (System.Object[])pvals);
+                return (ValueLookupParameter<DoubleValue>)m_privateObject.Invoke("get_ProbabilityParameter", ptypes, pvals);
             }
         }
 
@@ -378,7 +378,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Apply@5")]
         public static RealVector Apply(IRandom random, RealVector parent1, RealVector parent2, DoubleValue alpha, DoubleValue probability)
@@ -397,7 +397,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             pvals[2] = parent2;
             pvals[3] = alpha;
             pvals[4] = probability;
-            return (RealVector)m_privateType.InvokeStatic("Apply", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateType.InvokeStatic("Apply", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public override RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -408,7 +408,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }

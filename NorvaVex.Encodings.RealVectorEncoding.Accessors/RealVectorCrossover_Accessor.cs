@@ -39,7 +39,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public virtual RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -50,7 +50,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
