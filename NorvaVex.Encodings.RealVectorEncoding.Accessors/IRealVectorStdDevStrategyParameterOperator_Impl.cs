@@ -4,7 +4,7 @@ using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Encodings.RealVectorEncoding
 {
-    #region IRealVectorStdDevStrategyParameterOperator_Accessor
+    #region IRealVectorStdDevStrategyParameterOperator_Impl
     public class IRealVectorStdDevStrategyParameterOperator_Impl : BaseShadow, IRealVectorStdDevStrategyParameterOperator_Accessor
     {
         protected static PrivateType m_privateType;
