@@ -18,7 +18,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
         {
             m_privateType = new PrivateType("NorvaVex.Encodings.RealVectorEncoding-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Encodings.RealVectorEncoding.RealVectorCrossover");
         }
-        public RealVectorCrossover_Accessor(PrivateObject b) : base(b) { }
+        public RealVectorCrossover_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -28,9 +28,9 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             }
         }
 
-        public static RealVectorCrossover_Accessor AttachShadow(object b)
+        public static RealVectorCrossover_Accessor AttachShadow(object target)
         {
-            return new RealVectorCrossover_Accessor(new PrivateObject(b, m_privateType));
+            return new RealVectorCrossover_Accessor(new PrivateObject(target, m_privateType));
         }
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner)
@@ -39,7 +39,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             System.Object[] pvals = new System.Object[1];
             ptypes[0] = typeof(NorvaVex.Common.Cloner);
             pvals[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", (System.Type[])ptypes, (System.Object[])pvals);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", ptypes, pvals);
         }
         [ShadowingAttribute("Cross@2")]
         public virtual RealVector Cross(IRandom random, ItemArray<RealVector> parents)
@@ -50,7 +50,7 @@ namespace NorvaVex.Encodings.RealVectorEncoding
             ptypes[1] = typeof(NorvaVex.Core.ItemArray<NorvaVex.Encodings.RealVectorEncoding.RealVector>);
             pvals[0] = random;
             pvals[1] = parents;
-            return (RealVector)m_privateObject.Invoke("Cross", (System.Type[])ptypes, (System.Object[])pvals);
+            return (RealVector)m_privateObject.Invoke("Cross", ptypes, pvals);
         }
 
     }
