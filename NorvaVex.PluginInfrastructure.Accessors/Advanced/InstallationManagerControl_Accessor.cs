@@ -16,8 +16,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.InstallationManagerControl");
         }
 
-        public InstallationManagerControl_Accessor(PrivateObject a) : 
-                base(a) {
+        public InstallationManagerControl_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         public static PrivateType ShadowedType {
@@ -30,8 +30,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
         /// Wraps any existing control instance so its non-public members can be reached through
         /// this accessor.
         /// </summary>
-        public static InstallationManagerControl_Accessor AttachShadow(object a) {
-            return new InstallationManagerControl_Accessor(new PrivateObject(a, m_privateType));
+        public static InstallationManagerControl_Accessor AttachShadow(object target) {
+            return new InstallationManagerControl_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("StatusView")]

@@ -32,8 +32,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// <summary>
         /// The base class keeps this PrivateObject, and every member here invokes through it.
         /// </summary>
-        public InstallationManagerForm_Accessor(PrivateObject a) :
-                base(a)
+        public InstallationManagerForm_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -53,9 +53,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// Wraps an existing form instance for test access. The accessor-typed getters call this
         /// only for non-null field values.
         /// </summary>
-        public static InstallationManagerForm_Accessor AttachShadow(object a)
+        public static InstallationManagerForm_Accessor AttachShadow(object target)
         {
-            return new InstallationManagerForm_Accessor(new PrivateObject(a, m_privateType));
+            return new InstallationManagerForm_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("pluginManager_Initialized@2")]

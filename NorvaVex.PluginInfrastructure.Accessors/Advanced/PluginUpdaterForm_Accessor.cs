@@ -38,8 +38,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         /// The PrivateObject must wrap a PluginUpdaterForm; BaseShadow keeps it as m_privateObject,
         /// which every forwarding member below uses.
         /// </summary>
-        public PluginUpdaterForm_Accessor(PrivateObject a) :
-                base(a)
+        public PluginUpdaterForm_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -51,11 +51,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
         }
 
-        public static PluginUpdaterForm_Accessor AttachShadow(object a)
+        public static PluginUpdaterForm_Accessor AttachShadow(object target)
         {
             // Wraps a form that already exists rather than creating one, so tests act on the same
             // instance the form's own code uses.
-            return new PluginUpdaterForm_Accessor(new PrivateObject(a, m_privateType));
+            return new PluginUpdaterForm_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("PluginUpdaterForm_Load@2")]

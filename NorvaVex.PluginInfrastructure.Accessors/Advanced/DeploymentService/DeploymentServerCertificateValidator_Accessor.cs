@@ -23,8 +23,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.DeploymentService.DeploymentServerCertificateValidator");
         }
 
-        public DeploymentServerCertificateValidator_Accessor(PrivateObject a) :
-                base(a)
+        public DeploymentServerCertificateValidator_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -36,9 +36,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             }
         }
 
-        public static DeploymentServerCertificateValidator_Accessor AttachShadow(object a)
+        public static DeploymentServerCertificateValidator_Accessor AttachShadow(object target)
         {
-            return new DeploymentServerCertificateValidator_Accessor(new PrivateObject(a, m_privateType));
+            return new DeploymentServerCertificateValidator_Accessor(new PrivateObject(target, m_privateType));
         }
 
         /// <summary>

@@ -20,8 +20,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.DeploymentService.IAdminService");
         }
         
-        public IAdminService_Impl(PrivateObject address) : 
-                base(address)
+        public IAdminService_Impl(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -37,9 +37,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         /// Pairs the given object with the reflected interface type; a mismatched object is only
         /// detected when a member is invoked.
         /// </summary>
-        public static IAdminService_Impl AttachShadow(object address)
+        public static IAdminService_Impl AttachShadow(object target)
         {
-            return new IAdminService_Impl(new PrivateObject(address, m_privateType));
+            return new IAdminService_Impl(new PrivateObject(target, m_privateType));
         }
         
         [Shadowing("DeployProduct@1")]

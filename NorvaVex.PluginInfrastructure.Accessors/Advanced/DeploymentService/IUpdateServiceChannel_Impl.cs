@@ -33,8 +33,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         /// BaseShadow keeps it as m_privateObject, and each call below is forwarded through it by
         /// name.
         /// </summary>
-        public IUpdateServiceChannel_Impl(PrivateObject address) : 
-                base(address)
+        public IUpdateServiceChannel_Impl(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -55,9 +55,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         /// object is paired with m_privateType, so it must actually implement IUpdateServiceChannel
         /// or the invocations below fail at call time, not here.
         /// </summary>
-        public static IUpdateServiceChannel_Impl AttachShadow(object address)
+        public static IUpdateServiceChannel_Impl AttachShadow(object target)
         {
-            return new IUpdateServiceChannel_Impl(new PrivateObject(address, m_privateType));
+            return new IUpdateServiceChannel_Impl(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>

@@ -20,8 +20,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.DeploymentService.UpdateServiceClient");
         }
         
-        public UpdateServiceClient_Accessor(PrivateObject address) : 
-                base(address)
+        public UpdateServiceClient_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -37,9 +37,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         /// Wraps an existing UpdateServiceClient instance; the object must be of that type for the
         /// named invocations below to resolve.
         /// </summary>
-        public static UpdateServiceClient_Accessor AttachShadow(object address)
+        public static UpdateServiceClient_Accessor AttachShadow(object target)
         {
-            return new UpdateServiceClient_Accessor(new PrivateObject(address, m_privateType));
+            return new UpdateServiceClient_Accessor(new PrivateObject(target, m_privateType));
         }
         
         /// <summary>
