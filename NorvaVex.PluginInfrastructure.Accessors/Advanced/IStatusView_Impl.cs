@@ -56,58 +56,58 @@ namespace NorvaVex.PluginInfrastructure.Advanced {
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowProgressIndicator@1")]
         public virtual void ShowProgressIndicator(double percentProgress) {
-            Type[] _params = new Type[] {typeof(double)};
-            object[] _args = new object[] {percentProgress};
-            m_privateObject.Invoke("ShowProgressIndicator", _params, _args);
+            Type[] paramTypes = new Type[] {typeof(double)};
+            object[] paramValues = new object[] {percentProgress};
+            m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowProgressIndicator@0")]
         public virtual void ShowProgressIndicator() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
-            m_privateObject.Invoke("ShowProgressIndicator", _params, _args);
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
+            m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("HideProgressIndicator@0")]
         public virtual void HideProgressIndicator() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
-            m_privateObject.Invoke("HideProgressIndicator", _params, _args);
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
+            m_privateObject.Invoke("HideProgressIndicator", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowMessage@1")]
         public virtual void ShowMessage(string message) {
-            Type[] _params = new Type[] {typeof(string)};
-            object[] _args = new object[] {message};
-            m_privateObject.Invoke("ShowMessage", _params, _args);
+            Type[] paramTypes = new Type[] {typeof(string)};
+            object[] paramValues = new object[] {message};
+            m_privateObject.Invoke("ShowMessage", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RemoveMessage@1")]
         public virtual void RemoveMessage(string message) {
-            Type[] _params = new Type[] {typeof(string)};
-            object[] _args = new object[] {message};
-            m_privateObject.Invoke("RemoveMessage", _params, _args);
+            Type[] paramTypes = new Type[] {typeof(string)};
+            object[] paramValues = new object[] {message};
+            m_privateObject.Invoke("RemoveMessage", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LockUI@0")]
         public virtual void LockUI() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
-            m_privateObject.Invoke("LockUI", _params, _args);
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
+            m_privateObject.Invoke("LockUI", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("UnlockUI@0")]
         public virtual void UnlockUI() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
-            m_privateObject.Invoke("UnlockUI", _params, _args);
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
+            m_privateObject.Invoke("UnlockUI", paramTypes, paramValues);
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowError@2")]
         public virtual void ShowError(string shortMessage, string description) {
-            Type[] _params = new Type[] {typeof(string), typeof(string)};
-            object[] _args = new object[] {shortMessage, description};
-            m_privateObject.Invoke("ShowError", _params, _args);
+            Type[] paramTypes = new Type[] {typeof(string), typeof(string)};
+            object[] paramValues = new object[] {shortMessage, description};
+            m_privateObject.Invoke("ShowError", paramTypes, paramValues);
         }
     }
 }

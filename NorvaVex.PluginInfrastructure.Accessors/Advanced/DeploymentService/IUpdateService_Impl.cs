@@ -59,27 +59,27 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPlugin@1")]
         public virtual byte[] GetPlugin(PluginDescription description) {
-            Type[] _params = new Type[] {typeof(PluginDescription)};
-            object[] _args = new object[] {description};
+            Type[] paramTypes = new Type[] {typeof(PluginDescription)};
+            object[] paramValues = new object[] {description};
             // The description is passed as is, and a null goes straight to the target. The
             // returned bytes are the raw result of the call.
-            return ((byte[])(m_privateObject.Invoke("GetPlugin", _params, _args)));
+            return ((byte[])(m_privateObject.Invoke("GetPlugin", paramTypes, paramValues)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetProducts@0")]
         public virtual ProductDescription[] GetProducts() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
             // The cast to the array type throws if the target returns some other collection type.
-            return ((ProductDescription[])(m_privateObject.Invoke("GetProducts", _params, _args)));
+            return ((ProductDescription[])(m_privateObject.Invoke("GetProducts", paramTypes, paramValues)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPlugins@0")]
         public virtual PluginDescription[] GetPlugins() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
             // Each call goes to the target again, so results are not cached here.
-            return ((PluginDescription[])(m_privateObject.Invoke("GetPlugins", _params, _args)));
+            return ((PluginDescription[])(m_privateObject.Invoke("GetPlugins", paramTypes, paramValues)));
         }
     }
 }

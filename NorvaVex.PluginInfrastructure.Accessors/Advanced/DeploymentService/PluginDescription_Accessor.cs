@@ -70,19 +70,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ExtensionData@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // Reading this returns whatever unknown data members the serializer kept when the
                 // target was read in.
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params, _args)));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
                 // The signature has exactly one parameter of the declared type, so the reflection
                 // lookup selects the single-argument setter.
-                Type[] _params = new Type[] {typeof(System.Runtime.Serialization.ExtensionDataObject)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_ExtensionData", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(System.Runtime.Serialization.ExtensionDataObject)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -90,15 +90,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string ContactEmail {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ContactEmail@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_ContactEmail", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_ContactEmail", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ContactEmail@1")]
             set {
-                Type[] _params = new Type[] {typeof(string)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_ContactEmail", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(string)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_ContactEmail", paramTypes, paramValues);
             }
         }
         
@@ -106,15 +106,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string ContactName {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ContactName@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_ContactName", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_ContactName", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ContactName@1")]
             set {
-                Type[] _params = new Type[] {typeof(string)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_ContactName", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(string)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_ContactName", paramTypes, paramValues);
             }
         }
         
@@ -122,19 +122,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public PluginDescription[] Dependencies {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Dependencies@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // The cast to the generated array type means the array itself is returned, so
                 // changing its elements changes the target.
-                return ((PluginDescription[])(m_privateObject.Invoke("get_Dependencies", _params, _args)));
+                return ((PluginDescription[])(m_privateObject.Invoke("get_Dependencies", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Dependencies@1")]
             set {
-                Type[] _params = new Type[] {typeof(PluginDescription[])};
-                object[] _args = new object[] {value};
+                Type[] paramTypes = new Type[] {typeof(PluginDescription[])};
+                object[] paramValues = new object[] {value};
                 // Setting null passes null through to the target setter. Nothing here turns it
                 // into an empty array.
-                m_privateObject.Invoke("set_Dependencies", _params, _args);
+                m_privateObject.Invoke("set_Dependencies", paramTypes, paramValues);
             }
         }
         
@@ -142,15 +142,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string LicenseText {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_LicenseText@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_LicenseText", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_LicenseText", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_LicenseText@1")]
             set {
-                Type[] _params = new Type[] {typeof(string)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_LicenseText", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(string)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_LicenseText", paramTypes, paramValues);
             }
         }
         
@@ -158,15 +158,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string Name {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_Name", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                Type[] _params = new Type[] {typeof(string)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_Name", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(string)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -174,17 +174,17 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public System.Version Version {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Version@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((System.Version)(m_privateObject.Invoke("get_Version", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((System.Version)(m_privateObject.Invoke("get_Version", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set {
-                Type[] _params = new Type[] {typeof(System.Version)};
-                object[] _args = new object[] {value};
+                Type[] paramTypes = new Type[] {typeof(System.Version)};
+                object[] paramValues = new object[] {value};
                 // Version is stored as given, and no check for null or format happens in this
                 // wrapper.
-                m_privateObject.Invoke("set_Version", _params, _args);
+                m_privateObject.Invoke("set_Version", paramTypes, paramValues);
             }
         }
 
@@ -192,11 +192,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string Description {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // No setter is shadowed for Description, so tests can only read it through this
                 // wrapper.
-                return ((string)(m_privateObject.Invoke("get_Description", _params, _args)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
 
@@ -208,12 +208,12 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription> NorvaVex.PluginInfrastructure.IPluginDescription_Accessor.Dependencies {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NorvaVex.PluginInfrastructure.IPluginDescription.get_Dependencies@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // The invoked name is the fully qualified interface method name, because the
                 // target implements that getter explicitly. Calling plain get_Dependencies would
                 // reach the array-typed property above instead.
-                return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IPluginDescription.get_Dependencies", _params, _args)));
+                return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IPluginDescription.get_Dependencies", paramTypes, paramValues)));
             }
         }
 
@@ -221,38 +221,38 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginFile> Files {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Files@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // Files is only readable through this wrapper. What it yields depends entirely on
                 // the target's getter.
-                return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginFile>)(m_privateObject.Invoke("get_Files", _params, _args)));
+                return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginFile>)(m_privateObject.Invoke("get_Files", paramTypes, paramValues)));
             }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ToString@0")]
         public override string ToString() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
             // Delegates to the target, so the text comes from the shadowed object and not from the
             // wrapper.
-            return ((string)(m_privateObject.Invoke("ToString", _params, _args)));
+            return ((string)(m_privateObject.Invoke("ToString", paramTypes, paramValues)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
         public override bool Equals(object obj) {
-            Type[] _params = new Type[] {typeof(object)};
+            Type[] paramTypes = new Type[] {typeof(object)};
             // Another shadow is unwrapped to its target before comparing, so two wrappers over
             // equal objects compare as equal. Null and plain objects are passed through unchanged.
-            object[] _args = new object[] {((obj != null) ? ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)obj).Target : obj) : obj)};
-            return ((bool)(m_privateObject.Invoke("Equals", _params, _args)));
+            object[] paramValues = new object[] {((obj != null) ? ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)obj).Target : obj) : obj)};
+            return ((bool)(m_privateObject.Invoke("Equals", paramTypes, paramValues)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetHashCode@0")]
         public override int GetHashCode() {
-            Type[] _params = new Type[] {};
-            object[] _args = new object[] {};
+            Type[] paramTypes = new Type[] {};
+            object[] paramValues = new object[] {};
             // Delegates to the target so that the hash code agrees with the delegated Equals.
-            return ((int)(m_privateObject.Invoke("GetHashCode", _params, _args)));
+            return ((int)(m_privateObject.Invoke("GetHashCode", paramTypes, paramValues)));
         }
         
         /// <summary>

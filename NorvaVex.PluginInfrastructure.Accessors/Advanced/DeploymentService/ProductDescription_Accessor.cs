@@ -67,17 +67,17 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ExtensionData@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
-                Type[] _params = new Type[] {typeof(System.Runtime.Serialization.ExtensionDataObject)};
-                object[] _args = new object[] {value};
+                Type[] paramTypes = new Type[] {typeof(System.Runtime.Serialization.ExtensionDataObject)};
+                object[] paramValues = new object[] {value};
                 // Replacing the extension data changes which unknown members the serializer writes
                 // out again.
-                m_privateObject.Invoke("set_ExtensionData", _params, _args);
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -85,15 +85,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public string Name {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_Name", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                Type[] _params = new Type[] {typeof(string)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_Name", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(string)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -101,19 +101,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public PluginDescription[] Plugins {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Plugins@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // May return null when no plugins were set, because the cast passes null through
                 // unchanged.
-                return ((PluginDescription[])(m_privateObject.Invoke("get_Plugins", _params, _args)));
+                return ((PluginDescription[])(m_privateObject.Invoke("get_Plugins", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Plugins@1")]
             set {
-                Type[] _params = new Type[] {typeof(PluginDescription[])};
-                object[] _args = new object[] {value};
+                Type[] paramTypes = new Type[] {typeof(PluginDescription[])};
+                object[] paramValues = new object[] {value};
                 // The array reference is handed over, not copied, so later changes by the caller
                 // reach the target.
-                m_privateObject.Invoke("set_Plugins", _params, _args);
+                m_privateObject.Invoke("set_Plugins", paramTypes, paramValues);
             }
         }
         
@@ -121,15 +121,15 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
         public System.Version Version {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Version@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((System.Version)(m_privateObject.Invoke("get_Version", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((System.Version)(m_privateObject.Invoke("get_Version", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set {
-                Type[] _params = new Type[] {typeof(System.Version)};
-                object[] _args = new object[] {value};
-                m_privateObject.Invoke("set_Version", _params, _args);
+                Type[] paramTypes = new Type[] {typeof(System.Version)};
+                object[] paramValues = new object[] {value};
+                m_privateObject.Invoke("set_Version", paramTypes, paramValues);
             }
         }
         
