@@ -63,141 +63,141 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                 e)
         {
             // The explicit type array selects the method by signature, so a null argument still
-            // resolves. Entries must list the form's parameter types in order, and o0 must line up
+            // resolves. Entries must list the form's parameter types in order, and paramValues must line up
             // with them index for index.
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
             // A test may pass an accessor as sender. Its wrapped target goes to the form instead,
             // so the handler sees the real object. Any other value, null included, passes through
             // unchanged.
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("pluginManager_Initialized", t0, o0);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("pluginManager_Initialized", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_Initializing@2")]
         public void pluginManager_Initializing(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("pluginManager_Initializing", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("pluginManager_Initializing", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_PluginUnloaded@2")]
         public void pluginManager_PluginUnloaded(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("pluginManager_PluginUnloaded", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("pluginManager_PluginUnloaded", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_PluginLoaded@2")]
         public void pluginManager_PluginLoaded(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("pluginManager_PluginLoaded", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("pluginManager_PluginLoaded", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PreUpdatePlugin@2")]
         public void installationManager_PreUpdatePlugin(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs_Accessor
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
             // The lookup type is the real args class, not the accessor type of e, so it matches
             // the form's handler signature.
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
             // The form's handler takes the real args type, so an accessor passed as e is unwrapped
             // to its target, while a plain object or null is passed as is. The target itself is
             // handed over, so anything the handler changes on the args can be read back through e
             // afterwards.
-            o0[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
-            this.m_privateObject.Invoke("installationManager_PreUpdatePlugin", t0, o0);
+            paramValues[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
+            this.m_privateObject.Invoke("installationManager_PreUpdatePlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PreRemovePlugin@2")]
         public void installationManager_PreRemovePlugin(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs_Accessor
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
-            this.m_privateObject.Invoke("installationManager_PreRemovePlugin", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
+            this.m_privateObject.Invoke("installationManager_PreRemovePlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PreInstallPlugin@2")]
         public void installationManager_PreInstallPlugin(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs_Accessor
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
-            this.m_privateObject.Invoke("installationManager_PreInstallPlugin", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = ((e is BaseShadow) ? ((BaseShadow)(e)).Target : e);
+            this.m_privateObject.Invoke("installationManager_PreInstallPlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginUpdated@2")]
         public void installationManager_PluginUpdated(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("installationManager_PluginUpdated", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("installationManager_PluginUpdated", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginRemoved@2")]
         public void installationManager_PluginRemoved(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("installationManager_PluginRemoved", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("installationManager_PluginRemoved", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginInstalled@2")]
         public void installationManager_PluginInstalled(object sender, NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("installationManager_PluginInstalled", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("installationManager_PluginInstalled", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -207,13 +207,13 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         public void connectionSettingsToolStripMenuItem_Click(object sender, System.EventArgs
                 e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(System.EventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("connectionSettingsToolStripMenuItem_Click", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.EventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("connectionSettingsToolStripMenuItem_Click", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -222,61 +222,58 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("tabControl_SelectedIndexChanged@2")]
         public void tabControl_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(object);
-            t0[1] = typeof(System.EventArgs);
-            o0[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
-            o0[1] = e;
-            this.m_privateObject.Invoke("tabControl_SelectedIndexChanged", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.EventArgs);
+            paramValues[0] = ((sender is BaseShadow) ? ((BaseShadow)(sender)).Target : sender);
+            paramValues[1] = e;
+            this.m_privateObject.Invoke("tabControl_SelectedIndexChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ConfirmRemoveAction@1")]
         public bool ConfirmRemoveAction(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>
                 plugins)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
-            o0[0] = plugins;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
+            paramValues[0] = plugins;
             // Invoke returns object and the form's result is unboxed here, so a non-bool return on
             // the form throws InvalidCastException at this cast.
-            bool result = ((bool)(this.m_privateObject.Invoke("ConfirmRemoveAction", t0, o0)));
-            return result;
+            return ((bool)(this.m_privateObject.Invoke("ConfirmRemoveAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("ConfirmUpdateAction@1")]
         public bool ConfirmUpdateAction(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>
                 plugins)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
-            o0[0] = plugins;
-            bool result = ((bool)(this.m_privateObject.Invoke("ConfirmUpdateAction", t0, o0)));
-            return result;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
+            paramValues[0] = plugins;
+            return ((bool)(this.m_privateObject.Invoke("ConfirmUpdateAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("ConfirmInstallAction@1")]
         public bool ConfirmInstallAction(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>
                 plugins)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
-            o0[0] = plugins;
-            bool result = ((bool)(this.m_privateObject.Invoke("ConfirmInstallAction", t0, o0)));
-            return result;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IPluginDescription>);
+            paramValues[0] = plugins;
+            return ((bool)(this.m_privateObject.Invoke("ConfirmInstallAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("SetStatusStrip@1")]
         public void SetStatusStrip(string msg)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(string);
-            o0[0] = msg;
-            this.m_privateObject.Invoke("SetStatusStrip", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = msg;
+            this.m_privateObject.Invoke("SetStatusStrip", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -286,21 +283,21 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("OnClosing@1")]
         public virtual void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(System.ComponentModel.CancelEventArgs);
-            o0[0] = e;
-            this.m_privateObject.Invoke("OnClosing", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.CancelEventArgs);
+            paramValues[0] = e;
+            this.m_privateObject.Invoke("OnClosing", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowProgressIndicator@1")]
         public void ShowProgressIndicator(double percentProgress)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(double);
-            o0[0] = percentProgress;
-            this.m_privateObject.Invoke("ShowProgressIndicator", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(double);
+            paramValues[0] = percentProgress;
+            this.m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowProgressIndicator@0")]
@@ -308,65 +305,65 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         {
             // The empty type array selects the parameterless overload. The overload taking a
             // double is reached only through the typed call above.
-            Type[] t0 = new Type[0];
-            object[] o0 = new object[0];
-            this.m_privateObject.Invoke("ShowProgressIndicator", t0, o0);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            this.m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("HideProgressIndicator@0")]
         public void HideProgressIndicator()
         {
-            Type[] t0 = new Type[0];
-            object[] o0 = new object[0];
-            this.m_privateObject.Invoke("HideProgressIndicator", t0, o0);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            this.m_privateObject.Invoke("HideProgressIndicator", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowMessage@1")]
         public void ShowMessage(string message)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(string);
-            o0[0] = message;
-            this.m_privateObject.Invoke("ShowMessage", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = message;
+            this.m_privateObject.Invoke("ShowMessage", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("RemoveMessage@1")]
         public void RemoveMessage(string message)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(string);
-            o0[0] = message;
-            this.m_privateObject.Invoke("RemoveMessage", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = message;
+            this.m_privateObject.Invoke("RemoveMessage", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("LockUI@0")]
         public void LockUI()
         {
-            Type[] t0 = new Type[0];
-            object[] o0 = new object[0];
-            this.m_privateObject.Invoke("LockUI", t0, o0);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            this.m_privateObject.Invoke("LockUI", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("UnlockUI@0")]
         public void UnlockUI()
         {
-            Type[] t0 = new Type[0];
-            object[] o0 = new object[0];
-            this.m_privateObject.Invoke("UnlockUI", t0, o0);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            this.m_privateObject.Invoke("UnlockUI", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowError@2")]
         public void ShowError(string shortMessage, string description)
         {
-            Type[] t0 = new Type[2];
-            object[] o0 = new object[2];
-            t0[0] = typeof(string);
-            t0[1] = typeof(string);
-            o0[0] = shortMessage;
-            o0[1] = description;
-            this.m_privateObject.Invoke("ShowError", t0, o0);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = shortMessage;
+            paramValues[1] = description;
+            this.m_privateObject.Invoke("ShowError", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -376,11 +373,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("Dispose@1")]
         public virtual void Dispose(bool disposing)
         {
-            Type[] t0 = new Type[1];
-            object[] o0 = new object[1];
-            t0[0] = typeof(bool);
-            o0[0] = disposing;
-            this.m_privateObject.Invoke("Dispose", t0, o0);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = disposing;
+            this.m_privateObject.Invoke("Dispose", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -390,9 +387,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("InitializeComponent@0")]
         public void InitializeComponent()
         {
-            Type[] t0 = new Type[0];
-            object[] o0 = new object[0];
-            this.m_privateObject.Invoke("InitializeComponent", t0, o0);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            this.m_privateObject.Invoke("InitializeComponent", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager")]
