@@ -44,11 +44,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         [ShadowingAttribute("CreateClient@0")]
         public static NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient CreateClient()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Runs the factory's own CreateClient, so a client made here is set up as in
             // production.
-            return ((NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient)(m_privateType.InvokeStatic("CreateClient", ((Type[])(a)), b)));
+            return ((NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient)(m_privateType.InvokeStatic("CreateClient", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -60,17 +60,17 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         {
             get
             {
-                object a = m_privateType.GetStaticField("serverCrtData");
-                if ((a == null))
+                object fieldValue = m_privateType.GetStaticField("serverCrtData");
+                if ((fieldValue == null))
                 {
-                    a = ((byte[])(a));
+                    fieldValue = ((byte[])(fieldValue));
                 }
 
-                return ((byte[])(a));
+                return ((byte[])(fieldValue));
             }
             set
             {
-                m_privateType.SetStaticField("serverCrtData", ((object)(value)));
+                m_privateType.SetStaticField("serverCrtData", value);
             }
         }
     }

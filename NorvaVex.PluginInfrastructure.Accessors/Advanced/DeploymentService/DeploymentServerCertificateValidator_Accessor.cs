@@ -48,11 +48,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         [ShadowingAttribute("Validate@1")]
         public void Validate(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Security.Cryptography.X509Certificates.X509Certificate2);
-            b[0] = ((object)(certificate));
-            m_privateObject.Invoke("Validate", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Security.Cryptography.X509Certificates.X509Certificate2);
+            paramValues[0] = certificate;
+            m_privateObject.Invoke("Validate", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             }
             set
             {
-                m_privateObject.SetField("allowedCertificate", ((object)(value)));
+                m_privateObject.SetField("allowedCertificate", value);
             }
         }
     }
