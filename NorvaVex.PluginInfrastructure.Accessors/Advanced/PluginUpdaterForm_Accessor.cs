@@ -61,37 +61,34 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("PluginUpdaterForm_Load@2")]
         public void PluginUpdaterForm_Load(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
             // The type array selects the overload, so it must list the form method's declared
             // parameter types in order, not the runtime types of the arguments.
-            a[0] = typeof(object);
-            a[1] = typeof(System.EventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.EventArgs);
+            object senderValue = sender;
             // A sender that is itself an accessor is replaced by its Target, so the form receives
             // the real object. Any other sender is passed unchanged, and null stays null.
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
+            paramValues[0] = senderValue;
             // The event args are public framework types with no accessor, so they are passed
             // without unwrapping.
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("PluginUpdaterForm_Load", ((Type[])(a)), b);
+            paramValues[1] = e;
+            m_privateObject.Invoke("PluginUpdaterForm_Load", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -101,31 +98,28 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("updatePluginsBackgroundWorker_RunWorkerCompleted@2")]
         public void updatePluginsBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(System.ComponentModel.RunWorkerCompletedEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.ComponentModel.RunWorkerCompletedEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("updatePluginsBackgroundWorker_RunWorkerCompleted", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("updatePluginsBackgroundWorker_RunWorkerCompleted", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -135,151 +129,136 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("updatePluginsBackgroundWorker_DoWork@2")]
         public void updatePluginsBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(System.ComponentModel.DoWorkEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.ComponentModel.DoWorkEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("updatePluginsBackgroundWorker_DoWork", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("updatePluginsBackgroundWorker_DoWork", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_Initialized@2")]
         public void pluginManager_Initialized(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("pluginManager_Initialized", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("pluginManager_Initialized", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_Initializing@2")]
         public void pluginManager_Initializing(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("pluginManager_Initializing", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("pluginManager_Initializing", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_PluginUnloaded@2")]
         public void pluginManager_PluginUnloaded(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("pluginManager_PluginUnloaded", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("pluginManager_PluginUnloaded", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("pluginManager_PluginLoaded@2")]
         public void pluginManager_PluginLoaded(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("pluginManager_PluginLoaded", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("pluginManager_PluginLoaded", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -289,241 +268,213 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("installationManager_PreUpdatePlugin@2")]
         public void installationManager_PreUpdatePlugin(object sender, PluginInfrastructureCancelEventArgs_Accessor e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
             // This lists the real event args type, not the accessor type; listing
             // PluginInfrastructureCancelEventArgs_Accessor here would match no method on the form.
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            object[] f = b;
-            int g = 0;
-            object i = ((object)(sender));
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = i;
-                BaseShadow h = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    i = h.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    i = c;
+                    senderValue = sender;
                 }
 
             }
 
-            f[g] = i;
-            object[] j = b;
-            int k = 1;
+            paramValues[0] = senderValue;
             // The accessor must be replaced by its Target. Passing the wrapper itself would give
             // the form an argument of the wrong type. Because the form receives the wrapped
             // object, a cancel flag it sets is seen through e afterwards.
-            object m = ((object)(e));
+            object eventArgsValue = e;
             if ((e != null))
             {
-                object d = m;
-                BaseShadow l = (d as BaseShadow);
-                if ((d is BaseShadow))
+                BaseShadow eventArgsShadow = (e as BaseShadow);
+                if ((e is BaseShadow))
                 {
-                    m = l.Target;
+                    eventArgsValue = eventArgsShadow.Target;
                 }
                 else
                 {
-                    m = d;
+                    eventArgsValue = e;
                 }
 
             }
 
-            j[k] = m;
-            // b already holds both unwrapped arguments, since f and j are both aliases of b.
-            m_privateObject.Invoke("installationManager_PreUpdatePlugin", ((Type[])(a)), b);
+            paramValues[1] = eventArgsValue;
+            m_privateObject.Invoke("installationManager_PreUpdatePlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PreRemovePlugin@2")]
         public void installationManager_PreRemovePlugin(object sender, PluginInfrastructureCancelEventArgs_Accessor e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            object[] f = b;
-            int g = 0;
-            object i = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = i;
-                BaseShadow h = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    i = h.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    i = c;
+                    senderValue = sender;
                 }
 
             }
 
-            f[g] = i;
-            object[] j = b;
-            int k = 1;
-            object m = ((object)(e));
+            paramValues[0] = senderValue;
+            object eventArgsValue = e;
             if ((e != null))
             {
-                object d = m;
-                BaseShadow l = (d as BaseShadow);
-                if ((d is BaseShadow))
+                BaseShadow eventArgsShadow = (e as BaseShadow);
+                if ((e is BaseShadow))
                 {
-                    m = l.Target;
+                    eventArgsValue = eventArgsShadow.Target;
                 }
                 else
                 {
-                    m = d;
+                    eventArgsValue = e;
                 }
 
             }
 
-            j[k] = m;
-            m_privateObject.Invoke("installationManager_PreRemovePlugin", ((Type[])(a)), b);
+            paramValues[1] = eventArgsValue;
+            m_privateObject.Invoke("installationManager_PreRemovePlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PreInstallPlugin@2")]
         public void installationManager_PreInstallPlugin(object sender, PluginInfrastructureCancelEventArgs_Accessor e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
-            object[] f = b;
-            int g = 0;
-            object i = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = i;
-                BaseShadow h = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    i = h.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    i = c;
+                    senderValue = sender;
                 }
 
             }
 
-            f[g] = i;
-            object[] j = b;
-            int k = 1;
-            object m = ((object)(e));
+            paramValues[0] = senderValue;
+            object eventArgsValue = e;
             if ((e != null))
             {
-                object d = m;
-                BaseShadow l = (d as BaseShadow);
-                if ((d is BaseShadow))
+                BaseShadow eventArgsShadow = (e as BaseShadow);
+                if ((e is BaseShadow))
                 {
-                    m = l.Target;
+                    eventArgsValue = eventArgsShadow.Target;
                 }
                 else
                 {
-                    m = d;
+                    eventArgsValue = e;
                 }
 
             }
 
-            j[k] = m;
-            m_privateObject.Invoke("installationManager_PreInstallPlugin", ((Type[])(a)), b);
+            paramValues[1] = eventArgsValue;
+            m_privateObject.Invoke("installationManager_PreInstallPlugin", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginUpdated@2")]
         public void installationManager_PluginUpdated(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("installationManager_PluginUpdated", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("installationManager_PluginUpdated", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginRemoved@2")]
         public void installationManager_PluginRemoved(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("installationManager_PluginRemoved", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("installationManager_PluginRemoved", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("installationManager_PluginInstalled@2")]
         public void installationManager_PluginInstalled(object sender, PluginInfrastructureEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("installationManager_PluginInstalled", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("installationManager_PluginInstalled", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -533,42 +484,42 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("ConfirmRemoveAction@1")]
         public bool ConfirmRemoveAction(System.Collections.Generic.IEnumerable<IPluginDescription> plugins)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IEnumerable<IPluginDescription>);
-            b[0] = ((object)(plugins));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IEnumerable<IPluginDescription>);
+            paramValues[0] = plugins;
             // The unboxing cast expects the form method to return bool.
-            return ((bool)(m_privateObject.Invoke("ConfirmRemoveAction", ((Type[])(a)), b)));
+            return ((bool)(m_privateObject.Invoke("ConfirmRemoveAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("ConfirmUpdateAction@1")]
         public bool ConfirmUpdateAction(System.Collections.Generic.IEnumerable<IPluginDescription> plugins)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IEnumerable<IPluginDescription>);
-            b[0] = ((object)(plugins));
-            return ((bool)(m_privateObject.Invoke("ConfirmUpdateAction", ((Type[])(a)), b)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IEnumerable<IPluginDescription>);
+            paramValues[0] = plugins;
+            return ((bool)(m_privateObject.Invoke("ConfirmUpdateAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("ConfirmInstallAction@1")]
         public bool ConfirmInstallAction(System.Collections.Generic.IEnumerable<IPluginDescription> plugins)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(IEnumerable<IPluginDescription>);
-            b[0] = ((object)(plugins));
-            return ((bool)(m_privateObject.Invoke("ConfirmInstallAction", ((Type[])(a)), b)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IEnumerable<IPluginDescription>);
+            paramValues[0] = plugins;
+            return ((bool)(m_privateObject.Invoke("ConfirmInstallAction", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("SetStatusStrip@1")]
         public void SetStatusStrip(string msg)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = ((object)(msg));
-            m_privateObject.Invoke("SetStatusStrip", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = msg;
+            m_privateObject.Invoke("SetStatusStrip", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -579,23 +530,23 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("OnClosing@1")]
         public virtual void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.ComponentModel.CancelEventArgs);
-            b[0] = ((object)(e));
-            m_privateObject.Invoke("OnClosing", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.CancelEventArgs);
+            paramValues[0] = e;
+            m_privateObject.Invoke("OnClosing", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowProgressIndicator@1")]
         public void ShowProgressIndicator(double percentProgress)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The argument is boxed as a double, and the type array must say double. That keeps
             // this overload apart from the parameterless ShowProgressIndicator below.
-            a[0] = typeof(double);
-            b[0] = ((object)(percentProgress));
-            m_privateObject.Invoke("ShowProgressIndicator", ((Type[])(a)), b);
+            paramTypes[0] = typeof(double);
+            paramValues[0] = percentProgress;
+            m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -605,95 +556,92 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("ShowProgressIndicator@0")]
         public void ShowProgressIndicator()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("ShowProgressIndicator", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("ShowProgressIndicator", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("HideProgressIndicator@0")]
         public void HideProgressIndicator()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("HideProgressIndicator", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("HideProgressIndicator", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowMessage@1")]
         public void ShowMessage(string message)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = ((object)(message));
-            m_privateObject.Invoke("ShowMessage", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = message;
+            m_privateObject.Invoke("ShowMessage", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("RemoveMessage@1")]
         public void RemoveMessage(string message)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = ((object)(message));
-            m_privateObject.Invoke("RemoveMessage", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = message;
+            m_privateObject.Invoke("RemoveMessage", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("LockUI@0")]
         public void LockUI()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("LockUI", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("LockUI", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("UnlockUI@0")]
         public void UnlockUI()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("UnlockUI", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("UnlockUI", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("ShowError@2")]
         public void ShowError(string shortMessage, string description)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            b[0] = ((object)(shortMessage));
-            b[1] = ((object)(description));
-            m_privateObject.Invoke("ShowError", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(string);
+            paramValues[0] = shortMessage;
+            paramValues[1] = description;
+            m_privateObject.Invoke("ShowError", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("okButton_Click@2")]
         public void okButton_Click(object sender, System.EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(System.EventArgs);
-            object[] d = b;
-            int f = 0;
-            object h = ((object)(sender));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(System.EventArgs);
+            object senderValue = sender;
             if ((sender != null))
             {
-                object c = h;
-                BaseShadow g = (c as BaseShadow);
-                if ((c is BaseShadow))
+                BaseShadow senderShadow = (sender as BaseShadow);
+                if ((sender is BaseShadow))
                 {
-                    h = g.Target;
+                    senderValue = senderShadow.Target;
                 }
                 else
                 {
-                    h = c;
+                    senderValue = sender;
                 }
 
             }
 
-            d[f] = h;
-            b[1] = ((object)(e));
-            m_privateObject.Invoke("okButton_Click", ((Type[])(a)), b);
+            paramValues[0] = senderValue;
+            paramValues[1] = e;
+            m_privateObject.Invoke("okButton_Click", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -703,19 +651,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         [ShadowingAttribute("Dispose@1")]
         public virtual void Dispose(bool disposing)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(bool);
-            b[0] = ((object)(disposing));
-            m_privateObject.Invoke("Dispose", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = disposing;
+            m_privateObject.Invoke("Dispose", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("InitializeComponent@0")]
         public void InitializeComponent()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("InitializeComponent", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("InitializeComponent", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -727,35 +675,32 @@ namespace NorvaVex.PluginInfrastructure.Advanced
         {
             get
             {
-                object a = m_privateObject.GetField("installationManager");
+                object fieldValue = m_privateObject.GetField("installationManager");
                 // A null field stays null, so no accessor wraps nothing. Otherwise every read
                 // creates a new accessor around the same object, so compare Target values, not the
                 // wrappers.
-                return ((InstallationManager_Accessor)((a == null) ? ((InstallationManager_Accessor)(a)) : InstallationManager_Accessor.AttachShadow(a)));
+                return ((fieldValue == null) ? ((InstallationManager_Accessor)(fieldValue)) : InstallationManager_Accessor.AttachShadow(fieldValue));
             }
             set
             {
-                PrivateObject b = m_privateObject;
-                string c = "installationManager";
                 // An accessor value is unwrapped to its Target before storing, so the field always
                 // holds the real installation manager or null.
-                object e = ((object)(value));
+                object fieldValue = value;
                 if ((value != null))
                 {
-                    object a = e;
-                    BaseShadow d = (a as BaseShadow);
-                    if ((a is BaseShadow))
+                    BaseShadow valueShadow = (value as BaseShadow);
+                    if ((value is BaseShadow))
                     {
-                        e = d.Target;
+                        fieldValue = valueShadow.Target;
                     }
                     else
                     {
-                        e = a;
+                        fieldValue = value;
                     }
 
                 }
 
-                b.SetField(c, e);
+                m_privateObject.SetField("installationManager", fieldValue);
             }
         }
 
@@ -770,7 +715,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("pluginManager", ((object)(value)));
+                m_privateObject.SetField("pluginManager", value);
             }
         }
 
@@ -783,7 +728,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("pluginDir", ((object)(value)));
+                m_privateObject.SetField("pluginDir", value);
             }
         }
 
@@ -799,7 +744,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("updatePluginsBackgroundWorker", ((object)(value)));
+                m_privateObject.SetField("updatePluginsBackgroundWorker", value);
             }
         }
 
@@ -816,7 +761,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("components", ((object)(value)));
+                m_privateObject.SetField("components", value);
             }
         }
 
@@ -829,7 +774,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("toolTip", ((object)(value)));
+                m_privateObject.SetField("toolTip", value);
             }
         }
 
@@ -842,7 +787,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("progressBar", ((object)(value)));
+                m_privateObject.SetField("progressBar", value);
             }
         }
 
@@ -855,7 +800,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("statusLabel", ((object)(value)));
+                m_privateObject.SetField("statusLabel", value);
             }
         }
 
@@ -868,7 +813,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             }
             set
             {
-                m_privateObject.SetField("okButton", ((object)(value)));
+                m_privateObject.SetField("okButton", value);
             }
         }
     }
