@@ -366,10 +366,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                 // list. It is null while no handler is attached.
                 object obj = m_privateObject.GetField("PreUpdatePlugin");
                 {
-                    Type t = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
@@ -389,10 +389,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             {
                 object obj = m_privateObject.GetField("PreRemovePlugin");
                 {
-                    Type t = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
@@ -410,10 +410,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             {
                 object obj = m_privateObject.GetField("PreInstallPlugin");
                 {
-                    Type t = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<PluginInfrastructureCancelEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<PluginInfrastructureCancelEventArgs>)(obj));
@@ -433,10 +433,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
                 // subscribed, so callers must check before invoking it.
                 object obj = m_privateObject.GetField("PluginUpdated");
                 {
-                    Type t = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)(obj));
@@ -456,10 +456,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             {
                 object obj = m_privateObject.GetField("PluginRemoved");
                 {
-                    Type t = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)(obj));
@@ -479,10 +479,10 @@ namespace NorvaVex.PluginInfrastructure.Advanced
             {
                 object obj = m_privateObject.GetField("PluginInstalled");
                 {
-                    Type t = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
-                    if (t.IsSubclassOf(typeof(BaseShadow)))
+                    Type fieldType = typeof(EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>);
+                    if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                     {
-                        obj = t.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
+                        obj = fieldType.GetMethod("AttachShadow").Invoke(null, new object[] { obj });
                     }
                 }
                 return ((EventHandler<NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)(obj));
