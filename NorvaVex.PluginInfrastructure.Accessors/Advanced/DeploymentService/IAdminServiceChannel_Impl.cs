@@ -97,11 +97,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_AllowInitializationUI", types, args);
                 // This unboxes the result directly, so a null or non-bool return throws
                 // InvalidCastException or NullReferenceException instead of yielding false.
-                return ((bool)(result));
+                return ((bool)(m_privateObject.Invoke("get_AllowInitializationUI", types, args)));
             }
             [ShadowingAttribute("set_AllowInitializationUI@1")]
             set {
@@ -120,9 +118,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_DidInteractiveInitialization", types, args);
-                return ((bool)(result));
+                return ((bool)(m_privateObject.Invoke("get_DidInteractiveInitialization", types, args)));
             }
         }
 
@@ -131,9 +127,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_Via", types, args);
-                return ((System.Uri)(result));
+                return ((System.Uri)(m_privateObject.Invoke("get_Via", types, args)));
             }
         }
 
@@ -192,11 +186,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             // the IAsyncResult it returns, carries the real object that callers get back in the
             // callback.
             args[1] = ((state is BaseShadow)?((BaseShadow)state).Target:state);
-            object result;
             // The returned IAsyncResult comes from the wrapped channel, so it must later be passed
             // to EndDisplayInitializationUI on this same shadow.
-            result = m_privateObject.Invoke("BeginDisplayInitializationUI", types, args);
-            return ((IAsyncResult)(result));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginDisplayInitializationUI", types, args)));
         }
 
         [ShadowingAttribute("EndDisplayInitializationUI@1")]
@@ -213,9 +205,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_AllowOutputBatching", types, args);
-                return ((bool)(result));
+                return ((bool)(m_privateObject.Invoke("get_AllowOutputBatching", types, args)));
             }
             [ShadowingAttribute("set_AllowOutputBatching@1")]
             set {
@@ -232,9 +222,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_InputSession", types, args);
-                return ((System.ServiceModel.Channels.IInputSession)(result));
+                return ((System.ServiceModel.Channels.IInputSession)(m_privateObject.Invoke("get_InputSession", types, args)));
             }
         }
 
@@ -243,9 +231,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_LocalAddress", types, args);
-                return ((System.ServiceModel.EndpointAddress)(result));
+                return ((System.ServiceModel.EndpointAddress)(m_privateObject.Invoke("get_LocalAddress", types, args)));
             }
         }
 
@@ -254,11 +240,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_OperationTimeout", types, args);
                 // This unboxes to TimeSpan, so a null result throws rather than giving a zero
                 // timeout.
-                return ((TimeSpan)(result));
+                return ((TimeSpan)(m_privateObject.Invoke("get_OperationTimeout", types, args)));
             }
             [ShadowingAttribute("set_OperationTimeout@1")]
             set {
@@ -277,9 +261,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_OutputSession", types, args);
-                return ((System.ServiceModel.Channels.IOutputSession)(result));
+                return ((System.ServiceModel.Channels.IOutputSession)(m_privateObject.Invoke("get_OutputSession", types, args)));
             }
         }
 
@@ -288,9 +270,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_RemoteAddress", types, args);
-                return ((System.ServiceModel.EndpointAddress)(result));
+                return ((System.ServiceModel.EndpointAddress)(m_privateObject.Invoke("get_RemoteAddress", types, args)));
             }
         }
 
@@ -299,9 +279,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_SessionId", types, args);
-                return ((string)(result));
+                return ((string)(m_privateObject.Invoke("get_SessionId", types, args)));
             }
         }
 
@@ -310,11 +288,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_State", types, args);
                 // The cast reads the wrapped channel's current CommunicationState at call time.
                 // Nothing is cached, so each read makes a fresh reflective call.
-                return ((System.ServiceModel.CommunicationState)(result));
+                return ((System.ServiceModel.CommunicationState)(m_privateObject.Invoke("get_State", types, args)));
             }
         }
 
@@ -509,9 +485,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             // This unwraps a shadow to its target, for the same reason as in
             // BeginDisplayInitializationUI.
             args[1] = ((state is BaseShadow)?((BaseShadow)state).Target:state);
-            object result;
-            result = m_privateObject.Invoke("BeginClose", types, args);
-            return ((IAsyncResult)(result));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginClose", types, args)));
         }
 
         /// <summary>
@@ -530,9 +504,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             // The state argument here sits at index 2, so the unwrapping applies to that position,
             // not to index 1.
             args[2] = ((state is BaseShadow)?((BaseShadow)state).Target:state);
-            object result;
-            result = m_privateObject.Invoke("BeginClose", types, args);
-            return ((IAsyncResult)(result));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginClose", types, args)));
         }
 
         [ShadowingAttribute("EndClose@1")]
@@ -569,9 +541,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             types[1] = typeof(object);
             args[0] = callback;
             args[1] = ((state is BaseShadow)?((BaseShadow)state).Target:state);
-            object result;
-            result = m_privateObject.Invoke("BeginOpen", types, args);
-            return ((IAsyncResult)(result));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginOpen", types, args)));
         }
 
         [ShadowingAttribute("BeginOpen@3")]
@@ -585,9 +555,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             args[1] = callback;
             // The state is unwrapped at index 2, matching the three-parameter BeginOpen overload.
             args[2] = ((state is BaseShadow)?((BaseShadow)state).Target:state);
-            object result;
-            result = m_privateObject.Invoke("BeginOpen", types, args);
-            return ((IAsyncResult)(result));
+            return ((IAsyncResult)(m_privateObject.Invoke("BeginOpen", types, args)));
         }
 
         [ShadowingAttribute("EndOpen@1")]
@@ -604,9 +572,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService {
             get {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                object result;
-                result = m_privateObject.Invoke("get_Extensions", types, args);
-                return ((System.ServiceModel.IExtensionCollection<System.ServiceModel.IContextChannel>)(result));
+                return ((System.ServiceModel.IExtensionCollection<System.ServiceModel.IContextChannel>)(m_privateObject.Invoke("get_Extensions", types, args)));
             }
         }
 
