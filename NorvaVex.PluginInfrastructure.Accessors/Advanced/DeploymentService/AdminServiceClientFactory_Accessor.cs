@@ -23,8 +23,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClientFactory");
         }
 
-        public AdminServiceClientFactory_Accessor(PrivateObject a) :
-                base(a)
+        public AdminServiceClientFactory_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -36,19 +36,19 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             }
         }
 
-        public static AdminServiceClientFactory_Accessor AttachShadow(object a)
+        public static AdminServiceClientFactory_Accessor AttachShadow(object target)
         {
-            return new AdminServiceClientFactory_Accessor(new PrivateObject(a, m_privateType));
+            return new AdminServiceClientFactory_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("CreateClient@0")]
         public static NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient CreateClient()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Runs the factory's own CreateClient, so a client made here is set up as in
             // production.
-            return ((NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient)(m_privateType.InvokeStatic("CreateClient", ((Type[])(a)), b)));
+            return ((NorvaVex.PluginInfrastructure.Advanced.DeploymentService.AdminServiceClient)(m_privateType.InvokeStatic("CreateClient", paramTypes, paramValues)));
         }
 
         /// <summary>
@@ -60,17 +60,17 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         {
             get
             {
-                object a = m_privateType.GetStaticField("serverCrtData");
-                if ((a == null))
+                object fieldValue = m_privateType.GetStaticField("serverCrtData");
+                if ((fieldValue == null))
                 {
-                    a = ((byte[])(a));
+                    fieldValue = ((byte[])(fieldValue));
                 }
 
-                return ((byte[])(a));
+                return ((byte[])(fieldValue));
             }
             set
             {
-                m_privateType.SetStaticField("serverCrtData", ((object)(value)));
+                m_privateType.SetStaticField("serverCrtData", value);
             }
         }
     }

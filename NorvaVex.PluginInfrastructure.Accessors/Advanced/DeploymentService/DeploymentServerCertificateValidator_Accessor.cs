@@ -23,8 +23,8 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Advanced.DeploymentService.DeploymentServerCertificateValidator");
         }
 
-        public DeploymentServerCertificateValidator_Accessor(PrivateObject a) :
-                base(a)
+        public DeploymentServerCertificateValidator_Accessor(PrivateObject privateObject) :
+                base(privateObject)
         {
         }
 
@@ -36,9 +36,9 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             }
         }
 
-        public static DeploymentServerCertificateValidator_Accessor AttachShadow(object a)
+        public static DeploymentServerCertificateValidator_Accessor AttachShadow(object target)
         {
-            return new DeploymentServerCertificateValidator_Accessor(new PrivateObject(a, m_privateType));
+            return new DeploymentServerCertificateValidator_Accessor(new PrivateObject(target, m_privateType));
         }
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
         [ShadowingAttribute("Validate@1")]
         public void Validate(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.Security.Cryptography.X509Certificates.X509Certificate2);
-            b[0] = ((object)(certificate));
-            m_privateObject.Invoke("Validate", ((Type[])(a)), b);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Security.Cryptography.X509Certificates.X509Certificate2);
+            paramValues[0] = certificate;
+            m_privateObject.Invoke("Validate", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace NorvaVex.PluginInfrastructure.Advanced.DeploymentService
             }
             set
             {
-                m_privateObject.SetField("allowedCertificate", ((object)(value)));
+                m_privateObject.SetField("allowedCertificate", value);
             }
         }
     }
