@@ -18,10 +18,10 @@ namespace NorvaVex.PluginInfrastructure
         #region Constructors
         /// <summary>
         /// Initializes a new instance of the ApplicationManager_Accessor class that can access
-        /// the private or internal target object through the PrivateObject instance a.
+        /// the private or internal target object through the PrivateObject instance privateObject.
         /// </summary>
-        public ApplicationManager_Accessor(PrivateObject a)
-            : base(a)
+        public ApplicationManager_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -74,11 +74,11 @@ namespace NorvaVex.PluginInfrastructure
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static ApplicationManager_Accessor AttachShadow(object a)
+        public static ApplicationManager_Accessor AttachShadow(object target)
         {
-            return new ApplicationManager_Accessor(new PrivateObject(a, m_privateType));
+            return new ApplicationManager_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// A wrapper for the private static method RegisterApplicationManager

@@ -30,8 +30,8 @@ namespace NorvaVex.PluginInfrastructure {
 
         #region Shadow Class Functionality
         #region Constructors
-        public DefaultApplicationManager_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        public DefaultApplicationManager_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
         #endregion
 
@@ -39,8 +39,8 @@ namespace NorvaVex.PluginInfrastructure {
         /// Wraps with the DefaultApplicationManager type, so instance lookups start from that
         /// class.
         /// </summary>
-        public static new DefaultApplicationManager_Accessor AttachShadow(object a) {
-            return new DefaultApplicationManager_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static new DefaultApplicationManager_Accessor AttachShadow(object target) {
+            return new DefaultApplicationManager_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         #endregion
     }

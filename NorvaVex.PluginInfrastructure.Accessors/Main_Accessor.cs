@@ -18,10 +18,10 @@ namespace NorvaVex.PluginInfrastructure
         #region Constructors
         /// <summary>
         /// Initializes a new instance of the Main_Accessor class that can access the private
-        /// or internal target object through the PrivateObject instance a.
+        /// or internal target object through the PrivateObject instance privateObject.
         /// </summary>
-        public Main_Accessor(PrivateObject a)
-            : base(a)
+        public Main_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -39,11 +39,11 @@ namespace NorvaVex.PluginInfrastructure
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static Main_Accessor AttachShadow(object a)
+        public static Main_Accessor AttachShadow(object target)
         {
-            return new Main_Accessor(new PrivateObject(a, m_privateType));
+            return new Main_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// A wrapper for the private static method Run

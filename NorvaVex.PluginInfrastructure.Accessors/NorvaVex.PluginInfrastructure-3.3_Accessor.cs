@@ -24,7 +24,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IApplication");
 	}
 
-        public IApplication_Impl(PrivateObject a) : base(a) { }
+        public IApplication_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -38,9 +38,9 @@ namespace NorvaVex.PluginInfrastructure
         /// Wraps an existing instance. The object must be of, or assignable to, the shadowed type,
         /// or the PrivateObject construction fails.
         /// </summary>
-        public static IApplication_Impl AttachShadow(object a)
+        public static IApplication_Impl AttachShadow(object target)
         {
-            return new IApplication_Impl(new PrivateObject(a, m_privateType));
+            return new IApplication_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Name")]
@@ -101,7 +101,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.ApplicationBase");
 	}
 
-        public ApplicationBase_Accessor(PrivateObject a) : base(a) { }
+        public ApplicationBase_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -111,9 +111,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static ApplicationBase_Accessor AttachShadow(object a)
+        public static ApplicationBase_Accessor AttachShadow(object target)
         {
-            return new ApplicationBase_Accessor(new PrivateObject(a, m_privateType));
+            return new ApplicationBase_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("ApplicationAttribute")]
@@ -181,7 +181,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IPlugin");
 	}
 
-        public IPlugin_Impl(PrivateObject a) : base(a) { }
+        public IPlugin_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -191,9 +191,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static IPlugin_Impl AttachShadow(object a)
+        public static IPlugin_Impl AttachShadow(object target)
         {
-            return new IPlugin_Impl(new PrivateObject(a, m_privateType));
+            return new IPlugin_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Name")]
@@ -241,7 +241,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.PluginBase");
 	}
 
-        public PluginBase_Accessor(PrivateObject a) : base(a) { }
+        public PluginBase_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -251,9 +251,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static PluginBase_Accessor AttachShadow(object a)
+        public static PluginBase_Accessor AttachShadow(object target)
         {
-            return new PluginBase_Accessor(new PrivateObject(a, m_privateType));
+            return new PluginBase_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("PluginAttribute")]
@@ -312,7 +312,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IApplicationManager");
 	}
 
-        public IApplicationManager_Impl(PrivateObject a) : base(a) { }
+        public IApplicationManager_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -322,9 +322,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static IApplicationManager_Impl AttachShadow(object a)
+        public static IApplicationManager_Impl AttachShadow(object target)
         {
-            return new IApplicationManager_Impl(new PrivateObject(a, m_privateType));
+            return new IApplicationManager_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Plugins")]

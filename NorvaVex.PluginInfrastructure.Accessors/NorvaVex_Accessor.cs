@@ -13,7 +13,7 @@ public class IApplicationDescription_Impl : BaseShadow, IApplicationDescription_
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IApplicationDescription");
         }
 
-        public IApplicationDescription_Impl(PrivateObject a): base(a) {
+        public IApplicationDescription_Impl(PrivateObject privateObject): base(privateObject) {
         }
 
         public static PrivateType ShadowedType {
@@ -25,8 +25,8 @@ public class IApplicationDescription_Impl : BaseShadow, IApplicationDescription_
         /// This wraps an existing instance and looks up members on the shadowed type, not on the
         /// runtime type of the instance.
         /// </summary>
-        public static IApplicationDescription_Impl AttachShadow(object a) {
-            return new IApplicationDescription_Impl(new PrivateObject(a, m_privateType));
+        public static IApplicationDescription_Impl AttachShadow(object target) {
+            return new IApplicationDescription_Impl(new PrivateObject(target, m_privateType));
         }
         [Shadowing("Name")]
         
@@ -59,7 +59,7 @@ public class IControlManager_Impl : BaseShadow, IControlManager_Accessor {
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IControlManager");
         }
 
-        public IControlManager_Impl(PrivateObject a): base(a) {
+        public IControlManager_Impl(PrivateObject privateObject): base(privateObject) {
         }
 
         public static PrivateType ShadowedType {
@@ -67,8 +67,8 @@ public class IControlManager_Impl : BaseShadow, IControlManager_Accessor {
                 return m_privateType;
             }
         }
-        public static IControlManager_Impl AttachShadow(object a) {
-            return new IControlManager_Impl(new PrivateObject(a, m_privateType));
+        public static IControlManager_Impl AttachShadow(object target) {
+            return new IControlManager_Impl(new PrivateObject(target, m_privateType));
         }
         [Shadowing("ShowControl@1")]
         
@@ -94,7 +94,7 @@ public class ControlManager_Accessor : BaseShadow {
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.ControlManager");
 	}
 
-	public ControlManager_Accessor(PrivateObject a): base(a) {
+	public ControlManager_Accessor(PrivateObject privateObject): base(privateObject) {
 	}
 
 	public static PrivateType ShadowedType {
@@ -106,8 +106,8 @@ public class ControlManager_Accessor : BaseShadow {
 	/// Only one registry type exists, so this wrapper is mainly a holder for the static members
 	/// below. Instances add nothing for them.
 	/// </summary>
-	public static ControlManager_Accessor AttachShadow(object a) {
-		return new ControlManager_Accessor(new PrivateObject(a, m_privateType));
+	public static ControlManager_Accessor AttachShadow(object target) {
+		return new ControlManager_Accessor(new PrivateObject(target, m_privateType));
 	}
 	[Shadowing("Manager")]
 	public static IControlManager Manager {[Shadowing("get_Manager@0")]get {
@@ -153,7 +153,7 @@ public class InvalidPluginException_Accessor : BaseShadow {
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.InvalidPluginException");
 	}
 
-	public InvalidPluginException_Accessor(PrivateObject a): base(a) {
+	public InvalidPluginException_Accessor(PrivateObject privateObject): base(privateObject) {
 	}
 
 	public static PrivateType ShadowedType {
@@ -165,8 +165,8 @@ public class InvalidPluginException_Accessor : BaseShadow {
 	/// This class exposes no members beyond attaching. It lets tests hold a shadow of an exception
 	/// instance.
 	/// </summary>
-	public static InvalidPluginException_Accessor AttachShadow(object a) {
-		return new InvalidPluginException_Accessor(new PrivateObject(a, m_privateType));
+	public static InvalidPluginException_Accessor AttachShadow(object target) {
+		return new InvalidPluginException_Accessor(new PrivateObject(target, m_privateType));
 	}
 }
 }
@@ -179,7 +179,7 @@ public class ApplicationDescription_Accessor : BaseShadow, IApplicationDescripti
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Manager.ApplicationDescription");
 	}
 
-	public ApplicationDescription_Accessor(PrivateObject a): base(a) {
+	public ApplicationDescription_Accessor(PrivateObject privateObject): base(privateObject) {
 	}
 
 	public static PrivateType ShadowedType {
@@ -187,8 +187,8 @@ public class ApplicationDescription_Accessor : BaseShadow, IApplicationDescripti
 			return m_privateType;
 		}
 	}
-	public static ApplicationDescription_Accessor AttachShadow(object a) {
-		return new ApplicationDescription_Accessor(new PrivateObject(a, m_privateType));
+	public static ApplicationDescription_Accessor AttachShadow(object target) {
+		return new ApplicationDescription_Accessor(new PrivateObject(target, m_privateType));
 	}
 	[Shadowing("Name")]
 	public string Name {[Shadowing("get_Name@0")]get {
@@ -370,7 +370,7 @@ public class PluginFile_Accessor : BaseShadow, IPluginFile_Accessor {
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Manager.PluginFile");
 	}
 
-	public PluginFile_Accessor(PrivateObject a): base(a) {
+	public PluginFile_Accessor(PrivateObject privateObject): base(privateObject) {
 	}
 
 	public static PrivateType ShadowedType {
@@ -378,8 +378,8 @@ public class PluginFile_Accessor : BaseShadow, IPluginFile_Accessor {
 			return m_privateType;
 		}
 	}
-	public static PluginFile_Accessor AttachShadow(object a) {
-		return new PluginFile_Accessor(new PrivateObject(a, m_privateType));
+	public static PluginFile_Accessor AttachShadow(object target) {
+		return new PluginFile_Accessor(new PrivateObject(target, m_privateType));
 	}
 	[Shadowing("Name")]
 	public string Name {[Shadowing("get_Name@0")]get {
@@ -436,7 +436,7 @@ public class PluginInfrastructureCancelEventArgs_Accessor : BaseShadow {
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureCancelEventArgs");
 	}
 
-	public PluginInfrastructureCancelEventArgs_Accessor(PrivateObject a): base(a) {
+	public PluginInfrastructureCancelEventArgs_Accessor(PrivateObject privateObject): base(privateObject) {
 	}
 
 	public static PrivateType ShadowedType {
@@ -444,8 +444,8 @@ public class PluginInfrastructureCancelEventArgs_Accessor : BaseShadow {
 			return m_privateType;
 		}
 	}
-	public static PluginInfrastructureCancelEventArgs_Accessor AttachShadow(object a) {
-		return new PluginInfrastructureCancelEventArgs_Accessor(new PrivateObject(a, m_privateType));
+	public static PluginInfrastructureCancelEventArgs_Accessor AttachShadow(object target) {
+		return new PluginInfrastructureCancelEventArgs_Accessor(new PrivateObject(target, m_privateType));
 	}
 	[Shadowing("Plugins")]
 	public global::System.Collections.Generic.IEnumerable<global::NorvaVex.PluginInfrastructure.IPluginDescription> Plugins {[Shadowing("get_Plugins@0")]get {

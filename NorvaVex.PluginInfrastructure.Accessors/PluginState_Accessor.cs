@@ -18,10 +18,10 @@ namespace NorvaVex.PluginInfrastructure
         #region Constructors
         /// <summary>
         /// Initializes a new instance of the PluginState_Accessor class that can access the
-        /// private or internal target object through the PrivateObject instance a.
+        /// private or internal target object through the PrivateObject instance privateObject.
         /// </summary>
-        public PluginState_Accessor(PrivateObject a)
-            : base(a)
+        public PluginState_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         /// <summary>
@@ -112,13 +112,13 @@ namespace NorvaVex.PluginInfrastructure
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static PluginState_Accessor AttachShadow(object a)
+        public static PluginState_Accessor AttachShadow(object target)
         {
-            // a is boxed on the way in, so the accessor works on a copy of the state, not on the
+            // target is boxed on the way in, so the accessor works on a copy of the state, not on the
             // caller's variable.
-            return new PluginState_Accessor(new PrivateObject(a, m_privateType));
+            return new PluginState_Accessor(new PrivateObject(target, m_privateType));
         }
         #endregion
     }

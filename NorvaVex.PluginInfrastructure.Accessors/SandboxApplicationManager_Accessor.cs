@@ -41,8 +41,8 @@ namespace NorvaVex.PluginInfrastructure {
         /// Every instance member forwards to this wrapped object, so it must already hold a
         /// SandboxApplicationManager or a subclass of it.
         /// </summary>
-        public SandboxApplicationManager_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a) {
+        public SandboxApplicationManager_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject) {
         }
         #endregion
 
@@ -50,8 +50,8 @@ namespace NorvaVex.PluginInfrastructure {
         /// Entry point for tests: pass a live host instance. It is wrapped together with the host
         /// type resolved above.
         /// </summary>
-        public static SandboxApplicationManager_Accessor AttachShadow(object a) {
-            return new SandboxApplicationManager_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static SandboxApplicationManager_Accessor AttachShadow(object target) {
+            return new SandboxApplicationManager_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         #endregion
 

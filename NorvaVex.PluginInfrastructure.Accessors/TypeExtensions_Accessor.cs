@@ -18,10 +18,10 @@ namespace NorvaVex.PluginInfrastructure
         #region Constructors
         /// <summary>
         /// Initializes a new instance of the TypeExtensions_Accessor class that can access the
-        /// private or internal target object through the PrivateObject instance a.
+        /// private or internal target object through the PrivateObject instance privateObject.
         /// </summary>
-        public TypeExtensions_Accessor(PrivateObject a)
-            : base(a)
+        public TypeExtensions_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -39,11 +39,11 @@ namespace NorvaVex.PluginInfrastructure
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static TypeExtensions_Accessor AttachShadow(object a)
+        public static TypeExtensions_Accessor AttachShadow(object target)
         {
-            return new TypeExtensions_Accessor(new PrivateObject(a, m_privateType));
+            return new TypeExtensions_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// A wrapper for the private static method IsNonDiscoverableType

@@ -26,10 +26,10 @@ namespace NorvaVex.PluginInfrastructure.Manager
         /// <summary>
         /// Initializes a new instance of the PluginDescriptionIterator_Accessor class that can
         /// access the private or internal target object through the PrivateObject instance
-        /// a.
+        /// privateObject.
         /// </summary>
-        public PluginDescriptionIterator_Accessor(PrivateObject a)
-            : base(a)
+        public PluginDescriptionIterator_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -47,13 +47,13 @@ namespace NorvaVex.PluginInfrastructure.Manager
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static PluginDescriptionIterator_Accessor AttachShadow(object a)
+        public static PluginDescriptionIterator_Accessor AttachShadow(object target)
         {
             // The object is wrapped as an instance of the target type, so members are looked up on
-            // that type rather than on the runtime type of a.
-            return new PluginDescriptionIterator_Accessor(new PrivateObject(a, m_privateType));
+            // that type rather than on the runtime type of target.
+            return new PluginDescriptionIterator_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// A wrapper for the private static method IterateDependenciesBottomUp

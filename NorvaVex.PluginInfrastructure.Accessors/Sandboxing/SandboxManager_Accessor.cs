@@ -18,10 +18,10 @@ namespace NorvaVex.PluginInfrastructure.Sandboxing
         #region Constructors
         /// <summary>
         /// Initializes a new instance of the SandboxManager_Accessor class that can access the
-        /// private or internal target object through the PrivateObject instance a.
+        /// private or internal target object through the PrivateObject instance privateObject.
         /// </summary>
-        public SandboxManager_Accessor(PrivateObject a)
-            : base(a)
+        public SandboxManager_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -39,11 +39,11 @@ namespace NorvaVex.PluginInfrastructure.Sandboxing
         #endregion
         #region Methods
         /// <summary>
-        /// Returns the shadowed object through the PrivateObject instance held by a.
+        /// Returns the shadowed object through the PrivateObject instance held by target.
         /// </summary>
-        public static SandboxManager_Accessor AttachShadow(object a)
+        public static SandboxManager_Accessor AttachShadow(object target)
         {
-            return new SandboxManager_Accessor(new PrivateObject(a, m_privateType));
+            return new SandboxManager_Accessor(new PrivateObject(target, m_privateType));
         }
         /// <summary>
         /// A wrapper for the private static method CreateAndInitPrivilegedSandbox

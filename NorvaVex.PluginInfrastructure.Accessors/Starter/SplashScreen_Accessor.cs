@@ -18,8 +18,8 @@ namespace NorvaVex.PluginInfrastructure.Starter
             m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.Starter.SplashScreen");
         }
 
-        public SplashScreen_Accessor(PrivateObject a)
-            : base(a)
+        public SplashScreen_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -35,9 +35,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         #endregion
 
         #region Methods
-        public static SplashScreen_Accessor AttachShadow(object a)
+        public static SplashScreen_Accessor AttachShadow(object target)
         {
-            return new SplashScreen_Accessor(new PrivateObject(a, m_privateType));
+            return new SplashScreen_Accessor(new PrivateObject(target, m_privateType));
         }
         #endregion
     }

@@ -39,8 +39,8 @@ namespace NorvaVex.PluginInfrastructure.Starter
         /// <summary>
         /// Initializes a new instance of the StarterForm_Accessor class.
         /// </summary>
-        public StarterForm_Accessor(PrivateObject a)
-            : base(a)
+        public StarterForm_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
         #endregion
@@ -437,14 +437,14 @@ namespace NorvaVex.PluginInfrastructure.Starter
         /// <summary>
         /// Attaches a shadow object to an object
         /// </summary>
-        /// <param name="a">The object.</param>
+        /// <param name="target">The object.</param>
         /// <returns>An accessor for the object.</returns>
-        public static StarterForm_Accessor AttachShadow(object a)
+        public static StarterForm_Accessor AttachShadow(object target)
         {
             // The form object is wrapped, and its members are looked up on StarterForm's type. The
             // object passed in is expected to be a StarterForm, or member lookups on it fail.
-            PrivateObject sub = new PrivateObject(a, m_privateType);
-            return new StarterForm_Accessor(sub);
+            PrivateObject privateObject = new PrivateObject(target, m_privateType);
+            return new StarterForm_Accessor(privateObject);
         }
 
         /// <summary>
