@@ -35,10 +35,10 @@ public class IApplicationDescription_Impl : BaseShadow, IApplicationDescription_
             get {
                 // Empty type and argument arrays select the parameterless getter. Unlike the
                 // setter wrappers, this path needs no type entry.
-                Type[] b = new Type[0];
-                object[] c = new object[0];
-                // The double cast only restates the type. A non-string return value throws here.
-                return (string)((string)m_privateObject.Invoke("get_Name" , (System.Type[])b, c));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                // A non-string return value throws here.
+                return (string)m_privateObject.Invoke("get_Name" , types, args);
             }
         }
         
@@ -47,9 +47,9 @@ public class IApplicationDescription_Impl : BaseShadow, IApplicationDescription_
         public virtual string Description {
             [Shadowing("get_Description@0")]
             get {
-                Type[] d = new Type[0];
-                object[] e = new object[0];
-                return (string)((string)m_privateObject.Invoke("get_Description" , (System.Type[])d, e));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return (string)m_privateObject.Invoke("get_Description" , types, args);
             }
         }
     }
@@ -76,12 +76,12 @@ public class IControlManager_Impl : BaseShadow, IControlManager_Accessor {
             // The declared parameter type picks the overload, so it stays typeof(object) even when
             // the argument is more specific. The @1 suffix in the attribute matches this
             // one-parameter array.
-            Type[] c = new Type[1];
-            object[] d = new object[1];
-            c[0] = typeof(object);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(object);
             // A wrapped argument is unwrapped to its Target so the real framework object reaches
             // ShowControl, not the test wrapper. Null and plain objects pass through unchanged.
-            d[0] = ((object)((control == null) ? null : ((control as BaseShadow == null) ? control : ((BaseShadow)control).Target)));m_privateObject.Invoke("ShowControl" , (System.Type[])c, d);
+            args[0] = ((control == null) ? null : ((control as BaseShadow == null) ? control : ((BaseShadow)control).Target));m_privateObject.Invoke("ShowControl" , types, args);
         }
     }
 }
