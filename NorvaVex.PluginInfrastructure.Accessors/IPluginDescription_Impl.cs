@@ -73,11 +73,11 @@ namespace NorvaVex.PluginInfrastructure {
             // getter is always zero.
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // The accessor is called by its compiled method name with an empty signature. A
                 // missing or renamed getter fails only at runtime, not at compile time.
-                return ((string)(m_privateObject.Invoke("get_Name", _params, _args)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
 
@@ -85,11 +85,11 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual System.Version Version {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Version@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // The result is cast straight to Version, so a null return stays null, and any
                 // other type throws an invalid cast exception.
-                return ((System.Version)(m_privateObject.Invoke("get_Version", _params, _args)));
+                return ((System.Version)(m_privateObject.Invoke("get_Version", paramTypes, paramValues)));
             }
         }
 
@@ -97,9 +97,9 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual string Description {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_Description", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
 
@@ -107,11 +107,11 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual System.Collections.Generic.IEnumerable<IPluginDescription> Dependencies {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Dependencies@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // The returned sequence is passed through as is, without copying or enumerating
                 // it, so it stays a live view if the target does that.
-                return ((System.Collections.Generic.IEnumerable<IPluginDescription>)(m_privateObject.Invoke("get_Dependencies", _params, _args)));
+                return ((System.Collections.Generic.IEnumerable<IPluginDescription>)(m_privateObject.Invoke("get_Dependencies", paramTypes, paramValues)));
             }
         }
 
@@ -119,11 +119,11 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual System.Collections.Generic.IEnumerable<IPluginFile> Files {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Files@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
                 // Like the other getters, a renamed or removed property on the target surfaces as
                 // a reflection exception here, not as a build error.
-                return ((System.Collections.Generic.IEnumerable<IPluginFile>)(m_privateObject.Invoke("get_Files", _params, _args)));
+                return ((System.Collections.Generic.IEnumerable<IPluginFile>)(m_privateObject.Invoke("get_Files", paramTypes, paramValues)));
             }
         }
 
@@ -131,9 +131,9 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual string ContactName {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ContactName@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_ContactName", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_ContactName", paramTypes, paramValues)));
             }
         }
 
@@ -141,9 +141,9 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual string ContactEmail {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ContactEmail@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_ContactEmail", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_ContactEmail", paramTypes, paramValues)));
             }
         }
 
@@ -151,9 +151,9 @@ namespace NorvaVex.PluginInfrastructure {
         public virtual string LicenseText {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_LicenseText@0")]
             get {
-                Type[] _params = new Type[] {};
-                object[] _args = new object[] {};
-                return ((string)(m_privateObject.Invoke("get_LicenseText", _params, _args)));
+                Type[] paramTypes = new Type[] {};
+                object[] paramValues = new object[] {};
+                return ((string)(m_privateObject.Invoke("get_LicenseText", paramTypes, paramValues)));
             }
         }
     }
