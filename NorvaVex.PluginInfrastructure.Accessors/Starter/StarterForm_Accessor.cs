@@ -148,7 +148,7 @@ namespace NorvaVex.PluginInfrastructure.Starter
                 object splashScreenRetVal = m_privateObject.GetField("splashScreen");
                 // Wraps the object in a new SplashScreen_Accessor on every read. A null field
                 // comes back as null instead of as a wrapper around null.
-                return (SplashScreen_Accessor)((splashScreenRetVal == null) ? null : SplashScreen_Accessor.AttachShadow(splashScreenRetVal));
+                return ((splashScreenRetVal == null) ? null : SplashScreen_Accessor.AttachShadow(splashScreenRetVal));
             }
             set
             {
@@ -455,13 +455,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         {
             // The "@1" in the shadowing name matches the one parameter. The type array picks the
             // SetVisibleCore overload that takes a bool.
-            Type[] a = new Type[1];
-            object[] args = new object[1];
-            a[0] = typeof(bool);
-            args[0] = value;
-            // The types array and the args array must stay in the same order, one entry per
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = value;
+            // The paramTypes array and the paramValues array must stay in the same order, one entry per
             // parameter.
-            m_privateObject.Invoke("SetVisibleCore", (Type[])a, args);
+            m_privateObject.Invoke("SetVisibleCore", paramTypes, paramValues);
 
         }
 
@@ -473,16 +473,16 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("StarterForm_Load@2")]
         public void StarterForm_Load(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
             // If the sender is itself an accessor, its Target is passed on, so the handler sees
             // the real object and not the wrapper. Null and plain objects pass through unchanged.
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
             // The event args are passed as given and are not unwrapped.
-            args[1] = e;
-            m_privateObject.Invoke("StarterForm_Load", (Type[])a, args);
+            paramValues[1] = e;
+            m_privateObject.Invoke("StarterForm_Load", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -493,16 +493,16 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("StarterForm_FormClosing@2")]
         public void StarterForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(FormClosingEventArgs);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(FormClosingEventArgs);
             // Same unwrapping as in StarterForm_Load. The caller's FormClosingEventArgs instance
             // reaches the handler itself, so a Cancel set by the handler is visible to the caller
             // afterwards.
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("StarterForm_FormClosing", (Type[])a, args);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("StarterForm_FormClosing", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -511,15 +511,15 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("applicationsListView_SelectedIndexChanged@2")]
         public void applicationsListView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
             // Same sender unwrapping as the other handlers. Its Type array must list object and
             // EventArgs in the handler's parameter order.
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("applicationsListView_SelectedIndexChanged", (Type[])a, args);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("applicationsListView_SelectedIndexChanged", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -528,13 +528,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("applicationsListView_ItemActivate@2")]
         public void applicationsListView_ItemActivate(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("applicationsListView_ItemActivate", (Type[])a, args);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("applicationsListView_ItemActivate", paramTypes, paramValues);
 
         }
 
@@ -544,13 +544,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("largeIconsButton_Click@2")]
         public void largeIconsButton_Click(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("largeIconsButton_Click", (Type[])a, args);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("largeIconsButton_Click", paramTypes, paramValues);
 
         }
 
@@ -560,13 +560,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("detailsButton_Click@2")]
         public void detailsButton_Click(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("detailsButton_Click", (Type[])a, args);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("detailsButton_Click", paramTypes, paramValues);
 
         }
 
@@ -576,13 +576,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("aboutButton_Click@2")]
         public void aboutButton_Click(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("aboutButton_Click", (Type[])a, args);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("aboutButton_Click", paramTypes, paramValues);
 
         }
 
@@ -592,13 +592,13 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("splashScreen_VisibleChanged@2")]
         public void splashScreen_VisibleChanged(object sender, EventArgs e)
         {
-            Type[] a = new Type[2];
-            object[] args = new object[2];
-            a[0] = typeof(object);
-            a[1] = typeof(EventArgs);
-            args[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
-            args[1] = e;
-            m_privateObject.Invoke("splashScreen_VisibleChanged", (Type[])a, args);
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(EventArgs);
+            paramValues[0] = ((sender == null) ? null : ((sender as BaseShadow == null) ? sender : ((BaseShadow)sender).Target));
+            paramValues[1] = e;
+            m_privateObject.Invoke("splashScreen_VisibleChanged", paramTypes, paramValues);
 
         }
 
@@ -610,9 +610,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         {
             // Empty type and argument arrays select the parameterless UpdateApplicationsList. This
             // matches the "@0" in the shadowing name.
-            Type[] a = new Type[0];
-            object[] args = new object[0];
-            m_privateObject.Invoke("UpdateApplicationsList", (Type[])a, args);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("UpdateApplicationsList", paramTypes, paramValues);
 
         }
 
@@ -622,9 +622,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("AddPluginManagerItem@0")]
         public void AddPluginManagerItem()
         {
-            Type[] a = new Type[0];
-            object[] args = new object[0];
-            m_privateObject.Invoke("AddPluginManagerItem", (Type[])a, args);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("AddPluginManagerItem", paramTypes, paramValues);
 
         }
 
@@ -634,9 +634,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("AddUpdatePluginsItem@0")]
         public void AddUpdatePluginsItem()
         {
-            Type[] a = new Type[0];
-            object[] args = new object[0];
-            m_privateObject.Invoke("AddUpdatePluginsItem", (Type[])a, args);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("AddUpdatePluginsItem", paramTypes, paramValues);
 
         }
 
@@ -646,11 +646,11 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("CheckUpdatesAvailableAsync@0")]
         public void CheckUpdatesAvailableAsync()
         {
-            Type[] a = new Type[0];
-            object[] args = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // The wrapper returns when the private method returns. It keeps no handle on any work
             // that method may start.
-            m_privateObject.Invoke("CheckUpdatesAvailableAsync", (Type[])a, args);
+            m_privateObject.Invoke("CheckUpdatesAvailableAsync", paramTypes, paramValues);
 
         }
 
@@ -660,9 +660,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("HandleArguments@0")]
         public void HandleArguments()
         {
-            Type[] a = new Type[0];
-            object[] args = new object[0];
-            m_privateObject.Invoke("HandleArguments", (Type[])a, args);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("HandleArguments", paramTypes, paramValues);
 
         }
 
@@ -672,12 +672,12 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("InitiateApplicationStart@1")]
         public void InitiateApplicationStart(string appName)
         {
-            Type[] a = new Type[1];
-            object[] args = new object[1];
-            a[0] = typeof(string);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
             // appName is forwarded unchanged, including null.
-            args[0] = appName;
-            m_privateObject.Invoke("InitiateApplicationStart", (Type[])a, args);
+            paramValues[0] = appName;
+            m_privateObject.Invoke("InitiateApplicationStart", paramTypes, paramValues);
 
         }
 
@@ -687,18 +687,17 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("StartApplication@2")]
         public void StartApplication(ApplicationDescription app, ICommandLineArgument[] args)
         {
-            // The local is named args2 because args is already the name of the parameter.
-            Type[] a = new Type[2];
-            object[] args2 = new object[2];
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
             // The declared types must match the private method's signature exactly:
             // ApplicationDescription, then ICommandLineArgument[].
-            a[0] = typeof(ApplicationDescription);
-            a[1] = typeof(ICommandLineArgument[]);
+            paramTypes[0] = typeof(ApplicationDescription);
+            paramTypes[1] = typeof(ICommandLineArgument[]);
             // Unlike sender in the event handlers, app is not unwrapped. A real
             // ApplicationDescription must be passed, not an accessor.
-            args2[0] = app;
-            args2[1] = args;
-            m_privateObject.Invoke("StartApplication", (Type[])a, args2);
+            paramValues[0] = app;
+            paramValues[1] = args;
+            m_privateObject.Invoke("StartApplication", paramTypes, paramValues);
 
         }
 
@@ -708,12 +707,12 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("Dispose@1")]
         public void Dispose(bool disposing)
         {
-            Type[] a = new Type[1];
-            object[] args = new object[1];
-            a[0] = typeof(bool);
-            args[0] = disposing;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(bool);
+            paramValues[0] = disposing;
             // Runs the form's own Dispose(bool) on the wrapped object, not on this accessor.
-            m_privateObject.Invoke("Dispose", (Type[])a, args);
+            m_privateObject.Invoke("Dispose", paramTypes, paramValues);
 
         }
 
@@ -723,9 +722,9 @@ namespace NorvaVex.PluginInfrastructure.Starter
         [ShadowingAttribute("InitializeComponent@0")]
         public void InitializeComponent()
         {
-            Type[] a = new Type[0];
-            object[] args = new object[0];
-            m_privateObject.Invoke("InitializeComponent", (Type[])a, args);
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
+            m_privateObject.Invoke("InitializeComponent", paramTypes, paramValues);
 
         }
         #endregion
