@@ -62,7 +62,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler<PluginInfrastructureEventArgs>);
             arguments[0] = value;
-            m_privateObject.Invoke("add_PluginLoaded", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("add_PluginLoaded", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -76,7 +76,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.EventHandler<PluginInfrastructureEventArgs>);
             arguments[0] = value;
-            m_privateObject.Invoke("remove_PluginLoaded", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("remove_PluginLoaded", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -92,7 +92,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             get {
                 Type[] argumentTypes = new Type[0];
                 object[] arguments = new object[0];
-                return ((System.Collections.Generic.IEnumerable<ApplicationDescription>)(m_privateObject.Invoke("get_Applications", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+                return ((System.Collections.Generic.IEnumerable<ApplicationDescription>)(m_privateObject.Invoke("get_Applications", argumentTypes, arguments)));
             }
         }
         
@@ -107,7 +107,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             get {
                 Type[] argumentTypes = new Type[0];
                 object[] arguments = new object[0];
-                return ((System.Collections.Generic.IEnumerable<PluginDescription>)(m_privateObject.Invoke("get_Plugins", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+                return ((System.Collections.Generic.IEnumerable<PluginDescription>)(m_privateObject.Invoke("get_Plugins", argumentTypes, arguments)));
             }
         }
         
@@ -121,8 +121,6 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(object);
             argumentTypes[1] = typeof(System.ResolveEventArgs);
-            object[] targetArray = ((object[])(arguments));
-            int index = 0;
             object target = sender;
             // A wrapper passed as sender is swapped for the object it shadows, so the private
             // handler receives the real instance rather than the accessor. A null sender is
@@ -137,9 +135,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                     target = candidate;
                 }
             }
-            targetArray[index] = ((object)(target));
-            arguments[1] = ((object)(args));
-            return ((System.Reflection.Assembly)(m_privateObject.Invoke("ReflectionOnlyAssemblyResolveEventHandler", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = target;
+            arguments[1] = args;
+            return ((System.Reflection.Assembly)(m_privateObject.Invoke("ReflectionOnlyAssemblyResolveEventHandler", argumentTypes, arguments)));
         }
         
         /// <summary>
@@ -150,7 +148,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
         public void DiscoverAndCheckPlugins() {
             Type[] argumentTypes = new Type[0];
             object[] arguments = new object[0];
-            m_privateObject.Invoke("DiscoverAndCheckPlugins", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("DiscoverAndCheckPlugins", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DiscoverApplications@1")]
@@ -158,8 +156,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("DiscoverApplications", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("DiscoverApplications", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetApplications@1")]
@@ -167,8 +165,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IApplication>)(m_privateType.InvokeStatic("GetApplications", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = pluginDescriptions;
+            return ((System.Collections.Generic.IEnumerable<NorvaVex.PluginInfrastructure.IApplication>)(m_privateType.InvokeStatic("GetApplications", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ReflectionOnlyLoadDlls@1")]
@@ -177,7 +175,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
             arguments[0] = baseDir;
-            return ((System.Collections.Generic.IEnumerable<System.Reflection.Assembly>)(m_privateObject.Invoke("ReflectionOnlyLoadDlls", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            return ((System.Collections.Generic.IEnumerable<System.Reflection.Assembly>)(m_privateObject.Invoke("ReflectionOnlyLoadDlls", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CheckPluginAssemblies@1")]
@@ -185,8 +183,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("CheckPluginAssemblies", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("CheckPluginAssemblies", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GatherPluginDescriptions@1")]
@@ -194,8 +192,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<System.Reflection.Assembly>);
-            arguments[0] = ((object)(assemblies));
-            return ((System.Collections.Generic.IEnumerable<PluginDescription>)(m_privateObject.Invoke("GatherPluginDescriptions", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = assemblies;
+            return ((System.Collections.Generic.IEnumerable<PluginDescription>)(m_privateObject.Invoke("GatherPluginDescriptions", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPluginDescription@1")]
@@ -203,8 +201,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Type);
-            arguments[0] = ((object)(pluginType));
-            return ((PluginDescription)(m_privateObject.Invoke("GetPluginDescription", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = pluginType;
+            return ((PluginDescription)(m_privateObject.Invoke("GetPluginDescription", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ReadLicenseFiles@1")]
@@ -212,8 +210,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginFile>);
-            arguments[0] = ((object)(pluginFiles));
-            return ((string)(m_privateType.InvokeStatic("ReadLicenseFiles", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = pluginFiles;
+            return ((string)(m_privateType.InvokeStatic("ReadLicenseFiles", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPluginDependencyMetaData@1")]
@@ -221,16 +219,16 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Type);
-            arguments[0] = ((object)(pluginType));
+            arguments[0] = pluginType;
             // Only results whose declared type derives from BaseShadow are wrapped through that
             // type's AttachShadow. Any other result is returned as the raw object.
-            object result = ((object)(m_privateType.InvokeStatic("GetPluginDependencyMetaData", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            object result = m_privateType.InvokeStatic("GetPluginDependencyMetaData", argumentTypes, arguments);
             Type resultType = typeof(System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>);
             if (resultType.IsSubclassOf(typeof(BaseShadow))) {
                 MethodInfo attachMethod = resultType.GetMethod("AttachShadow");
                 object[] attachArguments = new object[1];
                 attachArguments[0] = result;
-                result = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                result = attachMethod.Invoke(null, attachArguments);
             }
             return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>)(result), PluginValidator_Accessor.PluginDependency.AttachShadow));
         }
@@ -244,11 +242,11 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             // will not match the private method.
             argumentTypes[1] = BaseShadow.MakeByRefType(typeof(string));
             argumentTypes[2] = BaseShadow.MakeByRefType(typeof(string));
-            arguments[0] = ((object)(pluginType));
+            arguments[0] = pluginType;
             // Reflection writes out-parameter results back into the arguments array, so
             // contactName and contactAddress can only be read from slots 1 and 2 after
             // InvokeStatic returns. Before the call those slots are null.
-            m_privateType.InvokeStatic("GetPluginContactMetaData", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateType.InvokeStatic("GetPluginContactMetaData", argumentTypes, arguments);
             contactName = ((string)(arguments[1]));
             contactAddress = ((string)(arguments[2]));
         }
@@ -258,8 +256,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Type);
-            arguments[0] = ((object)(pluginType));
-            return ((System.Collections.Generic.IEnumerable<PluginFile>)(m_privateObject.Invoke("GetPluginFilesMetaData", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = pluginType;
+            return ((System.Collections.Generic.IEnumerable<PluginFile>)(m_privateObject.Invoke("GetPluginFilesMetaData", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetPluginMetaData@4")]
@@ -270,10 +268,10 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             argumentTypes[1] = BaseShadow.MakeByRefType(typeof(string));
             argumentTypes[2] = BaseShadow.MakeByRefType(typeof(string));
             argumentTypes[3] = BaseShadow.MakeByRefType(typeof(string));
-            arguments[0] = ((object)(pluginType));
+            arguments[0] = pluginType;
             // The three out strings come back through arguments[1..3] once the call returns, in
             // the same order as the private signature: name, description, version.
-            m_privateType.InvokeStatic("GetPluginMetaData", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateType.InvokeStatic("GetPluginMetaData", argumentTypes, arguments);
             pluginName = ((string)(arguments[1]));
             pluginDescription = ((string)(arguments[2]));
             pluginVersion = ((string)(arguments[3]));
@@ -285,9 +283,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(System.Reflection.CustomAttributeData);
             argumentTypes[1] = typeof(System.Type);
-            arguments[0] = ((object)(attributeData));
-            arguments[1] = ((object)(attributeType));
-            return ((bool)(m_privateType.InvokeStatic("IsAttributeDataForType", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = attributeData;
+            arguments[1] = attributeType;
+            return ((bool)(m_privateType.InvokeStatic("IsAttributeDataForType", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BuildDependencyTree@1")]
@@ -295,8 +293,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("BuildDependencyTree", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("BuildDependencyTree", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -309,9 +307,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(System.Version);
             argumentTypes[1] = typeof(System.Version);
-            arguments[0] = ((object)(available));
-            arguments[1] = ((object)(requested));
-            return ((bool)(m_privateType.InvokeStatic("IsCompatiblePluginVersion", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = available;
+            arguments[1] = requested;
+            return ((bool)(m_privateType.InvokeStatic("IsCompatiblePluginVersion", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CheckPluginDependencyCycles@1")]
@@ -319,8 +317,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("CheckPluginDependencyCycles", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("CheckPluginDependencyCycles", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -333,9 +331,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(PluginDescription);
             argumentTypes[1] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(plugin));
-            arguments[1] = ((object)(pluginDependencies));
-            return ((bool)(m_privateObject.Invoke("HasCycleInDependencies", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = plugin;
+            arguments[1] = pluginDependencies;
+            return ((bool)(m_privateObject.Invoke("HasCycleInDependencies", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CheckPluginDependencies@1")]
@@ -343,8 +341,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("CheckPluginDependencies", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("CheckPluginDependencies", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IsAnyDependencyDisabled@2")]
@@ -353,9 +351,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(PluginDescription);
             argumentTypes[1] = typeof(System.Collections.Generic.List<PluginDescription>);
-            arguments[0] = ((object)(descr));
-            arguments[1] = ((object)(disabledPlugins));
-            return ((bool)(m_privateObject.Invoke("IsAnyDependencyDisabled", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = descr;
+            arguments[1] = disabledPlugins;
+            return ((bool)(m_privateObject.Invoke("IsAnyDependencyDisabled", argumentTypes, arguments)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CheckExecutionContextLoad@1")]
@@ -363,8 +361,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("CheckExecutionContextLoad", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("CheckExecutionContextLoad", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LoadPlugins@1")]
@@ -372,8 +370,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("LoadPlugins", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("LoadPlugins", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CheckPluginFiles@1")]
@@ -381,8 +379,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(pluginDescriptions));
-            m_privateObject.Invoke("CheckPluginFiles", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = pluginDescriptions;
+            m_privateObject.Invoke("CheckPluginFiles", argumentTypes, arguments);
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ArePluginFilesMissing@2")]
@@ -393,11 +391,11 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             // The out parameter is declared as a by-ref IEnumerable<string> so that the private
             // overload resolves by exact signature.
             argumentTypes[1] = BaseShadow.MakeByRefType(typeof(System.Collections.Generic.IEnumerable<string>));
-            arguments[0] = ((object)(pluginDescription));
+            arguments[0] = pluginDescription;
             // The private method fills arguments[1] with the missing-file sequence, so
             // missingFiles is only valid after Invoke returns. The bool result and the out value
             // are returned together.
-            bool result = ((bool)(m_privateObject.Invoke("ArePluginFilesMissing", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            bool result = ((bool)(m_privateObject.Invoke("ArePluginFilesMissing", argumentTypes, arguments)));
             missingFiles = ((System.Collections.Generic.IEnumerable<string>)(arguments[1]));
             return result;
         }
@@ -412,9 +410,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(string);
             argumentTypes[1] = typeof(string);
-            arguments[0] = ((object)(dir));
-            arguments[1] = ((object)(fileName));
-            return ((bool)(m_privateType.InvokeStatic("FileLiesInDirectory", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = dir;
+            arguments[1] = fileName;
+            return ((bool)(m_privateType.InvokeStatic("FileLiesInDirectory", argumentTypes, arguments)));
         }
         
         /// <summary>
@@ -427,9 +425,9 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             object[] arguments = new object[2];
             argumentTypes[0] = typeof(System.Type);
             argumentTypes[1] = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
-            arguments[0] = ((object)(appType));
-            arguments[1] = ((object)(plugins));
-            return ((PluginDescription)(m_privateType.InvokeStatic("GetDeclaringPlugin", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+            arguments[0] = appType;
+            arguments[1] = plugins;
+            return ((PluginDescription)(m_privateType.InvokeStatic("GetDeclaringPlugin", argumentTypes, arguments)));
         }
         
         /// <summary>
@@ -441,8 +439,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.Reflection.Assembly);
-            arguments[0] = ((object)(asm));
-            m_privateObject.Invoke("RegisterLoadedAssembly", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = asm;
+            m_privateObject.Invoke("RegisterLoadedAssembly", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -454,8 +452,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             Type[] argumentTypes = new Type[1];
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(PluginInfrastructureEventArgs);
-            arguments[0] = ((object)(e));
-            m_privateObject.Invoke("OnPluginLoaded", ((Type[])(argumentTypes)), ((object[])(arguments)));
+            arguments[0] = e;
+            m_privateObject.Invoke("OnPluginLoaded", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -469,7 +467,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             get {
                 Type[] argumentTypes = new Type[0];
                 object[] arguments = new object[0];
-                return ((string)(m_privateObject.Invoke("get_PluginDir", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+                return ((string)(m_privateObject.Invoke("get_PluginDir", argumentTypes, arguments)));
             }
             
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PluginDir@1")]
@@ -477,8 +475,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                 Type[] argumentTypes = new Type[1];
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
-                arguments[0] = ((object)(value));
-                m_privateObject.Invoke("set_PluginDir", ((Type[])(argumentTypes)), ((object[])(arguments)));
+                arguments[0] = value;
+                m_privateObject.Invoke("set_PluginDir", argumentTypes, arguments);
             }
         }
         
@@ -493,7 +491,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             get {
                 // The field name must stay equal to the event name, because the delegate field
                 // behind a field-like event carries the event's own name.
-                object fieldValue = ((object)(m_privateObject.GetField("PluginLoaded")));
+                object fieldValue = m_privateObject.GetField("PluginLoaded");
                 Type fieldType = typeof(System.EventHandler<PluginInfrastructureEventArgs>);
                 // A field value is wrapped in a shadow only when the field's declared type is
                 // itself a shadow class. Otherwise the raw value is returned.
@@ -501,13 +499,13 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                     MethodInfo attachMethod = fieldType.GetMethod("AttachShadow");
                     object[] attachArguments = new object[1];
                     attachArguments[0] = fieldValue;
-                    fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                    fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((System.EventHandler<PluginInfrastructureEventArgs>)(((System.EventHandler<PluginInfrastructureEventArgs>)(fieldValue))));
+                return ((System.EventHandler<PluginInfrastructureEventArgs>)(fieldValue));
             }
             // SetField writes the field directly and bypasses any property logic on the validator.
             set {
-                m_privateObject.SetField("PluginLoaded", ((object)(value)));
+                m_privateObject.SetField("PluginLoaded", value);
             }
         }
         
@@ -519,13 +517,13 @@ namespace NorvaVex.PluginInfrastructure.Manager{
         public System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>> pluginDependencies {
             
             get {
-                object fieldValue = ((object)(m_privateObject.GetField("pluginDependencies")));
+                object fieldValue = m_privateObject.GetField("pluginDependencies");
                 Type fieldType = typeof(System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>>);
                 if (fieldType.IsSubclassOf(typeof(BaseShadow))) {
                     MethodInfo attachMethod = fieldType.GetMethod("AttachShadow");
                     object[] attachArguments = new object[1];
                     attachArguments[0] = fieldValue;
-                    fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                    fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
                 System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>> wrapped = new System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator_Accessor.PluginDependency>>();
                 foreach (System.Collections.Generic.KeyValuePair<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>> entry in (System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>>)(fieldValue))
@@ -536,8 +534,6 @@ namespace NorvaVex.PluginInfrastructure.Manager{
             // expects its own type, so each dependency is unwrapped to its Target first. A null
             // value is stored as null.
             set {
-                PrivateObject privateObject = m_privateObject;
-                string fieldName = "pluginDependencies";
                 object fieldValue = value;
                 if ((value != null)) {
                     System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>> raw = new System.Collections.Generic.Dictionary<PluginDescription, System.Collections.Generic.IEnumerable<PluginValidator.PluginDependency>>();
@@ -545,7 +541,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                         raw[entry.Key] = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(entry.Value, d => (PluginValidator.PluginDependency)d.Target));
                     fieldValue = raw;
                 }
-                privateObject.SetField(fieldName, fieldValue);
+                m_privateObject.SetField("pluginDependencies", fieldValue);
             }
         }
         
@@ -553,20 +549,20 @@ namespace NorvaVex.PluginInfrastructure.Manager{
         public System.Collections.Generic.List<ApplicationDescription> applications {
             
             get {
-                object fieldValue = ((object)(m_privateObject.GetField("applications")));
+                object fieldValue = m_privateObject.GetField("applications");
                 Type fieldType = typeof(System.Collections.Generic.List<ApplicationDescription>);
                 if (fieldType.IsSubclassOf(typeof(BaseShadow))) {
                     MethodInfo attachMethod = fieldType.GetMethod("AttachShadow");
                     object[] attachArguments = new object[1];
                     attachArguments[0] = fieldValue;
-                    fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                    fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((System.Collections.Generic.List<ApplicationDescription>)(((System.Collections.Generic.List<ApplicationDescription>)(fieldValue))));
+                return ((System.Collections.Generic.List<ApplicationDescription>)(fieldValue));
             }
             // The value is stored as given, with no copy and no unwrapping. Null replaces the
             // list.
             set {
-                m_privateObject.SetField("applications", ((object)(value)));
+                m_privateObject.SetField("applications", value);
             }
         }
         
@@ -574,18 +570,18 @@ namespace NorvaVex.PluginInfrastructure.Manager{
         public System.Collections.Generic.IEnumerable<PluginDescription> plugins {
             
             get {
-                object fieldValue = ((object)(m_privateObject.GetField("plugins")));
+                object fieldValue = m_privateObject.GetField("plugins");
                 Type fieldType = typeof(System.Collections.Generic.IEnumerable<PluginDescription>);
                 if (fieldType.IsSubclassOf(typeof(BaseShadow))) {
                     MethodInfo attachMethod = fieldType.GetMethod("AttachShadow");
                     object[] attachArguments = new object[1];
                     attachArguments[0] = fieldValue;
-                    fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                    fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((System.Collections.Generic.IEnumerable<PluginDescription>)(((System.Collections.Generic.IEnumerable<PluginDescription>)(fieldValue))));
+                return ((System.Collections.Generic.IEnumerable<PluginDescription>)(fieldValue));
             }
             set {
-                m_privateObject.SetField("plugins", ((object)(value)));
+                m_privateObject.SetField("plugins", value);
             }
         }
         
@@ -597,18 +593,18 @@ namespace NorvaVex.PluginInfrastructure.Manager{
         public System.Collections.Generic.Dictionary<string, System.Reflection.Assembly> reflectionOnlyAssemblies {
             
             get {
-                object fieldValue = ((object)(m_privateObject.GetField("reflectionOnlyAssemblies")));
+                object fieldValue = m_privateObject.GetField("reflectionOnlyAssemblies");
                 Type fieldType = typeof(System.Collections.Generic.Dictionary<string, System.Reflection.Assembly>);
                 if (fieldType.IsSubclassOf(typeof(BaseShadow))) {
                     MethodInfo attachMethod = fieldType.GetMethod("AttachShadow");
                     object[] attachArguments = new object[1];
                     attachArguments[0] = fieldValue;
-                    fieldValue = ((object)(attachMethod.Invoke(null, ((object[])(attachArguments)))));
+                    fieldValue = attachMethod.Invoke(null, attachArguments);
                 }
-                return ((System.Collections.Generic.Dictionary<string, System.Reflection.Assembly>)(((System.Collections.Generic.Dictionary<string, System.Reflection.Assembly>)(fieldValue))));
+                return ((System.Collections.Generic.Dictionary<string, System.Reflection.Assembly>)(fieldValue));
             }
             set {
-                m_privateObject.SetField("reflectionOnlyAssemblies", ((object)(value)));
+                m_privateObject.SetField("reflectionOnlyAssemblies", value);
             }
         }
         
@@ -657,7 +653,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                 get {
                     Type[] argumentTypes = new Type[0];
                     object[] arguments = new object[0];
-                    return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+                    return ((string)(m_privateObject.Invoke("get_Name", argumentTypes, arguments)));
                 }
                 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
@@ -665,8 +661,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                     Type[] argumentTypes = new Type[1];
                     object[] arguments = new object[1];
                     argumentTypes[0] = typeof(string);
-                    arguments[0] = ((object)(value));
-                    m_privateObject.Invoke("set_Name", ((Type[])(argumentTypes)), ((object[])(arguments)));
+                    arguments[0] = value;
+                    m_privateObject.Invoke("set_Name", argumentTypes, arguments);
                 }
             }
             
@@ -681,7 +677,7 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                 get {
                     Type[] argumentTypes = new Type[0];
                     object[] arguments = new object[0];
-                    return ((System.Version)(m_privateObject.Invoke("get_Version", ((Type[])(argumentTypes)), ((object[])(arguments)))));
+                    return ((System.Version)(m_privateObject.Invoke("get_Version", argumentTypes, arguments)));
                 }
                 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
@@ -689,8 +685,8 @@ namespace NorvaVex.PluginInfrastructure.Manager{
                     Type[] argumentTypes = new Type[1];
                     object[] arguments = new object[1];
                     argumentTypes[0] = typeof(System.Version);
-                    arguments[0] = ((object)(value));
-                    m_privateObject.Invoke("set_Version", ((Type[])(argumentTypes)), ((object[])(arguments)));
+                    arguments[0] = value;
+                    m_privateObject.Invoke("set_Version", argumentTypes, arguments);
                 }
             }
         }
