@@ -70,7 +70,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.EventHandler<global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)};
             object[] args = new object[] {
                     value};
-            m_privateObject.Invoke("add_PluginLoaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("add_PluginLoaded", argTypes, args);
         }
         
         /// <summary>
@@ -84,7 +84,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.EventHandler<global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)};
             object[] args = new object[] {
                     value};
-            m_privateObject.Invoke("remove_PluginLoaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("remove_PluginLoaded", argTypes, args);
         }
         
         /// <summary>
@@ -97,7 +97,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.EventHandler<global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)};
             object[] args = new object[] {
                     value};
-            m_privateObject.Invoke("add_PluginUnloaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("add_PluginUnloaded", argTypes, args);
         }
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.EventHandler<global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs>)};
             object[] args = new object[] {
                     value};
-            m_privateObject.Invoke("remove_PluginUnloaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("remove_PluginUnloaded", argTypes, args);
         }
         #endregion
 
@@ -126,7 +126,7 @@ namespace NorvaVex.PluginInfrastructure {
                 object[] args = new object[0];
                 // Reads through the host's public getter. The plugins field further down returns
                 // the backing list directly.
-                return ((global::System.Collections.Generic.IEnumerable<IPluginDescription>)(m_privateObject.Invoke("get_Plugins", ((global::System.Type[])(argTypes)), ((object[])(args)))));
+                return ((global::System.Collections.Generic.IEnumerable<IPluginDescription>)(m_privateObject.Invoke("get_Plugins", argTypes, args)));
             }
         }
         
@@ -137,7 +137,7 @@ namespace NorvaVex.PluginInfrastructure {
                 global::System.Type[] argTypes = new global::System.Type[0];
                 object[] args = new object[0];
                 // Goes through the getter in the same way, unlike the applications field below.
-                return ((global::System.Collections.Generic.IEnumerable<IApplicationDescription>)(m_privateObject.Invoke("get_Applications", ((global::System.Type[])(argTypes)), ((object[])(args)))));
+                return ((global::System.Collections.Generic.IEnumerable<IApplicationDescription>)(m_privateObject.Invoke("get_Applications", argTypes, args)));
             }
         }
         
@@ -290,7 +290,7 @@ namespace NorvaVex.PluginInfrastructure {
             object[] args = new object[] {
                     apps,
                     plugins};
-            m_privateObject.Invoke("PrepareApplicationDomain", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("PrepareApplicationDomain", argTypes, args);
         }
         
         /// <summary>
@@ -302,7 +302,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.Collections.Generic.IEnumerable<global::NorvaVex.PluginInfrastructure.Manager.PluginDescription>)};
             object[] args = new object[] {
                     plugins};
-            m_privateObject.Invoke("LoadPlugins", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("LoadPlugins", argTypes, args);
         }
         
         /// <summary>
@@ -318,7 +318,7 @@ namespace NorvaVex.PluginInfrastructure {
             object[] args1 = new object[] {
                     appInfo,
                     args};
-            m_privateObject.Invoke("Run", ((global::System.Type[])(argTypes)), ((object[])(args1)));
+            m_privateObject.Invoke("Run", argTypes, args1);
         }
         
         /// <summary>
@@ -331,7 +331,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.Reflection.Assembly)};
             object[] args = new object[] {
                     asm};
-            m_privateObject.Invoke("RegisterLoadedAssembly", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("RegisterLoadedAssembly", argTypes, args);
         }
         
         /// <summary>
@@ -348,7 +348,7 @@ namespace NorvaVex.PluginInfrastructure {
             // definition cannot be invoked.
             global::System.Type[] typeArguments = new global::System.Type[] {
                     typeof(T)};
-            object result = m_privateType.InvokeStatic("GetInstances", ((global::System.Type[])(argTypes)), args, ((global::System.Type[])(typeArguments)));
+            object result = m_privateType.InvokeStatic("GetInstances", argTypes, args, typeArguments);
             global::System.Type shadowType = typeof(global::System.Collections.Generic.IEnumerable<T>);
             if ((shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true)) {
                 global::System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
@@ -370,7 +370,7 @@ namespace NorvaVex.PluginInfrastructure {
                     asm};
             global::System.Type[] typeArguments = new global::System.Type[] {
                     typeof(T)};
-            object result = m_privateType.InvokeStatic("GetInstances", ((global::System.Type[])(argTypes)), args, ((global::System.Type[])(typeArguments)));
+            object result = m_privateType.InvokeStatic("GetInstances", argTypes, args, typeArguments);
             global::System.Type shadowType = typeof(global::System.Collections.Generic.IEnumerable<T>);
             if ((shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true)) {
                 global::System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
@@ -390,7 +390,7 @@ namespace NorvaVex.PluginInfrastructure {
             object[] args = new object[0];
             global::System.Type[] typeArguments = new global::System.Type[] {
                     typeof(T)};
-            object result = m_privateType.InvokeStatic("GetInstances", ((global::System.Type[])(argTypes)), args, ((global::System.Type[])(typeArguments)));
+            object result = m_privateType.InvokeStatic("GetInstances", argTypes, args, typeArguments);
             global::System.Type shadowType = typeof(global::System.Collections.Generic.IEnumerable<T>);
             if ((shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true)) {
                 global::System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
@@ -410,7 +410,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.Type)};
             object[] args = new object[] {
                     type};
-            return ((global::System.Collections.Generic.IEnumerable<object>)(m_privateType.InvokeStatic("GetInstances", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<object>)(m_privateType.InvokeStatic("GetInstances", argTypes, args)));
         }
         
         /// <summary>
@@ -426,7 +426,7 @@ namespace NorvaVex.PluginInfrastructure {
                     type,
                     onlyInstantiable,
                     includeGenericTypeDefinitions};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", argTypes, args)));
         }
         
         /// <summary>
@@ -448,7 +448,7 @@ namespace NorvaVex.PluginInfrastructure {
                     onlyInstantiable,
                     includeGenericTypeDefinitions,
                     assignableToAllTypes};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", argTypes, args)));
         }
         
         /// <summary>
@@ -466,7 +466,7 @@ namespace NorvaVex.PluginInfrastructure {
                     pluginDescription,
                     onlyInstantiable,
                     includeGenericTypeDefinitions};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", argTypes, args)));
         }
         
         /// <summary>
@@ -486,7 +486,7 @@ namespace NorvaVex.PluginInfrastructure {
                     onlyInstantiable,
                     includeGenericTypeDefinitions,
                     assignableToAllTypes};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", argTypes, args)));
         }
         
         /// <summary>
@@ -505,7 +505,7 @@ namespace NorvaVex.PluginInfrastructure {
                     assembly,
                     onlyInstantiable,
                     includeGenericTypeDefinitions};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateType.InvokeStatic("GetTypes", argTypes, args)));
         }
         
         /// <summary>
@@ -518,7 +518,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs)};
             object[] args = new object[] {
                     e};
-            m_privateObject.Invoke("OnPluginLoaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("OnPluginLoaded", argTypes, args);
         }
         
         /// <summary>
@@ -530,7 +530,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::NorvaVex.PluginInfrastructure.Manager.PluginInfrastructureEventArgs)};
             object[] args = new object[] {
                     e};
-            m_privateObject.Invoke("OnPluginUnloaded", ((global::System.Type[])(argTypes)), ((object[])(args)));
+            m_privateObject.Invoke("OnPluginUnloaded", argTypes, args);
         }
 
         /// <summary>
@@ -546,7 +546,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(T)};
             // Invokes on the wrapped instance, unlike the static GetInstances<T>. It reaches the
             // host's interface implementation, not its static method.
-            object result = m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetInstances", ((global::System.Type[])(argTypes)), args, ((global::System.Type[])(typeArguments)));
+            object result = m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetInstances", argTypes, args, typeArguments);
             global::System.Type shadowType = typeof(global::System.Collections.Generic.IEnumerable<T>);
             if ((shadowType.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true)) {
                 global::System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
@@ -563,7 +563,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.Type)};
             object[] args = new object[] {
                     type};
-            return ((global::System.Collections.Generic.IEnumerable<object>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetInstances", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<object>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetInstances", argTypes, args)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes@3")]
@@ -576,7 +576,7 @@ namespace NorvaVex.PluginInfrastructure {
                     type,
                     onlyInstantiable,
                     includeGenericTypeDefinitions};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", argTypes, args)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes@4")]
@@ -591,7 +591,7 @@ namespace NorvaVex.PluginInfrastructure {
                     onlyInstantiable,
                     includeGenericTypeDefinitions,
                     assignableToAllTypes};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", argTypes, args)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes@4")]
@@ -606,7 +606,7 @@ namespace NorvaVex.PluginInfrastructure {
                     plugin,
                     onlyInstantiable,
                     includeGenericTypeDefinitions};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", argTypes, args)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes@5")]
@@ -623,7 +623,7 @@ namespace NorvaVex.PluginInfrastructure {
                     onlyInstantiable,
                     includeGenericTypeDefinitions,
                     assignableToAllTypes};
-            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", ((global::System.Type[])(argTypes)), args)));
+            return ((global::System.Collections.Generic.IEnumerable<global::System.Type>)(m_privateObject.Invoke("NorvaVex.PluginInfrastructure.IApplicationManager.GetTypes", argTypes, args)));
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDeclaringPlugin@1")]
@@ -632,7 +632,7 @@ namespace NorvaVex.PluginInfrastructure {
                     typeof(global::System.Type)};
             object[] args = new object[] {
                     type};
-            return ((IPluginDescription)(m_privateObject.Invoke("GetDeclaringPlugin", ((global::System.Type[])(argTypes)), args)));
+            return ((IPluginDescription)(m_privateObject.Invoke("GetDeclaringPlugin", argTypes, args)));
         }
         #endregion
     }
