@@ -54,7 +54,7 @@ namespace NorvaVex.PluginInfrastructure
                 // Invoke returns object, so the cast fails with InvalidCastException if the real
                 // getter returns something other than a string. A null result passes through
                 // unchanged.
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -66,7 +66,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Description", types, args);
+                return (string)m_privateObject.Invoke("get_Description", types, args);
             }
         }
 
@@ -127,7 +127,7 @@ namespace NorvaVex.PluginInfrastructure
                 // The cast fails if the real property returns a type other than
                 // ApplicationAttribute. A null result, such as when no attribute is present,
                 // passes through.
-                return (ApplicationAttribute)(object)m_privateObject.Invoke("get_ApplicationAttribute", types, args);
+                return (ApplicationAttribute)m_privateObject.Invoke("get_ApplicationAttribute", types, args);
             }
         }
 
@@ -139,7 +139,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -151,7 +151,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Description", types, args);
+                return (string)m_privateObject.Invoke("get_Description", types, args);
             }
         }
 
@@ -204,7 +204,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -264,7 +264,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (PluginAttribute)(object)m_privateObject.Invoke("get_PluginAttribute", types, args);
+                return (PluginAttribute)m_privateObject.Invoke("get_PluginAttribute", types, args);
             }
         }
 
@@ -276,7 +276,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -337,7 +337,7 @@ namespace NorvaVex.PluginInfrastructure
                 object[] args = new object[0];
                 // The sequence is returned as is. If the real member yields lazily, enumeration
                 // happens only when the caller iterates it.
-                return (System.Collections.Generic.IEnumerable<IPluginDescription>)(object)m_privateObject.Invoke("get_Plugins", types, args);
+                return (System.Collections.Generic.IEnumerable<IPluginDescription>)m_privateObject.Invoke("get_Plugins", types, args);
             }
         }
 
@@ -349,7 +349,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (System.Collections.Generic.IEnumerable<IApplicationDescription>)(object)m_privateObject.Invoke("get_Applications", types, args);
+                return (System.Collections.Generic.IEnumerable<IApplicationDescription>)m_privateObject.Invoke("get_Applications", types, args);
             }
         }
 
@@ -373,7 +373,7 @@ namespace NorvaVex.PluginInfrastructure
                 System.Reflection.MethodInfo attach = resultType.GetMethod("AttachShadow");
                 result = attach.Invoke(null, new object[] { result });
             }
-            return (System.Collections.Generic.IEnumerable<T>)(object)(System.Collections.Generic.IEnumerable<T>)result;
+            return (System.Collections.Generic.IEnumerable<T>)result;
         }
 
         [Shadowing("GetInstances@1")]
@@ -387,7 +387,7 @@ namespace NorvaVex.PluginInfrastructure
 
             // Only the non-generic overload takes a Type argument. The single Type entry keeps
             // this call from binding to the generic GetInstances.
-            return (System.Collections.Generic.IEnumerable<object>)(object)m_privateObject.Invoke("GetInstances", types, args);
+            return (System.Collections.Generic.IEnumerable<object>)m_privateObject.Invoke("GetInstances", types, args);
         }
 
         [Shadowing("GetTypes@3")]
@@ -406,7 +406,7 @@ namespace NorvaVex.PluginInfrastructure
             args[1] = onlyInstantiable;
             args[2] = includeGenericTypeDefinitions;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types, args);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace NorvaVex.PluginInfrastructure
             args[2] = includeGenericTypeDefinitions;
             args[3] = assignableToAllTypes;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types2, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types2, args);
         }
 
         [Shadowing("GetTypes@4")]
@@ -450,7 +450,7 @@ namespace NorvaVex.PluginInfrastructure
             args[2] = onlyInstantiable;
             args[3] = includeGenericTypeDefinitions;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types, args);
         }
 
         [Shadowing("GetTypes@5")]
@@ -470,7 +470,7 @@ namespace NorvaVex.PluginInfrastructure
             args[3] = includeGenericTypeDefinitions;
             args[4] = assignableToAllTypes;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types2, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types2, args);
         }
 
         [Shadowing("GetDeclaringPlugin@1")]
@@ -484,7 +484,7 @@ namespace NorvaVex.PluginInfrastructure
 
             // A null result, for example for a type no plugin declares, is returned as null rather
             // than raising an exception here.
-            return (IPluginDescription)(object)m_privateObject.Invoke("GetDeclaringPlugin", types, args);
+            return (IPluginDescription)m_privateObject.Invoke("GetDeclaringPlugin", types, args);
         }
     }
 }
