@@ -168,7 +168,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       // handler receives the real object instead of the wrapper. Without this, any handler code
       // that compares or casts sender would see a shadow type. A plain object or null passes
       // through unchanged.
-      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target)) : sender);
+      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target : sender);
       paramValues[1] = e;
       m_privateObject.Invoke("okButton_Click", paramTypes, paramValues);
     }
@@ -190,7 +190,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       paramTypes[1] = typeof(global::System.EventArgs);
       // Same unwrapping as in okButton_Click: a shadow passed as sender is replaced by its Target
       // before the call.
-      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target)) : sender);
+      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target : sender);
       paramValues[1] = e;
       m_privateObject.Invoke("pluginListView_ItemActivate", paramTypes, paramValues);
     }
@@ -215,7 +215,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       paramTypes[1] = typeof(global::System.Windows.Forms.LinkClickedEventArgs);
       // A shadow sender is unwrapped to its Target; any other sender, including null, is forwarded
       // as given.
-      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target)) : sender);
+      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target : sender);
       paramValues[1] = e;
       m_privateObject.Invoke("licenseTextBox_LinkClicked", paramTypes, paramValues);
     }
@@ -238,7 +238,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       // them apart, so a typo in that name fails at run time.
       paramTypes[1] = typeof(global::System.Windows.Forms.LinkLabelLinkClickedEventArgs);
       // A shadow sender is unwrapped here as well, so the handler receives the underlying object.
-      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target)) : sender);
+      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target : sender);
       paramValues[1] = e;
       m_privateObject.Invoke("webLinkLabel_LinkClicked", paramTypes, paramValues);
     }
@@ -259,7 +259,7 @@ namespace NorvaVex.PluginInfrastructure.Starter {
       paramTypes[0] = typeof(object);
       paramTypes[1] = typeof(global::System.Windows.Forms.LinkLabelLinkClickedEventArgs);
       // Same sender unwrapping as the web link handler above.
-      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target)) : sender);
+      paramValues[0] = ((sender is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(sender)).Target : sender);
       paramValues[1] = e;
       m_privateObject.Invoke("mailLinkLabel_LinkClicked", paramTypes, paramValues);
     }
