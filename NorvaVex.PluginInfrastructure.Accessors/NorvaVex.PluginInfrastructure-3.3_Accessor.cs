@@ -24,7 +24,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IApplication");
 	}
 
-        public IApplication_Impl(PrivateObject a) : base(a) { }
+        public IApplication_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -38,9 +38,9 @@ namespace NorvaVex.PluginInfrastructure
         /// Wraps an existing instance. The object must be of, or assignable to, the shadowed type,
         /// or the PrivateObject construction fails.
         /// </summary>
-        public static IApplication_Impl AttachShadow(object a)
+        public static IApplication_Impl AttachShadow(object target)
         {
-            return new IApplication_Impl(new PrivateObject(a, m_privateType));
+            return new IApplication_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Name")]
@@ -54,7 +54,7 @@ namespace NorvaVex.PluginInfrastructure
                 // Invoke returns object, so the cast fails with InvalidCastException if the real
                 // getter returns something other than a string. A null result passes through
                 // unchanged.
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -66,7 +66,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Description", types, args);
+                return (string)m_privateObject.Invoke("get_Description", types, args);
             }
         }
 
@@ -101,7 +101,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.ApplicationBase");
 	}
 
-        public ApplicationBase_Accessor(PrivateObject a) : base(a) { }
+        public ApplicationBase_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -111,9 +111,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static ApplicationBase_Accessor AttachShadow(object a)
+        public static ApplicationBase_Accessor AttachShadow(object target)
         {
-            return new ApplicationBase_Accessor(new PrivateObject(a, m_privateType));
+            return new ApplicationBase_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("ApplicationAttribute")]
@@ -127,7 +127,7 @@ namespace NorvaVex.PluginInfrastructure
                 // The cast fails if the real property returns a type other than
                 // ApplicationAttribute. A null result, such as when no attribute is present,
                 // passes through.
-                return (ApplicationAttribute)(object)m_privateObject.Invoke("get_ApplicationAttribute", types, args);
+                return (ApplicationAttribute)m_privateObject.Invoke("get_ApplicationAttribute", types, args);
             }
         }
 
@@ -139,7 +139,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -151,7 +151,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Description", types, args);
+                return (string)m_privateObject.Invoke("get_Description", types, args);
             }
         }
 
@@ -181,7 +181,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IPlugin");
 	}
 
-        public IPlugin_Impl(PrivateObject a) : base(a) { }
+        public IPlugin_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -191,9 +191,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static IPlugin_Impl AttachShadow(object a)
+        public static IPlugin_Impl AttachShadow(object target)
         {
-            return new IPlugin_Impl(new PrivateObject(a, m_privateType));
+            return new IPlugin_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Name")]
@@ -204,7 +204,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -241,7 +241,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.PluginBase");
 	}
 
-        public PluginBase_Accessor(PrivateObject a) : base(a) { }
+        public PluginBase_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -251,9 +251,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static PluginBase_Accessor AttachShadow(object a)
+        public static PluginBase_Accessor AttachShadow(object target)
         {
-            return new PluginBase_Accessor(new PrivateObject(a, m_privateType));
+            return new PluginBase_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("PluginAttribute")]
@@ -264,7 +264,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (PluginAttribute)(object)m_privateObject.Invoke("get_PluginAttribute", types, args);
+                return (PluginAttribute)m_privateObject.Invoke("get_PluginAttribute", types, args);
             }
         }
 
@@ -276,7 +276,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)(object)m_privateObject.Invoke("get_Name", types, args);
+                return (string)m_privateObject.Invoke("get_Name", types, args);
             }
         }
 
@@ -312,7 +312,7 @@ namespace NorvaVex.PluginInfrastructure
 		m_privateType = new PrivateType("NorvaVex.PluginInfrastructure-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.PluginInfrastructure.IApplicationManager");
 	}
 
-        public IApplicationManager_Impl(PrivateObject a) : base(a) { }
+        public IApplicationManager_Impl(PrivateObject privateObject) : base(privateObject) { }
 
         public static PrivateType ShadowedType
         {
@@ -322,9 +322,9 @@ namespace NorvaVex.PluginInfrastructure
             }
         }
 
-        public static IApplicationManager_Impl AttachShadow(object a)
+        public static IApplicationManager_Impl AttachShadow(object target)
         {
-            return new IApplicationManager_Impl(new PrivateObject(a, m_privateType));
+            return new IApplicationManager_Impl(new PrivateObject(target, m_privateType));
         }
 
         [Shadowing("Plugins")]
@@ -337,7 +337,7 @@ namespace NorvaVex.PluginInfrastructure
                 object[] args = new object[0];
                 // The sequence is returned as is. If the real member yields lazily, enumeration
                 // happens only when the caller iterates it.
-                return (System.Collections.Generic.IEnumerable<IPluginDescription>)(object)m_privateObject.Invoke("get_Plugins", types, args);
+                return (System.Collections.Generic.IEnumerable<IPluginDescription>)m_privateObject.Invoke("get_Plugins", types, args);
             }
         }
 
@@ -349,7 +349,7 @@ namespace NorvaVex.PluginInfrastructure
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (System.Collections.Generic.IEnumerable<IApplicationDescription>)(object)m_privateObject.Invoke("get_Applications", types, args);
+                return (System.Collections.Generic.IEnumerable<IApplicationDescription>)m_privateObject.Invoke("get_Applications", types, args);
             }
         }
 
@@ -373,7 +373,7 @@ namespace NorvaVex.PluginInfrastructure
                 System.Reflection.MethodInfo attach = resultType.GetMethod("AttachShadow");
                 result = attach.Invoke(null, new object[] { result });
             }
-            return (System.Collections.Generic.IEnumerable<T>)(object)(System.Collections.Generic.IEnumerable<T>)result;
+            return (System.Collections.Generic.IEnumerable<T>)result;
         }
 
         [Shadowing("GetInstances@1")]
@@ -387,7 +387,7 @@ namespace NorvaVex.PluginInfrastructure
 
             // Only the non-generic overload takes a Type argument. The single Type entry keeps
             // this call from binding to the generic GetInstances.
-            return (System.Collections.Generic.IEnumerable<object>)(object)m_privateObject.Invoke("GetInstances", types, args);
+            return (System.Collections.Generic.IEnumerable<object>)m_privateObject.Invoke("GetInstances", types, args);
         }
 
         [Shadowing("GetTypes@3")]
@@ -406,7 +406,7 @@ namespace NorvaVex.PluginInfrastructure
             args[1] = onlyInstantiable;
             args[2] = includeGenericTypeDefinitions;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types, args);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace NorvaVex.PluginInfrastructure
             args[2] = includeGenericTypeDefinitions;
             args[3] = assignableToAllTypes;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types2, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types2, args);
         }
 
         [Shadowing("GetTypes@4")]
@@ -450,7 +450,7 @@ namespace NorvaVex.PluginInfrastructure
             args[2] = onlyInstantiable;
             args[3] = includeGenericTypeDefinitions;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types, args);
         }
 
         [Shadowing("GetTypes@5")]
@@ -470,7 +470,7 @@ namespace NorvaVex.PluginInfrastructure
             args[3] = includeGenericTypeDefinitions;
             args[4] = assignableToAllTypes;
 
-            return (System.Collections.Generic.IEnumerable<Type>)(object)m_privateObject.Invoke("GetTypes", types2, args);
+            return (System.Collections.Generic.IEnumerable<Type>)m_privateObject.Invoke("GetTypes", types2, args);
         }
 
         [Shadowing("GetDeclaringPlugin@1")]
@@ -484,7 +484,7 @@ namespace NorvaVex.PluginInfrastructure
 
             // A null result, for example for a type no plugin declares, is returned as null rather
             // than raising an exception here.
-            return (IPluginDescription)(object)m_privateObject.Invoke("GetDeclaringPlugin", types, args);
+            return (IPluginDescription)m_privateObject.Invoke("GetDeclaringPlugin", types, args);
         }
     }
 }
