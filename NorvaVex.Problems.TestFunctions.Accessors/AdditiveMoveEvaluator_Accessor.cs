@@ -17,8 +17,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.AdditiveMoveEvaluator");
         }
         
-        public AdditiveMoveEvaluator_Accessor(PrivateObject a) : 
-                base(a) {
+        public AdditiveMoveEvaluator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -27,8 +27,8 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static AdditiveMoveEvaluator_Accessor AttachShadow(object a) {
-            return new AdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        public static AdditiveMoveEvaluator_Accessor AttachShadow(object target) {
+            return new AdditiveMoveEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("EvaluatorType")]

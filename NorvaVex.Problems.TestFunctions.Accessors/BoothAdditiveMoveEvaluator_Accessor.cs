@@ -23,8 +23,8 @@ namespace NorvaVex.Problems.TestFunctions {
                 m_privateType = new PrivateType("NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.BoothAdditiveMoveEvaluator");
         }
         
-        public BoothAdditiveMoveEvaluator_Accessor(PrivateObject a) : 
-                base(a) {
+        public BoothAdditiveMoveEvaluator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -33,10 +33,10 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static BoothAdditiveMoveEvaluator_Accessor AttachShadow(object a) {
+        public static BoothAdditiveMoveEvaluator_Accessor AttachShadow(object target) {
             // The object passed in must be a Booth evaluator instance for the member lookups to
             // succeed.
-            return new BoothAdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+            return new BoothAdditiveMoveEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Shadowing("EvaluatorType")]

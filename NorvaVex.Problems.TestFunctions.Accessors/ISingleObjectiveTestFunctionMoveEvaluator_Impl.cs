@@ -36,8 +36,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The wrapped PrivateObject must already be bound to the shadowed type; calls are resolved
         /// against it by name and parameter types.
         /// </summary>
-        public ISingleObjectiveTestFunctionMoveEvaluator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-            base(a) {
+        public ISingleObjectiveTestFunctionMoveEvaluator_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+            base(privateObject) {
         }
         
         /// <summary>
@@ -54,8 +54,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Wraps any object as the internal interface; a mismatched object surfaces only when a
         /// member is invoked, not here.
         /// </summary>
-        public static ISingleObjectiveTestFunctionMoveEvaluator_Impl AttachShadow(object a) {
-            return new ISingleObjectiveTestFunctionMoveEvaluator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+        public static ISingleObjectiveTestFunctionMoveEvaluator_Impl AttachShadow(object target) {
+            return new ISingleObjectiveTestFunctionMoveEvaluator_Impl(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("EvaluatorType")]

@@ -21,8 +21,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The PrivateObject must wrap an instance of the type held in m_privateType; otherwise
         /// member lookups fail on first use, not here.
         /// </summary>
-        public ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl(PrivateObject a) : 
-                base(a) {
+        public ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
 
         public static PrivateType ShadowedType {
@@ -32,11 +32,11 @@ namespace NorvaVex.Problems.TestFunctions {
         }
 
         /// <summary>
-        /// Wraps an existing visualizer instance so tests can reach it through this accessor; a is
+        /// Wraps an existing visualizer instance so tests can reach it through this accessor; target is
         /// not copied, so calls act on the live object.
         /// </summary>
-        public static ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl AttachShadow(object a) {
-            return new ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl(new PrivateObject(a, m_privateType));
+        public static ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl AttachShadow(object target) {
+            return new ISingleObjectiveTestFunctionProblemSolutionsVisualizer_Impl(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("PointParameter")]

@@ -36,8 +36,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The PrivateObject must wrap an instance of the shadowed type; nothing here checks that,
         /// and a mismatch shows up only when a member is invoked.
         /// </summary>
-        public ISphereMoveEvaluator_Impl(PrivateObject a) : 
-                base(a) {
+        public ISphereMoveEvaluator_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -50,8 +50,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Wraps an existing evaluator without copying it, so reads and writes through the shadow
         /// act on that same object.
         /// </summary>
-        public static ISphereMoveEvaluator_Impl AttachShadow(object a) {
-            return new ISphereMoveEvaluator_Impl(new PrivateObject(a, m_privateType));
+        public static ISphereMoveEvaluator_Impl AttachShadow(object target) {
+            return new ISphereMoveEvaluator_Impl(new PrivateObject(target, m_privateType));
         }
         
         [Shadowing("C")]

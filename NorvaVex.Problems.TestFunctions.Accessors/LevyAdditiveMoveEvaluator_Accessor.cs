@@ -30,7 +30,7 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Initializes a new accessor instance
         ///</summary>
-        public LevyAdditiveMoveEvaluator_Accessor(PrivateObject a) : base(a) { }
+        public LevyAdditiveMoveEvaluator_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Attaches a shadow accessor to an existing object
         ///</summary>
-        public new static LevyAdditiveMoveEvaluator_Accessor AttachShadow(object a)
+        public new static LevyAdditiveMoveEvaluator_Accessor AttachShadow(object target)
         {
             // The object passed in must be an instance of the shadowed type for member lookups to
             // succeed.
-            return new LevyAdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+            return new LevyAdditiveMoveEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

@@ -27,8 +27,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The PrivateObject must already wrap an instance of the shadowed type; every instance
         /// member below forwards to it.
         /// </summary>
-        public SingleObjectiveTestFunctionPathRelinker_Accessor(PrivateObject a) : 
-                base(a) {
+        public SingleObjectiveTestFunctionPathRelinker_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         /// <summary>
@@ -45,8 +45,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Wraps an existing instance so tests can call its non-public members; the object must be
         /// of the shadowed type or derived from it.
         /// </summary>
-        public static SingleObjectiveTestFunctionPathRelinker_Accessor AttachShadow(object a) {
-            return new SingleObjectiveTestFunctionPathRelinker_Accessor(new PrivateObject(a, m_privateType));
+        public static SingleObjectiveTestFunctionPathRelinker_Accessor AttachShadow(object target) {
+            return new SingleObjectiveTestFunctionPathRelinker_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("RelinkingIntensityParameter")]
@@ -130,8 +130,8 @@ namespace NorvaVex.Problems.TestFunctions {
             m_privateType = new PrivateType(@"NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.NorvaVexProblemsTestFunctionsPlugin");
         }
         
-        public NorvaVexProblemsTestFunctionsPlugin_Accessor(PrivateObject a) : 
-                base(a) {
+        public NorvaVexProblemsTestFunctionsPlugin_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -140,8 +140,8 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static NorvaVexProblemsTestFunctionsPlugin_Accessor AttachShadow(object a) {
-            return new NorvaVexProblemsTestFunctionsPlugin_Accessor(new PrivateObject(a, m_privateType));
+        public static NorvaVexProblemsTestFunctionsPlugin_Accessor AttachShadow(object target) {
+            return new NorvaVexProblemsTestFunctionsPlugin_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 
@@ -160,8 +160,8 @@ namespace NorvaVex.Problems.TestFunctions {
             m_privateType = new PrivateType(@"NorvaVex.Problems.TestFunctions-3.3, Version=3.3.0.0, Culture=neutral, PublicKeyToken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.IBestSingleObjectiveTestFunctionSolutionAnalyzer");
         }
         
-        public IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl(PrivateObject a) : 
-                base(a) {
+        public IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -170,8 +170,8 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl AttachShadow(object a) {
-            return new IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl(new PrivateObject(a, m_privateType));
+        public static IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl AttachShadow(object target) {
+            return new IBestSingleObjectiveTestFunctionSolutionAnalyzer_Impl(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("RealVectorParameter")]

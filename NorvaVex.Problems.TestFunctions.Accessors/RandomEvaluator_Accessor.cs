@@ -40,8 +40,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The base constructor keeps the PrivateObject that every forwarding call below goes
         /// through.
         /// </summary>
-        public RandomEvaluator_Accessor(PrivateObject a) : 
-                base(a) {
+        public RandomEvaluator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -54,8 +54,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Binds the given instance to this class's PrivateType, so members, including non-public
         /// ones, are resolved against RandomEvaluator.
         /// </summary>
-        public static RandomEvaluator_Accessor AttachShadow(object a) {
-            return new RandomEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        public static RandomEvaluator_Accessor AttachShadow(object target) {
+            return new RandomEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("FunctionName")]

@@ -32,7 +32,7 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Initializes a new accessor instance
         ///</summary>
-        public RastriginAdditiveMoveEvaluator_Accessor(PrivateObject a) : base(a) { }
+        public RastriginAdditiveMoveEvaluator_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
 
         /// <summary>
@@ -50,9 +50,9 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Attaches a shadow accessor to an existing object
         ///</summary>
-        public new static RastriginAdditiveMoveEvaluator_Accessor AttachShadow(object a)
+        public new static RastriginAdditiveMoveEvaluator_Accessor AttachShadow(object target)
         {
-            return new RastriginAdditiveMoveEvaluator_Accessor(new PrivateObject(a, m_privateType));
+            return new RastriginAdditiveMoveEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

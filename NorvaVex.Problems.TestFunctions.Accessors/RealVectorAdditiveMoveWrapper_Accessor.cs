@@ -28,7 +28,7 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Initializes a new accessor instance
         ///</summary>
-        public RealVectorAdditiveMoveWrapper_Accessor(PrivateObject a) : base(a) { }
+        public RealVectorAdditiveMoveWrapper_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
 
         /// <summary>
@@ -46,11 +46,11 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Attaches a shadow accessor to an existing object
         ///</summary>
-        public static RealVectorAdditiveMoveWrapper_Accessor AttachShadow(object a)
+        public static RealVectorAdditiveMoveWrapper_Accessor AttachShadow(object target)
         {
             // Wraps an existing instance without copying it, so field writes made here change that
             // instance.
-            return new RealVectorAdditiveMoveWrapper_Accessor(new PrivateObject(a, m_privateType));
+            return new RealVectorAdditiveMoveWrapper_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

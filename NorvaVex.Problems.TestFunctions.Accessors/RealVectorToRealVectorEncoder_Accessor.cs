@@ -28,7 +28,7 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Initializes a new accessor instance
         ///</summary>
-        public RealVectorToRealVectorEncoder_Accessor(PrivateObject a) : base(a) { }
+        public RealVectorToRealVectorEncoder_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
 
         /// <summary>
@@ -46,11 +46,11 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Attaches a shadow accessor to an existing object
         ///</summary>
-        public static RealVectorToRealVectorEncoder_Accessor AttachShadow(object a)
+        public static RealVectorToRealVectorEncoder_Accessor AttachShadow(object target)
         {
             // The PrivateType given here makes lookups use the encoder type rather than the
             // runtime type of the object.
-            return new RealVectorToRealVectorEncoder_Accessor(new PrivateObject(a, m_privateType));
+            return new RealVectorToRealVectorEncoder_Accessor(new PrivateObject(target, m_privateType));
         }
 
 

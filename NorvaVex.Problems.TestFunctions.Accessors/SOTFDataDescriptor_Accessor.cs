@@ -29,8 +29,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFDataDescriptor");
         }
         
-        public SOTFDataDescriptor_Accessor(PrivateObject a) : 
-                base(a) {
+        public SOTFDataDescriptor_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -39,10 +39,10 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SOTFDataDescriptor_Accessor AttachShadow(object a) {
+        public static SOTFDataDescriptor_Accessor AttachShadow(object target) {
             // Members are resolved against SOTFDataDescriptor by name, so the instance should be
             // of that type.
-            return new SOTFDataDescriptor_Accessor(new PrivateObject(a, m_privateType));
+            return new SOTFDataDescriptor_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("Name")]

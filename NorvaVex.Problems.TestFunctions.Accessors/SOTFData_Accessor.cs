@@ -27,8 +27,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFData");
         }
         
-        public SOTFData_Accessor(PrivateObject a) : 
-                base(a) {
+        public SOTFData_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -37,8 +37,8 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SOTFData_Accessor AttachShadow(object a) {
-            return new SOTFData_Accessor(new PrivateObject(a, m_privateType));
+        public static SOTFData_Accessor AttachShadow(object target) {
+            return new SOTFData_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("Name")]

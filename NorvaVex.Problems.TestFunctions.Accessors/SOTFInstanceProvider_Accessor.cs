@@ -28,8 +28,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFInstanceProvider");
         }
         
-        public SOTFInstanceProvider_Accessor(PrivateObject a) : 
-                base(a) {
+        public SOTFInstanceProvider_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -38,10 +38,10 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SOTFInstanceProvider_Accessor AttachShadow(object a) {
+        public static SOTFInstanceProvider_Accessor AttachShadow(object target) {
             // Members are resolved against SOTFInstanceProvider by name, so the instance should be
             // of that type.
-            return new SOTFInstanceProvider_Accessor(new PrivateObject(a, m_privateType));
+            return new SOTFInstanceProvider_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("Name")]

@@ -40,8 +40,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// <summary>
         /// The base constructor keeps the PrivateObject that all members forward through.
         /// </summary>
-        public SingleObjectiveTestFunctionImprovementOperator_Accessor(PrivateObject a) : 
-                base(a) {
+        public SingleObjectiveTestFunctionImprovementOperator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -54,8 +54,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Members are resolved against the shadowed operator type by name, so the instance passed
         /// in should be of that type.
         /// </summary>
-        public static SingleObjectiveTestFunctionImprovementOperator_Accessor AttachShadow(object a) {
-            return new SingleObjectiveTestFunctionImprovementOperator_Accessor(new PrivateObject(a, m_privateType));
+        public static SingleObjectiveTestFunctionImprovementOperator_Accessor AttachShadow(object target) {
+            return new SingleObjectiveTestFunctionImprovementOperator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("AlphaParameter")]

@@ -18,8 +18,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SingleObjectiveTestFunctionProblemEvaluator");
         }
         
-        public SingleObjectiveTestFunctionProblemEvaluator_Accessor(PrivateObject a) : 
-                base(a) {
+        public SingleObjectiveTestFunctionProblemEvaluator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -28,8 +28,8 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SingleObjectiveTestFunctionProblemEvaluator_Accessor AttachShadow(object a) {
-            return new SingleObjectiveTestFunctionProblemEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        public static SingleObjectiveTestFunctionProblemEvaluator_Accessor AttachShadow(object target) {
+            return new SingleObjectiveTestFunctionProblemEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("FunctionName")]

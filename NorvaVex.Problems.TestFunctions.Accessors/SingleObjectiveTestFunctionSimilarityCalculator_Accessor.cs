@@ -30,7 +30,7 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Initializes a new accessor instance
         ///</summary>
-        public SingleObjectiveTestFunctionSimilarityCalculator_Accessor(PrivateObject a) : base(a) { }
+        public SingleObjectiveTestFunctionSimilarityCalculator_Accessor(PrivateObject privateObject) : base(privateObject) { }
 
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace NorvaVex.Problems.TestFunctions
         /// <summary>
         ///Attaches a shadow accessor to an existing object
         ///</summary>
-        public static SingleObjectiveTestFunctionSimilarityCalculator_Accessor AttachShadow(object a)
+        public static SingleObjectiveTestFunctionSimilarityCalculator_Accessor AttachShadow(object target)
         {
             // Member lookups use the calculator type supplied here, whatever the runtime type of
             // the object.
-            return new SingleObjectiveTestFunctionSimilarityCalculator_Accessor(new PrivateObject(a, m_privateType));
+            return new SingleObjectiveTestFunctionSimilarityCalculator_Accessor(new PrivateObject(target, m_privateType));
         }
 
 
