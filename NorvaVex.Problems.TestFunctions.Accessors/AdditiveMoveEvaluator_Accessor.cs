@@ -35,32 +35,32 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual Type EvaluatorType {
             [ShadowingAttribute("get_EvaluatorType@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((Type)(m_privateObject.Invoke("get_EvaluatorType", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((Type)(m_privateObject.Invoke("get_EvaluatorType", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Evaluate@3")]
         public virtual double Evaluate(double quality, RealVector point, AdditiveMove move) {
-            Type[] a = new Type[3];
-            object[] c = new object[3];
-            a[0] = typeof(double);
-            a[1] = typeof(RealVector);
-            a[2] = typeof(AdditiveMove);
-            c[0] = quality;
-            c[1] = point;
-            c[2] = move;
-            return ((double)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(double);
+            paramTypes[1] = typeof(RealVector);
+            paramTypes[2] = typeof(AdditiveMove);
+            paramValues[0] = quality;
+            paramValues[1] = point;
+            paramValues[2] = move;
+            return ((double)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
         }
     }
 }

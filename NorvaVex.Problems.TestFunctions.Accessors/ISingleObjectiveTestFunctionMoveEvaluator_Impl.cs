@@ -64,52 +64,52 @@ namespace NorvaVex.Problems.TestFunctions {
             get {
                 // Empty type and argument arrays select the parameterless getter; a non-empty
                 // array would look for a different overload and fail.
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // The cast assumes the getter returns a Type; a null result passes through
                 // unchanged.
-                return ((System.Type)(this.m_privateObject.Invoke("get_EvaluatorType", ((System.Type[])(a)), c)));
+                return ((System.Type)(this.m_privateObject.Invoke("get_EvaluatorType", paramTypes, paramValues)));
             }
         }
         
         public virtual ILookupParameter<DoubleValue> QualityParameter {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_QualityParameter@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Returns the same parameter object the evaluator holds, so changes made through
                 // it reach the evaluator.
-                return ((ILookupParameter<DoubleValue>)(this.m_privateObject.Invoke("get_QualityParameter", ((System.Type[])(a)), c)));
+                return ((ILookupParameter<DoubleValue>)(this.m_privateObject.Invoke("get_QualityParameter", paramTypes, paramValues)));
             }
         }
         
         public virtual ILookupParameter<DoubleValue> MoveQualityParameter {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MoveQualityParameter@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter<DoubleValue>)(this.m_privateObject.Invoke("get_MoveQualityParameter", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter<DoubleValue>)(this.m_privateObject.Invoke("get_MoveQualityParameter", paramTypes, paramValues)));
             }
         }
         
         public virtual bool Breakpoint {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Breakpoint@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Unboxing to bool throws if the invoked getter returns null, so the target must
                 // return a value type here.
-                return ((bool)(this.m_privateObject.Invoke("get_Breakpoint", ((System.Type[])(a)), c)));
+                return ((bool)(this.m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Breakpoint@1")]
             set {
                 // One-element signature matches the setter taking a bool; the type array must stay
                 // in step with the argument array or no member is found.
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(bool);
-                c[0] = value;
-                this.m_privateObject.Invoke("set_Breakpoint", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
@@ -117,282 +117,282 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual IOperation Execute(IExecutionContext context, CancellationToken cancellationToken) {
             // Both parameter types are listed so reflection picks the two-argument Execute
             // overload exactly.
-            System.Type[] a = new System.Type[2];
-            object[] c = new object[2];
-            a[0] = typeof(IExecutionContext);
-            a[1] = typeof(CancellationToken);
-            c[0] = context;
+            System.Type[] paramTypes = new System.Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(IExecutionContext);
+            paramTypes[1] = typeof(CancellationToken);
+            paramValues[0] = context;
             // The token is boxed into the argument array; cancellation still flows because
             // CancellationToken wraps a shared source.
-            c[1] = cancellationToken;
-            return ((IOperation)(this.m_privateObject.Invoke("Execute", ((System.Type[])(a)), c)));
+            paramValues[1] = cancellationToken;
+            return ((IOperation)(this.m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         public virtual event EventHandler BreakpointChanged {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_BreakpointChanged@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The handler type must match the event's delegate type exactly or the add
                 // accessor is not found.
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_BreakpointChanged", ((System.Type[])(a)), c);
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_BreakpointChanged@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
                 // Removal goes through the target's remove accessor, so a handler must be the same
                 // delegate instance that was added to be detached.
-                this.m_privateObject.Invoke("remove_BreakpointChanged", ((System.Type[])(a)), c);
+                this.m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
             }
         }
         
         public virtual event EventHandler Executed {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_Executed@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_Executed", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_Executed@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_Executed", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
             }
         }
         
         public virtual string Name {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Name@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Name change requests go to the target, which decides whether the change is
                 // allowed; check CanChangeName before setting.
-                return ((string)(this.m_privateObject.Invoke("get_Name", ((System.Type[])(a)), c)));
+                return ((string)(this.m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
                 // Setting may raise NameChanging and NameChanged on the target, so handlers
                 // attached through this shadow run during this call.
-                this.m_privateObject.Invoke("set_Name", ((System.Type[])(a)), c);
+                this.m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
         public virtual bool CanChangeName {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeName@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((bool)(this.m_privateObject.Invoke("get_CanChangeName", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(this.m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
         public virtual string Description {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Description@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Description", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
-                this.m_privateObject.Invoke("set_Description", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
         public virtual bool CanChangeDescription {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CanChangeDescription@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((bool)(this.m_privateObject.Invoke("get_CanChangeDescription", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(this.m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
         public virtual event EventHandler<CancelEventArgs<string>> NameChanging {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanging@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
                 // The generic argument must be spelled out in full; an open or different
                 // EventHandler type would not match the accessor.
-                a[0] = typeof(EventHandler<CancelEventArgs<string>>);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_NameChanging", ((System.Type[])(a)), c);
+                paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanging@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler<CancelEventArgs<string>>);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_NameChanging", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler<CancelEventArgs<string>>);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
             }
         }
         
         public virtual event EventHandler NameChanged {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_NameChanged@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_NameChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_NameChanged@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_NameChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
             }
         }
         
         public virtual event EventHandler DescriptionChanged {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_DescriptionChanged@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_DescriptionChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_DescriptionChanged@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_DescriptionChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
             }
         }
         
         public virtual string ItemName {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemName@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_ItemName", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
         public virtual string ItemDescription {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemDescription@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_ItemDescription", ((System.Type[])(a)), c)));
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
         public virtual Version ItemVersion {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemVersion@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Version here resolves to System.Version through the System import.
-                return ((Version)(this.m_privateObject.Invoke("get_ItemVersion", ((System.Type[])(a)), c)));
+                return ((Version)(this.m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
         public virtual System.Drawing.Image ItemImage {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ItemImage@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // The image is returned as the target holds it; no copy is made here.
-                return ((System.Drawing.Image)(this.m_privateObject.Invoke("get_ItemImage", ((System.Type[])(a)), c)));
+                return ((System.Drawing.Image)(this.m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
         public virtual event EventHandler ItemImageChanged {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ItemImageChanged@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_ItemImageChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ItemImageChanged@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_ItemImageChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
             }
         }
         
         public virtual event EventHandler ToStringChanged {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_ToStringChanged@1")]
             add {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("add_ToStringChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_ToStringChanged@1")]
             remove {
-                System.Type[] a = new System.Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(EventHandler);
-                c[0] = value;
-                this.m_privateObject.Invoke("remove_ToStringChanged", ((System.Type[])(a)), c);
+                System.Type[] paramTypes = new System.Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(EventHandler);
+                paramValues[0] = value;
+                this.m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner) {
-            System.Type[] a = new System.Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
             // The returned clone is the target's own object, not a shadow; wrap it with
             // AttachShadow to reach its internal members.
-            return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", ((System.Type[])(a)), c)));
+            return ((IDeepCloneable)(this.m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object System.ICloneable.Clone() { return ((System.ICloneable)Target).Clone(); }
 
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Parameters@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] c = new object[0];
+                System.Type[] paramTypes = new System.Type[0];
+                object[] paramValues = new object[0];
                 // Returns the live parameter collection, so additions or removals through it
                 // change the evaluator itself.
-                return ((IKeyedItemCollection<string, IParameter>)(this.m_privateObject.Invoke("get_Parameters", ((System.Type[])(a)), c)));
+                return ((IKeyedItemCollection<string, IParameter>)(this.m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CollectParameterValues@1")]
         public virtual void CollectParameterValues(IDictionary<string, IItem> values) {
-            System.Type[] a = new System.Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(IDictionary<string, IItem>);
+            System.Type[] paramTypes = new System.Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(IDictionary<string, IItem>);
             // The dictionary is filled in place by the target; callers keep ownership and see the
             // collected values after the call.
-            c[0] = values;
-            this.m_privateObject.Invoke("CollectParameterValues", ((System.Type[])(a)), c);
+            paramValues[0] = values;
+            this.m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

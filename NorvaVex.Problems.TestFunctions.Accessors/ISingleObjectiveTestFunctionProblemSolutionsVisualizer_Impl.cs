@@ -45,40 +45,40 @@ namespace NorvaVex.Problems.TestFunctions {
             get {
                 // Empty arrays select the parameterless getter; Invoke still needs them to tell
                 // overloads apart.
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Encodings.RealVectorEncoding.RealVector>)(m_privateObject.Invoke("get_PointParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((NorvaVex.Core.ILookupParameter<NorvaVex.Encodings.RealVectorEncoding.RealVector>)(m_privateObject.Invoke("get_PointParameter", paramTypes, paramValues)));
             }
         }
 
         public virtual bool EnabledByDefault {
             [ShadowingAttribute("get_EnabledByDefault@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_EnabledByDefault", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_EnabledByDefault", paramTypes, paramValues)));
             }
         }
 
         public virtual bool Breakpoint {
             [ShadowingAttribute("get_Breakpoint@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
                 // The Type array is what picks the overload: PrivateObject.Invoke looks up the
-                // member by name plus these parameter types, so a[0] must be the declared
+                // member by name plus these parameter types, so paramTypes[0] must be the declared
                 // parameter type, not the runtime type of the value.
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(bool);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
                 // The bool is boxed into the argument array; Invoke unpacks it by reflection, so
-                // the value and a[0] must stay in the same position.
-                c[0] = value;
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(a)), c);
+                // the value and paramTypes[0] must stay in the same position.
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
 
@@ -87,282 +87,282 @@ namespace NorvaVex.Problems.TestFunctions {
             // Both arrays must have one slot per parameter and stay in the same order as the
             // target signature, here (IExecutionContext, CancellationToken); swapping or dropping
             // one makes the lookup fail at run time instead of at compile time.
-            Type[] a = new Type[2];
-            object[] c = new object[2];
-            a[0] = typeof(NorvaVex.Core.IExecutionContext);
-            // CancellationToken is a struct, so it is boxed into c[1] and the hidden Execute gets
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(NorvaVex.Core.IExecutionContext);
+            // CancellationToken is a struct, so it is boxed into paramValues[1] and the hidden Execute gets
             // a copy that shares the same token source, so cancelling still reaches it.
-            a[1] = typeof(System.Threading.CancellationToken);
-            c[0] = context;
-            c[1] = cancellationToken;
+            paramTypes[1] = typeof(System.Threading.CancellationToken);
+            paramValues[0] = context;
+            paramValues[1] = cancellationToken;
             // The return value comes back as object and is cast here; if the hidden method returns
             // an unrelated type, the cast throws InvalidCastException in the test, not in the
             // visualizer.
-            return ((NorvaVex.Core.IOperation)(m_privateObject.Invoke("Execute", ((Type[])(a)), c)));
+            return ((NorvaVex.Core.IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
 
         [ShadowingAttribute("add_BreakpointChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_BreakpointChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_BreakpointChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_BreakpointChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("add_Executed@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_Executed(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_Executed", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_Executed@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_Executed(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_Executed", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
 
         public virtual string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // A null name from the hidden object passes through the cast unchanged.
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Name@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
                 // The hidden setter decides whether a rename is allowed; CanChangeName can be read
                 // first to avoid its failure path.
-                m_privateObject.Invoke("set_Name", ((Type[])(a)), c);
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
 
         public virtual bool CanChangeName {
             [ShadowingAttribute("get_CanChangeName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
 
         public virtual string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
-                m_privateObject.Invoke("set_Description", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
 
         public virtual bool CanChangeDescription {
             [ShadowingAttribute("get_CanChangeDescription@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
 
         [ShadowingAttribute("add_NameChanging@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The generic handler type must be spelled out in full here, since overload lookup
             // compares the exact constructed type.
-            a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            c[0] = value;
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(a)), c);
+            paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_NameChanging@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_NameChanging(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>> value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
-            c[0] = value;
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler<NorvaVex.Common.CancelEventArgs<string>>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("add_NameChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_NameChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_NameChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_NameChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("add_DescriptionChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_DescriptionChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_DescriptionChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_DescriptionChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
 
         public virtual string ItemName {
             [ShadowingAttribute("get_ItemName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
 
         public virtual string ItemDescription {
             [ShadowingAttribute("get_ItemDescription@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
 
         public virtual Version ItemVersion {
             [ShadowingAttribute("get_ItemVersion@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Version is a reference type, so a missing value comes back as null rather than
                 // throwing.
-                return ((Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(a)), c)));
+                return ((Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
 
         public virtual System.Drawing.Image ItemImage {
             [ShadowingAttribute("get_ItemImage@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
 
         [ShadowingAttribute("add_ItemImageChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_ItemImageChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_ItemImageChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_ItemImageChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("add_ToStringChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void add_ToStringChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("remove_ToStringChanged@1")]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual void remove_ToStringChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
 
         [ShadowingAttribute("Clone@1")]
         public virtual NorvaVex.Common.IDeepCloneable Clone(NorvaVex.Common.Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(NorvaVex.Common.Cloner);
-            c[0] = cloner;
-            return ((NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(NorvaVex.Common.Cloner);
+            paramValues[0] = cloner;
+            return ((NorvaVex.Common.IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
 
         public virtual NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter> Parameters {
             [ShadowingAttribute("get_Parameters@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Returns the hidden object's own collection, so changes a test makes to it act on
                 // the visualizer itself.
-                return ((NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(a)), c)));
+                return ((NorvaVex.Core.IKeyedItemCollection<string, NorvaVex.Core.IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
 
         [ShadowingAttribute("CollectParameterValues@1")]
         public virtual void CollectParameterValues(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem> values) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
-            c[0] = values;
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, NorvaVex.Core.IItem>);
+            paramValues[0] = values;
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

@@ -62,22 +62,22 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_EvaluatorType@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return (Type)m_privateObject.Invoke("get_EvaluatorType", a, c);
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return (Type)m_privateObject.Invoke("get_EvaluatorType", paramTypes, paramValues);
             }
         }
 
         [Shadowing("Clone@1")]
         public override IDeepCloneable Clone(Cloner cloner)
         {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
             // Clone runs on the wrapped object, so the result is the target's own type, not an
             // accessor; wrap it again with AttachShadow to keep using hidden members.
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         
         [Shadowing("Evaluate@3")]
@@ -85,15 +85,15 @@ namespace NorvaVex.Problems.TestFunctions
         {
             // Parameter types are given explicitly so the lookup matches Evaluate(double,
             // RealVector, AdditiveMove) even when an argument is null.
-            Type[] a = new Type[3];
-            object[] c = new object[3];
-            a[0] = typeof(double);
-            a[1] = typeof(RealVector);
-            a[2] = typeof(AdditiveMove);
-            c[0] = quality;
-            c[1] = point;
-            c[2] = move;
-            return (double)m_privateObject.Invoke("Evaluate", a, c);
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(double);
+            paramTypes[1] = typeof(RealVector);
+            paramTypes[2] = typeof(AdditiveMove);
+            paramValues[0] = quality;
+            paramValues[1] = point;
+            paramValues[2] = move;
+            return (double)m_privateObject.Invoke("Evaluate", paramTypes, paramValues);
         }
     }
 }

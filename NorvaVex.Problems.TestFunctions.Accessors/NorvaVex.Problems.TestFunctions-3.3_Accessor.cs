@@ -55,9 +55,9 @@ namespace NorvaVex.Problems.TestFunctions {
             get {
                 // An empty Type array selects the parameterless getter; passing null instead would
                 // not pin down the overload.
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<IntValue>)(m_privateObject.Invoke("get_RelinkingIntensityParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<IntValue>)(m_privateObject.Invoke("get_RelinkingIntensityParameter", paramTypes, paramValues)));
             }
         }
         
@@ -65,9 +65,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IntValue RelinkingIntensity {
             [ShadowingAttribute("get_RelinkingIntensity@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IntValue)(m_privateObject.Invoke("get_RelinkingIntensity", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IntValue)(m_privateObject.Invoke("get_RelinkingIntensity", paramTypes, paramValues)));
             }
         }
         
@@ -78,11 +78,11 @@ namespace NorvaVex.Problems.TestFunctions {
         /// </summary>
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Apply@4")]
@@ -90,31 +90,31 @@ namespace NorvaVex.Problems.TestFunctions {
             // The Type array picks the overload by exact parameter types, so its order and types
             // must match the shadowed signature; the object array carries the arguments in the
             // same order.
-            Type[] a = new Type[4];
-            object[] c = new object[4];
-            a[0] = typeof(IItem);
-            a[1] = typeof(IItem);
-            a[2] = typeof(IntValue);
-            a[3] = typeof(PercentValue);
-            c[0] = initiator;
-            c[1] = guide;
-            c[2] = k;
-            c[3] = n;
+            Type[] paramTypes = new Type[4];
+            object[] paramValues = new object[4];
+            paramTypes[0] = typeof(IItem);
+            paramTypes[1] = typeof(IItem);
+            paramTypes[2] = typeof(IntValue);
+            paramTypes[3] = typeof(PercentValue);
+            paramValues[0] = initiator;
+            paramValues[1] = guide;
+            paramValues[2] = k;
+            paramValues[3] = n;
             // Apply is static, so it goes through the PrivateType with InvokeStatic; routing it
             // through m_privateObject would need an instance and is not how this method is
             // reached.
-            return ((ItemArray<IItem>)(m_privateType.InvokeStatic("Apply", ((Type[])(a)), c)));
+            return ((ItemArray<IItem>)(m_privateType.InvokeStatic("Apply", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Relink@2")]
         public virtual ItemArray<IItem> Relink(ItemArray<IItem> parents, PercentValue n) {
-            Type[] a = new Type[2];
-            object[] c = new object[2];
-            a[0] = typeof(ItemArray<IItem>);
-            a[1] = typeof(PercentValue);
-            c[0] = parents;
-            c[1] = n;
-            return ((ItemArray<IItem>)(m_privateObject.Invoke("Relink", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(ItemArray<IItem>);
+            paramTypes[1] = typeof(PercentValue);
+            paramValues[0] = parents;
+            paramValues[1] = n;
+            return ((ItemArray<IItem>)(m_privateObject.Invoke("Relink", paramTypes, paramValues)));
         }
     }
     
@@ -178,9 +178,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual ILookupParameter RealVectorParameter {
             [ShadowingAttribute("get_RealVectorParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter)(m_privateObject.Invoke("get_RealVectorParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter)(m_privateObject.Invoke("get_RealVectorParameter", paramTypes, paramValues)));
             }
         }
         
@@ -188,9 +188,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual ILookupParameter QualityParameter {
             [ShadowingAttribute("get_QualityParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter)(m_privateObject.Invoke("get_QualityParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter)(m_privateObject.Invoke("get_QualityParameter", paramTypes, paramValues)));
             }
         }
         
@@ -198,9 +198,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual ILookupParameter<SingleObjectiveTestFunctionSolution> BestSolutionParameter {
             [ShadowingAttribute("get_BestSolutionParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter<SingleObjectiveTestFunctionSolution>)(m_privateObject.Invoke("get_BestSolutionParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter<SingleObjectiveTestFunctionSolution>)(m_privateObject.Invoke("get_BestSolutionParameter", paramTypes, paramValues)));
             }
         }
         
@@ -208,51 +208,51 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual IValueLookupParameter<ResultCollection> ResultsParameter {
             [ShadowingAttribute("get_ResultsParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<ResultCollection>)(m_privateObject.Invoke("get_ResultsParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<ResultCollection>)(m_privateObject.Invoke("get_ResultsParameter", paramTypes, paramValues)));
             }
         }
         
         public virtual bool EnabledByDefault {
             [ShadowingAttribute("get_EnabledByDefault@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The boxed result is unboxed straight to bool; a null return from the reflection
                 // call would throw here rather than yield false.
-                return ((bool)(m_privateObject.Invoke("get_EnabledByDefault", ((Type[])(a)), c)));
+                return ((bool)(m_privateObject.Invoke("get_EnabledByDefault", paramTypes, paramValues)));
             }
         }
         
         public virtual bool Breakpoint {
             [ShadowingAttribute("get_Breakpoint@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_Breakpoint", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_Breakpoint", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Breakpoint@1")]
             set {
                 // The setter is reached by its accessor name set_Breakpoint with one bool
                 // argument, which is how the runtime names property setters.
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(bool);
-                c[0] = value;
-                m_privateObject.Invoke("set_Breakpoint", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Breakpoint", paramTypes, paramValues);
             }
         }
         
         [ShadowingAttribute("Execute@2")]
         public virtual IOperation Execute(IExecutionContext context, System.Threading.CancellationToken cancellationToken) {
-            Type[] a = new Type[2];
-            object[] c = new object[2];
-            a[0] = typeof(IExecutionContext);
-            a[1] = typeof(System.Threading.CancellationToken);
-            c[0] = context;
-            c[1] = cancellationToken;
-            return ((IOperation)(m_privateObject.Invoke("Execute", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(IExecutionContext);
+            paramTypes[1] = typeof(System.Threading.CancellationToken);
+            paramValues[0] = context;
+            paramValues[1] = cancellationToken;
+            return ((IOperation)(m_privateObject.Invoke("Execute", paramTypes, paramValues)));
         }
         
         /// <summary>
@@ -263,229 +263,229 @@ namespace NorvaVex.Problems.TestFunctions {
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_BreakpointChanged@1")]
         public virtual void add_BreakpointChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_BreakpointChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_BreakpointChanged@1")]
         public virtual void remove_BreakpointChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_BreakpointChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_BreakpointChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_Executed@1")]
         public virtual void add_Executed(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_Executed", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_Executed", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_Executed@1")]
         public virtual void remove_Executed(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_Executed", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_Executed", paramTypes, paramValues);
         }
         
         public virtual string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Name@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
-                m_privateObject.Invoke("set_Name", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
         public virtual bool CanChangeName {
             [ShadowingAttribute("get_CanChangeName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues)));
             }
         }
         
         public virtual string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(string);
-                c[0] = value;
-                m_privateObject.Invoke("set_Description", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
         public virtual bool CanChangeDescription {
             [ShadowingAttribute("get_CanChangeDescription@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_CanChangeDescription", paramTypes, paramValues)));
             }
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_NameChanging@1")]
         public virtual void add_NameChanging(System.EventHandler<CancelEventArgs<string>> value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler<CancelEventArgs<string>>);
-            c[0] = value;
-            m_privateObject.Invoke("add_NameChanging", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler<CancelEventArgs<string>>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_NameChanging@1")]
         public virtual void remove_NameChanging(System.EventHandler<CancelEventArgs<string>> value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler<CancelEventArgs<string>>);
-            c[0] = value;
-            m_privateObject.Invoke("remove_NameChanging", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler<CancelEventArgs<string>>);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanging", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_NameChanged@1")]
         public virtual void add_NameChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_NameChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_NameChanged@1")]
         public virtual void remove_NameChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_NameChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_NameChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_DescriptionChanged@1")]
         public virtual void add_DescriptionChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_DescriptionChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_DescriptionChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_DescriptionChanged@1")]
         public virtual void remove_DescriptionChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_DescriptionChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_DescriptionChanged", paramTypes, paramValues);
         }
         
         public virtual string ItemName {
             [ShadowingAttribute("get_ItemName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ItemName", paramTypes, paramValues)));
             }
         }
         
         public virtual string ItemDescription {
             [ShadowingAttribute("get_ItemDescription@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_ItemDescription", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_ItemDescription", paramTypes, paramValues)));
             }
         }
         
         public virtual System.Version ItemVersion {
             [ShadowingAttribute("get_ItemVersion@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((System.Version)(m_privateObject.Invoke("get_ItemVersion", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Version)(m_privateObject.Invoke("get_ItemVersion", paramTypes, paramValues)));
             }
         }
         
         public virtual System.Drawing.Image ItemImage {
             [ShadowingAttribute("get_ItemImage@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Drawing.Image)(m_privateObject.Invoke("get_ItemImage", paramTypes, paramValues)));
             }
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_ItemImageChanged@1")]
         public virtual void add_ItemImageChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_ItemImageChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_ItemImageChanged@1")]
         public virtual void remove_ItemImageChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_ItemImageChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ItemImageChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("add_ToStringChanged@1")]
         public virtual void add_ToStringChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("add_ToStringChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("add_ToStringChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
         [ShadowingAttribute("remove_ToStringChanged@1")]
         public virtual void remove_ToStringChanged(System.EventHandler value) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.EventHandler);
-            c[0] = value;
-            m_privateObject.Invoke("remove_ToStringChanged", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.EventHandler);
+            paramValues[0] = value;
+            m_privateObject.Invoke("remove_ToStringChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -493,30 +493,30 @@ namespace NorvaVex.Problems.TestFunctions {
         /// </summary>
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         object ICloneable.Clone() { return ((ICloneable)Target).Clone(); }
         
         public virtual IKeyedItemCollection<string, IParameter> Parameters {
             [ShadowingAttribute("get_Parameters@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IKeyedItemCollection<string, IParameter>)(m_privateObject.Invoke("get_Parameters", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("CollectParameterValues@1")]
         public virtual void CollectParameterValues(System.Collections.Generic.IDictionary<string, IItem> values) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
-            c[0] = values;
-            m_privateObject.Invoke("CollectParameterValues", ((Type[])(a)), c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.Collections.Generic.IDictionary<string, IItem>);
+            paramValues[0] = values;
+            m_privateObject.Invoke("CollectParameterValues", paramTypes, paramValues);
         }
     }
 }

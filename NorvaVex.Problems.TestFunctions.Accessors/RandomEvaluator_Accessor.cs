@@ -65,9 +65,9 @@ namespace NorvaVex.Problems.TestFunctions {
                 // An empty Type array selects the parameterless overload. A property getter is
                 // reached through its accessor method name "get_...", not through the property
                 // name.
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_FunctionName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_FunctionName", paramTypes, paramValues)));
             }
         }
         
@@ -75,11 +75,11 @@ namespace NorvaVex.Problems.TestFunctions {
         public override BooleanPrivate Maximization {
             [ShadowingAttribute("get_Maximization@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The boxed result is unboxed to bool, so a null return throws here instead of
                 // yielding false.
-                return ((BooleanPrivate)(m_privateObject.Invoke("get_Maximization", ((Type[])(a)), c)));
+                return ((BooleanPrivate)(m_privateObject.Invoke("get_Maximization", paramTypes, paramValues)));
             }
         }
         
@@ -87,9 +87,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public override DoublePrivate BestKnownQuality {
             [ShadowingAttribute("get_BestKnownQuality@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoublePrivate)(m_privateObject.Invoke("get_BestKnownQuality", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoublePrivate)(m_privateObject.Invoke("get_BestKnownQuality", paramTypes, paramValues)));
             }
         }
         
@@ -97,9 +97,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public override DoubleMatrixPrivate Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
@@ -107,9 +107,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public override Int32Private MinimumProblemSize {
             [ShadowingAttribute("get_MinimumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MinimumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((Int32Private)(m_privateObject.Invoke("get_MinimumProblemSize", paramTypes, paramValues)));
             }
         }
         
@@ -117,9 +117,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public override Int32Private MaximumProblemSize {
             [ShadowingAttribute("get_MaximumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MaximumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((Int32Private)(m_privateObject.Invoke("get_MaximumProblemSize", paramTypes, paramValues)));
             }
         }
         
@@ -130,41 +130,41 @@ namespace NorvaVex.Problems.TestFunctions {
         public ILookupParameter<IRandom> RandomParameter {
             [ShadowingAttribute("get_RandomParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
         public override IDeepCloneablePrivate Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The overload is picked from this declared type, not from the argument's runtime
             // type, so a null cloner still resolves.
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetBestKnownSolution@1")]
         public override RealVectorPrivate GetBestKnownSolution(Int32Private dimension) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Int32Private);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Int32Private);
             // Boxed to fit the object array; the matching Type entry still names Int32 so the
             // lookup finds the int overload.
-            c[0] = ((object)(dimension));
-            return ((RealVectorPrivate)(m_privateObject.Invoke("GetBestKnownSolution", ((Type[])(a)), c)));
+            paramValues[0] = ((object)(dimension));
+            return ((RealVectorPrivate)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Evaluate@1")]
         public override DoublePrivate Evaluate(RealVectorPrivate point) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(RealVectorPrivate);
-            c[0] = point;
-            return ((DoublePrivate)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(RealVectorPrivate);
+            paramValues[0] = point;
+            return ((DoublePrivate)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
         }
     }
 }

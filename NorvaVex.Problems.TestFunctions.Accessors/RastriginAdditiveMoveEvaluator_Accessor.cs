@@ -64,9 +64,9 @@ namespace NorvaVex.Problems.TestFunctions
             {
                 // Empty type and argument arrays select the parameterless getter; the runtime type
                 // is returned as is.
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return (Type)m_privateObject.Invoke("get_EvaluatorType", a, c);
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return (Type)m_privateObject.Invoke("get_EvaluatorType", paramTypes, paramValues);
             }
         }
 
@@ -76,11 +76,11 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_AParameter@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The cast throws if the target's parameter is not a ValueParameter of
                 // DoubleValue.
-                return (ValueParameter<DoubleValue>)m_privateObject.Invoke("get_AParameter", a, c);
+                return (ValueParameter<DoubleValue>)m_privateObject.Invoke("get_AParameter", paramTypes, paramValues);
             }
         }
 
@@ -90,31 +90,31 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_A@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return (DoubleValue)m_privateObject.Invoke("get_A", a, c);
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return (DoubleValue)m_privateObject.Invoke("get_A", paramTypes, paramValues);
             }
             [Shadowing("set_A@1")]
             set
             {
                 // The single type entry picks the setter overload taking DoubleValue, so a null
                 // value still resolves to the right method.
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(DoubleValue);
-                c[0] = value;
-                m_privateObject.Invoke("set_A", a, c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(DoubleValue);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_A", paramTypes, paramValues);
             }
         }
 
         [Shadowing("Clone@1")]
         public override IDeepCloneable Clone(Cloner cloner)
         {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -124,17 +124,17 @@ namespace NorvaVex.Problems.TestFunctions
         [Shadowing("Evaluate@3")]
         public override double Evaluate(double quality, RealVector point, AdditiveMove move)
         {
-            Type[] a = new Type[3];
-            object[] c = new object[3];
-            a[0] = typeof(double);
-            a[1] = typeof(RealVector);
-            a[2] = typeof(AdditiveMove);
-            c[0] = quality;
-            c[1] = point;
-            c[2] = move;
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(double);
+            paramTypes[1] = typeof(RealVector);
+            paramTypes[2] = typeof(AdditiveMove);
+            paramValues[0] = quality;
+            paramValues[1] = point;
+            paramValues[2] = move;
             // Any exception thrown inside the target arrives wrapped by the reflection layer
             // rather than as the original exception.
-            return (double)m_privateObject.Invoke("Evaluate", a, c);
+            return (double)m_privateObject.Invoke("Evaluate", paramTypes, paramValues);
         }
     }
 }

@@ -57,11 +57,11 @@ namespace NorvaVex.Problems.TestFunctions
         [Shadowing("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner)
         {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         
         [Shadowing("dimension")]
@@ -115,25 +115,25 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_Item@1")]
             get
             {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(int);
-                c[0] = index;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = index;
                 // Both index and value types are listed so the indexer overload is chosen by
                 // signature; an out-of-range index fails inside the target.
-                return (double)m_privateObject.Invoke("get_Item", a, c);
+                return (double)m_privateObject.Invoke("get_Item", paramTypes, paramValues);
             }
             [Shadowing("set_Item@2")]
             set
             {
-                Type[] a = new Type[2];
-                object[] c = new object[2];
-                a[0] = typeof(int);
-                a[1] = typeof(double);
-                c[0] = index;
-                c[1] = value;
+                Type[] paramTypes = new Type[2];
+                object[] paramValues = new object[2];
+                paramTypes[0] = typeof(int);
+                paramTypes[1] = typeof(double);
+                paramValues[0] = index;
+                paramValues[1] = value;
                 // The argument order index then value must match the types array order.
-                m_privateObject.Invoke("set_Item", a, c);
+                m_privateObject.Invoke("set_Item", paramTypes, paramValues);
             }
         }
         
@@ -143,20 +143,20 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_Length@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return (int)m_privateObject.Invoke("get_Length", a, c);
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return (int)m_privateObject.Invoke("get_Length", paramTypes, paramValues);
             }
             [Shadowing("set_Length@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(int);
-                c[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(int);
+                paramValues[0] = value;
                 // Forwards to the target's Length setter; what a zero or negative length does is
                 // decided there.
-                m_privateObject.Invoke("set_Length", a, c);
+                m_privateObject.Invoke("set_Length", paramTypes, paramValues);
             }
         }
     }

@@ -57,22 +57,22 @@ namespace NorvaVex.Problems.TestFunctions
         [Shadowing("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner)
         {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
             // The cloner is passed through unchanged so objects it already cloned are reused.
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         
         [Shadowing("Apply@0")]
         public virtual IOperation Apply()
         {
-            Type[] a = new Type[0];
-            object[] c = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Apply is run on the wrapped object; the operation it returns is not wrapped in an
             // accessor.
-            return (IOperation)m_privateObject.Invoke("Apply", a, c);
+            return (IOperation)m_privateObject.Invoke("Apply", paramTypes, paramValues);
         }
 
         [Shadowing("CanChangeName")]
@@ -81,11 +81,11 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_CanChangeName@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Read through the getter method by name, so this value always comes from the
                 // target, never from the base accessor.
-                return (bool)m_privateObject.Invoke("get_CanChangeName", a, c);
+                return (bool)m_privateObject.Invoke("get_CanChangeName", paramTypes, paramValues);
             }
         }
     }

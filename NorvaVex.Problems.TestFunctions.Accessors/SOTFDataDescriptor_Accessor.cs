@@ -49,9 +49,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public StringPrivate Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
         
@@ -59,9 +59,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public StringPrivate Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
         
@@ -69,19 +69,19 @@ namespace NorvaVex.Problems.TestFunctions {
         public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             // The accessor name and the single interface-typed Type entry must both match the
             // target's setter, or the call fails at run time.
             [ShadowingAttribute("set_Evaluator@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }
         }
     }

@@ -45,19 +45,19 @@ namespace NorvaVex.Problems.TestFunctions {
         public StringPrivate Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // Found by its accessor name with one parameter. The Type entry below, not the value,
             // picks the overload, so passing null still resolves.
             [ShadowingAttribute("set_Name@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(StringPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Name", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(StringPrivate);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
@@ -65,17 +65,17 @@ namespace NorvaVex.Problems.TestFunctions {
         public StringPrivate Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(StringPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Description", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(StringPrivate);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
@@ -83,19 +83,19 @@ namespace NorvaVex.Problems.TestFunctions {
         public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Evaluator@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // Overload lookup uses the interface type, so any evaluator implementation, or
                 // null, can be passed through.
-                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }
         }
     }

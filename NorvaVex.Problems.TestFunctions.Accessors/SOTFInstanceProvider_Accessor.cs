@@ -48,9 +48,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual StringPrivate Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
         
@@ -58,9 +58,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual StringPrivate Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
         
@@ -68,10 +68,10 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual Uri WebLink {
             [ShadowingAttribute("get_WebLink@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The getter's result is cast to Uri, so a null result passes through as null.
-                return ((Uri)(m_privateObject.Invoke("get_WebLink", ((Type[])(a)), c)));
+                return ((Uri)(m_privateObject.Invoke("get_WebLink", paramTypes, paramValues)));
             }
         }
         
@@ -79,32 +79,32 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual StringPrivate ReferencePublication {
             [ShadowingAttribute("get_ReferencePublication@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_ReferencePublication", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((StringPrivate)(m_privateObject.Invoke("get_ReferencePublication", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("GetDataDescriptors@0")]
         public virtual IEnumerable<IDataDescriptor> GetDataDescriptors() {
-            Type[] a = new Type[0];
-            object[] c = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Each call asks the wrapped provider again. The result is cast to
             // IEnumerable<IDataDescriptor> and must be compatible with that type, or
             // InvalidCastException is thrown here.
-            return ((IEnumerable<IDataDescriptor>)(m_privateObject.Invoke("GetDataDescriptors", ((Type[])(a)), c)));
+            return ((IEnumerable<IDataDescriptor>)(m_privateObject.Invoke("GetDataDescriptors", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("LoadData@1")]
         public virtual SOTFData LoadData(IDataDescriptor id) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The overload is looked up by the interface type, so any IDataDescriptor, including
             // the descriptor wrapper, resolves the call. What the provider accepts is decided by
             // its own LoadData.
-            a[0] = typeof(IDataDescriptor);
-            c[0] = id;
-            return ((SOTFData)(m_privateObject.Invoke("LoadData", ((Type[])(a)), c)));
+            paramTypes[0] = typeof(IDataDescriptor);
+            paramValues[0] = id;
+            return ((SOTFData)(m_privateObject.Invoke("LoadData", paramTypes, paramValues)));
         }
     }
 }

@@ -62,11 +62,11 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueParameter<DoubleValuePrivate> AlphaParameter {
             [ShadowingAttribute("get_AlphaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The cast must name the parameter interface the target actually returns; an
                 // incompatible object throws InvalidCastException here.
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_AlphaParameter", ((Type[])(a)), c)));
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_AlphaParameter", paramTypes, paramValues)));
             }
         }
         
@@ -74,9 +74,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueParameter<DoubleValuePrivate> BetaParameter {
             [ShadowingAttribute("get_BetaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_BetaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_BetaParameter", paramTypes, paramValues)));
             }
         }
         
@@ -84,12 +84,12 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueLookupParameter<DoubleMatrixPrivate> BoundsParameter {
             [ShadowingAttribute("get_BoundsParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Bounds, Evaluator, ImprovementAttempts and Solution are value-lookup parameters,
                 // while Alpha, Beta, Delta and Gamma are plain value parameters. These casts must
                 // keep following the target's declared types.
-                return ((IValueLookupParameter<DoubleMatrixPrivate>)(m_privateObject.Invoke("get_BoundsParameter", ((Type[])(a)), c)));
+                return ((IValueLookupParameter<DoubleMatrixPrivate>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -97,11 +97,11 @@ namespace NorvaVex.Problems.TestFunctions {
         public ScopeParameter CurrentScopeParameter {
             [ShadowingAttribute("get_CurrentScopeParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Cast to the concrete ScopeParameter class rather than to an interface, so the
                 // target must return that class or a subclass of it.
-                return ((ScopeParameter)(m_privateObject.Invoke("get_CurrentScopeParameter", ((Type[])(a)), c)));
+                return ((ScopeParameter)(m_privateObject.Invoke("get_CurrentScopeParameter", paramTypes, paramValues)));
             }
         }
         
@@ -109,9 +109,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueParameter<DoubleValuePrivate> DeltaParameter {
             [ShadowingAttribute("get_DeltaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_DeltaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_DeltaParameter", paramTypes, paramValues)));
             }
         }
         
@@ -119,9 +119,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate> EvaluatorParameter {
             [ShadowingAttribute("get_EvaluatorParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate>)(m_privateObject.Invoke("get_EvaluatorParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate>)(m_privateObject.Invoke("get_EvaluatorParameter", paramTypes, paramValues)));
             }
         }
         
@@ -129,9 +129,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueParameter<DoubleValuePrivate> GammaParameter {
             [ShadowingAttribute("get_GammaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_GammaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_GammaParameter", paramTypes, paramValues)));
             }
         }
         
@@ -139,9 +139,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueLookupParameter<IntValuePrivate> ImprovementAttemptsParameter {
             [ShadowingAttribute("get_ImprovementAttemptsParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<IntValuePrivate>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<IntValuePrivate>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -149,9 +149,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueLookupParameter<IItem> SolutionParameter {
             [ShadowingAttribute("get_SolutionParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<IItem>)(m_privateObject.Invoke("get_SolutionParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<IItem>)(m_privateObject.Invoke("get_SolutionParameter", paramTypes, paramValues)));
             }
         }
         
@@ -159,11 +159,11 @@ namespace NorvaVex.Problems.TestFunctions {
         public DoubleValuePrivate Alpha {
             [ShadowingAttribute("get_Alpha@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Each read is a fresh reflective call with nothing cached, so a test sees
                 // whatever the target's getter returns at that moment.
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Alpha", ((Type[])(a)), c)));
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Alpha", paramTypes, paramValues)));
             }
         }
         
@@ -171,9 +171,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public DoubleValuePrivate Beta {
             [ShadowingAttribute("get_Beta@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Beta", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Beta", paramTypes, paramValues)));
             }
         }
         
@@ -181,9 +181,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public DoubleMatrixPrivate Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
@@ -191,9 +191,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public IScopePrivate CurrentScope {
             [ShadowingAttribute("get_CurrentScope@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IScopePrivate)(m_privateObject.Invoke("get_CurrentScope", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IScopePrivate)(m_privateObject.Invoke("get_CurrentScope", paramTypes, paramValues)));
             }
         }
         
@@ -201,9 +201,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public DoubleValuePrivate Delta {
             [ShadowingAttribute("get_Delta@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Delta", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Delta", paramTypes, paramValues)));
             }
         }
         
@@ -211,9 +211,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
         }
         
@@ -221,9 +221,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public DoubleValuePrivate Gamma {
             [ShadowingAttribute("get_Gamma@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Gamma", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Gamma", paramTypes, paramValues)));
             }
         }
         
@@ -231,30 +231,30 @@ namespace NorvaVex.Problems.TestFunctions {
         public IntValuePrivate ImprovementAttempts {
             [ShadowingAttribute("get_ImprovementAttempts@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IntValuePrivate)(m_privateObject.Invoke("get_ImprovementAttempts", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IntValuePrivate)(m_privateObject.Invoke("get_ImprovementAttempts", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneablePrivate Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
             // Clone runs on the wrapped instance and returns the target's clone, not a new
             // wrapper. Pass the result to AttachShadow to reach its hidden members.
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Apply@0")]
         public virtual IOperation Apply() {
-            Type[] a = new Type[0];
-            object[] c = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Calls Apply on the wrapped operator directly. The returned operation is handed back
             // to the test and is not run here.
-            return ((IOperation)(m_privateObject.Invoke("Apply", ((Type[])(a)), c)));
+            return ((IOperation)(m_privateObject.Invoke("Apply", paramTypes, paramValues)));
         }
     }
 }

@@ -36,9 +36,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual string FunctionName {
             [ShadowingAttribute("get_FunctionName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((string)(m_privateObject.Invoke("get_FunctionName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_FunctionName", paramTypes, paramValues)));
             }
         }
         
@@ -46,9 +46,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual bool Maximization {
             [ShadowingAttribute("get_Maximization@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_Maximization", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_Maximization", paramTypes, paramValues)));
             }
         }
         
@@ -56,9 +56,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual double BestKnownQuality {
             [ShadowingAttribute("get_BestKnownQuality@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((double)(m_privateObject.Invoke("get_BestKnownQuality", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((double)(m_privateObject.Invoke("get_BestKnownQuality", paramTypes, paramValues)));
             }
         }
         
@@ -66,9 +66,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual DoubleMatrix Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
@@ -76,9 +76,9 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual int MinimumProblemSize {
             [ShadowingAttribute("get_MinimumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((int)(m_privateObject.Invoke("get_MinimumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_MinimumProblemSize", paramTypes, paramValues)));
             }
         }
         
@@ -86,37 +86,37 @@ namespace NorvaVex.Problems.TestFunctions {
         public virtual int MaximumProblemSize {
             [ShadowingAttribute("get_MaximumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((int)(m_privateObject.Invoke("get_MaximumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_MaximumProblemSize", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetBestKnownSolution@1")]
         public virtual RealVector GetBestKnownSolution(int dimension) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(int);
-            c[0] = dimension;
-            return ((RealVector)(m_privateObject.Invoke("GetBestKnownSolution", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
+            paramValues[0] = dimension;
+            return ((RealVector)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Evaluate@1")]
         public virtual double Evaluate(RealVector point) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(RealVector);
-            c[0] = point;
-            return ((double)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(RealVector);
+            paramValues[0] = point;
+            return ((double)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
         }
     }
 }

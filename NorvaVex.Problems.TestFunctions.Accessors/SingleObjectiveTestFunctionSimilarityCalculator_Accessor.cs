@@ -62,32 +62,32 @@ namespace NorvaVex.Problems.TestFunctions
             [Shadowing("get_Bounds@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Returns the same matrix object the target returns; changing its cells changes
                 // the target's bounds.
-                return (DoubleMatrix)m_privateObject.Invoke("get_Bounds", a, c);
+                return (DoubleMatrix)m_privateObject.Invoke("get_Bounds", paramTypes, paramValues);
             }
             [Shadowing("set_Bounds@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(DoubleMatrix);
-                c[0] = value;
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(DoubleMatrix);
+                paramValues[0] = value;
                 // The DoubleMatrix type entry keeps the setter lookup valid when value is null.
-                m_privateObject.Invoke("set_Bounds", a, c);
+                m_privateObject.Invoke("set_Bounds", paramTypes, paramValues);
             }
         }
 
         [Shadowing("Clone@1")]
         public virtual IDeepCloneable Clone(Cloner cloner)
         {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return (IDeepCloneable)m_privateObject.Invoke("Clone", a, c);
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return (IDeepCloneable)m_privateObject.Invoke("Clone", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -96,31 +96,31 @@ namespace NorvaVex.Problems.TestFunctions
         [Shadowing("CalculateSimilarity@3")]
         public static double CalculateSimilarity(RealVector left, RealVector right, DoubleMatrix bounds)
         {
-            Type[] a = new Type[3];
-            object[] c = new object[3];
-            a[0] = typeof(RealVector);
-            a[1] = typeof(RealVector);
-            a[2] = typeof(DoubleMatrix);
-            c[0] = left;
-            c[1] = right;
-            c[2] = bounds;
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(RealVector);
+            paramTypes[1] = typeof(RealVector);
+            paramTypes[2] = typeof(DoubleMatrix);
+            paramValues[0] = left;
+            paramValues[1] = right;
+            paramValues[2] = bounds;
             // How vectors of unequal length or bounds with too few rows are handled is decided by
             // the target; errors there come back wrapped.
-            return (double)m_privateType.InvokeStatic("CalculateSimilarity", a, c);
+            return (double)m_privateType.InvokeStatic("CalculateSimilarity", paramTypes, paramValues);
         }
         
         [Shadowing("CalculateSolutionSimilarity@2")]
         public virtual double CalculateSolutionSimilarity(IScope leftSolution, IScope rightSolution)
         {
-            Type[] a = new Type[2];
-            object[] c = new object[2];
-            a[0] = typeof(IScope);
-            a[1] = typeof(IScope);
-            c[0] = leftSolution;
-            c[1] = rightSolution;
+            Type[] paramTypes = new Type[2];
+            object[] paramValues = new object[2];
+            paramTypes[0] = typeof(IScope);
+            paramTypes[1] = typeof(IScope);
+            paramValues[0] = leftSolution;
+            paramValues[1] = rightSolution;
             // Both scopes are passed in left, right order; the target decides what happens when a
             // scope lacks the expected variables.
-            return (double)m_privateObject.Invoke("CalculateSolutionSimilarity", a, c);
+            return (double)m_privateObject.Invoke("CalculateSolutionSimilarity", paramTypes, paramValues);
         }
     }
 }
