@@ -4,7 +4,6 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
-using Type=System.Type;
 using NorvaVex.Encodings.RealVectorEncoding;
 
 namespace NorvaVex.Problems.TestFunctions

@@ -7,13 +7,8 @@ namespace NorvaVex.Problems.TestFunctions {
     using NorvaVex.Problems.TestFunctions;
     using NorvaVex.Core;
     using NorvaVex.Common;
-    using StringPrivate = System.String;
-    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
-    using BooleanPrivate = System.Boolean;
-    using Int32Private = System.Int32;
-    using DoublePrivate = System.Double;
-    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
-    using RealVectorPrivate = NorvaVex.Encodings.RealVectorEncoding.RealVector;
+    using NorvaVex.Data;
+    using NorvaVex.Encodings.RealVectorEncoding;
     
     
     /// <summary>
@@ -59,7 +54,7 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("FunctionName")]
-        public override StringPrivate FunctionName {
+        public override string FunctionName {
             [ShadowingAttribute("get_FunctionName@0")]
             get {
                 // An empty Type array selects the parameterless overload. A property getter is
@@ -67,59 +62,59 @@ namespace NorvaVex.Problems.TestFunctions {
                 // name.
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_FunctionName", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_FunctionName", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Maximization")]
-        public override BooleanPrivate Maximization {
+        public override bool Maximization {
             [ShadowingAttribute("get_Maximization@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
                 // The boxed result is unboxed to bool, so a null return throws here instead of
                 // yielding false.
-                return ((BooleanPrivate)(m_privateObject.Invoke("get_Maximization", paramTypes, paramValues)));
+                return ((bool)(m_privateObject.Invoke("get_Maximization", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BestKnownQuality")]
-        public override DoublePrivate BestKnownQuality {
+        public override double BestKnownQuality {
             [ShadowingAttribute("get_BestKnownQuality@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoublePrivate)(m_privateObject.Invoke("get_BestKnownQuality", paramTypes, paramValues)));
+                return ((double)(m_privateObject.Invoke("get_BestKnownQuality", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Bounds")]
-        public override DoubleMatrixPrivate Bounds {
+        public override DoubleMatrix Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
+                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("MinimumProblemSize")]
-        public override Int32Private MinimumProblemSize {
+        public override int MinimumProblemSize {
             [ShadowingAttribute("get_MinimumProblemSize@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MinimumProblemSize", paramTypes, paramValues)));
+                return ((int)(m_privateObject.Invoke("get_MinimumProblemSize", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("MaximumProblemSize")]
-        public override Int32Private MaximumProblemSize {
+        public override int MaximumProblemSize {
             [ShadowingAttribute("get_MaximumProblemSize@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MaximumProblemSize", paramTypes, paramValues)));
+                return ((int)(m_privateObject.Invoke("get_MaximumProblemSize", paramTypes, paramValues)));
             }
         }
         
@@ -137,34 +132,34 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Clone@1")]
-        public override IDeepCloneablePrivate Clone(Cloner cloner) {
+        public override IDeepCloneable Clone(Cloner cloner) {
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             // The overload is picked from this declared type, not from the argument's runtime
             // type, so a null cloner still resolves.
             paramTypes[0] = typeof(Cloner);
             paramValues[0] = cloner;
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetBestKnownSolution@1")]
-        public override RealVectorPrivate GetBestKnownSolution(Int32Private dimension) {
+        public override RealVector GetBestKnownSolution(int dimension) {
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
-            paramTypes[0] = typeof(Int32Private);
+            paramTypes[0] = typeof(int);
             // Boxed to fit the object array; the matching Type entry still names Int32 so the
             // lookup finds the int overload.
             paramValues[0] = ((object)(dimension));
-            return ((RealVectorPrivate)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
+            return ((RealVector)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Evaluate@1")]
-        public override DoublePrivate Evaluate(RealVectorPrivate point) {
+        public override double Evaluate(RealVector point) {
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
-            paramTypes[0] = typeof(RealVectorPrivate);
+            paramTypes[0] = typeof(RealVector);
             paramValues[0] = point;
-            return ((DoublePrivate)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
+            return ((double)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
         }
     }
 }

@@ -4,7 +4,6 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NorvaVex.Common;
 using NorvaVex.Core;
 using NorvaVex.Data;
-using Type=System.Type;
 
 namespace NorvaVex.Problems.TestFunctions
 {

@@ -6,8 +6,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Problems.Instances;
     using NorvaVex.Problems.TestFunctions;
-    using StringPrivate = System.String;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
     
     
     /// <summary>
@@ -46,32 +44,32 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Name")]
-        public StringPrivate Name {
+        public string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Description")]
-        public StringPrivate Description {
+        public string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             // The accessor name and the single interface-typed Type entry must both match the
             // target's setter, or the call fails at run time.
@@ -79,7 +77,7 @@ namespace NorvaVex.Problems.TestFunctions {
             set {
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
-                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluator);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }

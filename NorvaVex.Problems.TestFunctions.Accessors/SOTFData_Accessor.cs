@@ -5,8 +5,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using System.CodeDom.Compiler;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Problems.TestFunctions;
-    using StringPrivate = System.String;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
     
     
     /// <summary>
@@ -42,12 +40,12 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Name")]
-        public StringPrivate Name {
+        public string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // Found by its accessor name with one parameter. The Type entry below, not the value,
             // picks the overload, so passing null still resolves.
@@ -55,37 +53,37 @@ namespace NorvaVex.Problems.TestFunctions {
             set {
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
-                paramTypes[0] = typeof(StringPrivate);
+                paramTypes[0] = typeof(string);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
         [ShadowingAttribute("Description")]
-        public StringPrivate Description {
+        public string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
                 Type[] paramTypes = new Type[1];
                 object[] paramValues = new object[1];
-                paramTypes[0] = typeof(StringPrivate);
+                paramTypes[0] = typeof(string);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Evaluator@1")]
             set {
@@ -93,7 +91,7 @@ namespace NorvaVex.Problems.TestFunctions {
                 object[] paramValues = new object[1];
                 // Overload lookup uses the interface type, so any evaluator implementation, or
                 // null, can be passed through.
-                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluator);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }

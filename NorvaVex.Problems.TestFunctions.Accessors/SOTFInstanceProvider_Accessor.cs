@@ -7,7 +7,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Problems.Instances;
     using NorvaVex.Problems.TestFunctions;
-    using StringPrivate = System.String;
     
     
     /// <summary>
@@ -45,22 +44,22 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Name")]
-        public virtual StringPrivate Name {
+        public virtual string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Description")]
-        public virtual StringPrivate Description {
+        public virtual string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
         
@@ -76,12 +75,12 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("ReferencePublication")]
-        public virtual StringPrivate ReferencePublication {
+        public virtual string ReferencePublication {
             [ShadowingAttribute("get_ReferencePublication@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_ReferencePublication", paramTypes, paramValues)));
+                return ((string)(m_privateObject.Invoke("get_ReferencePublication", paramTypes, paramValues)));
             }
         }
         

@@ -9,12 +9,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using NorvaVex.Common;
     using NorvaVex.Data;
     using NorvaVex.Parameters;
-    using DoubleValuePrivate = NorvaVex.Data.DoubleValue;
-    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
-    using IScopePrivate = NorvaVex.Core.IScope;
-    using IntValuePrivate = NorvaVex.Data.IntValue;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
-    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
     
     
     /// <summary>
@@ -59,29 +53,29 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("AlphaParameter")]
-        public IValueParameter<DoubleValuePrivate> AlphaParameter {
+        public IValueParameter<DoubleValue> AlphaParameter {
             [ShadowingAttribute("get_AlphaParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
                 // The cast must name the parameter interface the target actually returns; an
                 // incompatible object throws InvalidCastException here.
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_AlphaParameter", paramTypes, paramValues)));
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_AlphaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BetaParameter")]
-        public IValueParameter<DoubleValuePrivate> BetaParameter {
+        public IValueParameter<DoubleValue> BetaParameter {
             [ShadowingAttribute("get_BetaParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_BetaParameter", paramTypes, paramValues)));
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_BetaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BoundsParameter")]
-        public IValueLookupParameter<DoubleMatrixPrivate> BoundsParameter {
+        public IValueLookupParameter<DoubleMatrix> BoundsParameter {
             [ShadowingAttribute("get_BoundsParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
@@ -89,7 +83,7 @@ namespace NorvaVex.Problems.TestFunctions {
                 // Bounds, Evaluator, ImprovementAttempts and Solution are value-lookup parameters,
                 // while Alpha, Beta, Delta and Gamma are plain value parameters. These casts must
                 // keep following the target's declared types.
-                return ((IValueLookupParameter<DoubleMatrixPrivate>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
+                return ((IValueLookupParameter<DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -106,42 +100,42 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("DeltaParameter")]
-        public IValueParameter<DoubleValuePrivate> DeltaParameter {
+        public IValueParameter<DoubleValue> DeltaParameter {
             [ShadowingAttribute("get_DeltaParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_DeltaParameter", paramTypes, paramValues)));
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_DeltaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("EvaluatorParameter")]
-        public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate> EvaluatorParameter {
+        public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluator> EvaluatorParameter {
             [ShadowingAttribute("get_EvaluatorParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate>)(m_privateObject.Invoke("get_EvaluatorParameter", paramTypes, paramValues)));
+                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluator>)(m_privateObject.Invoke("get_EvaluatorParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("GammaParameter")]
-        public IValueParameter<DoubleValuePrivate> GammaParameter {
+        public IValueParameter<DoubleValue> GammaParameter {
             [ShadowingAttribute("get_GammaParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_GammaParameter", paramTypes, paramValues)));
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_GammaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("ImprovementAttemptsParameter")]
-        public IValueLookupParameter<IntValuePrivate> ImprovementAttemptsParameter {
+        public IValueLookupParameter<IntValue> ImprovementAttemptsParameter {
             [ShadowingAttribute("get_ImprovementAttemptsParameter@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IValueLookupParameter<IntValuePrivate>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", paramTypes, paramValues)));
+                return ((IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -156,96 +150,96 @@ namespace NorvaVex.Problems.TestFunctions {
         }
         
         [ShadowingAttribute("Alpha")]
-        public DoubleValuePrivate Alpha {
+        public DoubleValue Alpha {
             [ShadowingAttribute("get_Alpha@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
                 // Each read is a fresh reflective call with nothing cached, so a test sees
                 // whatever the target's getter returns at that moment.
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Alpha", paramTypes, paramValues)));
+                return ((DoubleValue)(m_privateObject.Invoke("get_Alpha", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Beta")]
-        public DoubleValuePrivate Beta {
+        public DoubleValue Beta {
             [ShadowingAttribute("get_Beta@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Beta", paramTypes, paramValues)));
+                return ((DoubleValue)(m_privateObject.Invoke("get_Beta", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Bounds")]
-        public DoubleMatrixPrivate Bounds {
+        public DoubleMatrix Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
+                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("CurrentScope")]
-        public IScopePrivate CurrentScope {
+        public IScope CurrentScope {
             [ShadowingAttribute("get_CurrentScope@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IScopePrivate)(m_privateObject.Invoke("get_CurrentScope", paramTypes, paramValues)));
+                return ((IScope)(m_privateObject.Invoke("get_CurrentScope", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Delta")]
-        public DoubleValuePrivate Delta {
+        public DoubleValue Delta {
             [ShadowingAttribute("get_Delta@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Delta", paramTypes, paramValues)));
+                return ((DoubleValue)(m_privateObject.Invoke("get_Delta", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Gamma")]
-        public DoubleValuePrivate Gamma {
+        public DoubleValue Gamma {
             [ShadowingAttribute("get_Gamma@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Gamma", paramTypes, paramValues)));
+                return ((DoubleValue)(m_privateObject.Invoke("get_Gamma", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("ImprovementAttempts")]
-        public IntValuePrivate ImprovementAttempts {
+        public IntValue ImprovementAttempts {
             [ShadowingAttribute("get_ImprovementAttempts@0")]
             get {
                 Type[] paramTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return ((IntValuePrivate)(m_privateObject.Invoke("get_ImprovementAttempts", paramTypes, paramValues)));
+                return ((IntValue)(m_privateObject.Invoke("get_ImprovementAttempts", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
-        public virtual IDeepCloneablePrivate Clone(Cloner cloner) {
+        public virtual IDeepCloneable Clone(Cloner cloner) {
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(Cloner);
             paramValues[0] = cloner;
             // Clone runs on the wrapped instance and returns the target's clone, not a new
             // wrapper. Pass the result to AttachShadow to reach its hidden members.
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Apply@0")]
