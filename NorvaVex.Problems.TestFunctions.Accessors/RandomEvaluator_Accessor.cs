@@ -149,7 +149,7 @@ namespace NorvaVex.Problems.TestFunctions {
             paramTypes[0] = typeof(int);
             // Boxed to fit the object array; the matching Type entry still names Int32 so the
             // lookup finds the int overload.
-            paramValues[0] = ((object)(dimension));
+            paramValues[0] = dimension;
             return ((RealVector)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
         }
         
