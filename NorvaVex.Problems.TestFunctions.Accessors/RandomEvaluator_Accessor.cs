@@ -7,13 +7,8 @@ namespace NorvaVex.Problems.TestFunctions {
     using NorvaVex.Problems.TestFunctions;
     using NorvaVex.Core;
     using NorvaVex.Common;
-    using StringPrivate = System.String;
-    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
-    using BooleanPrivate = System.Boolean;
-    using Int32Private = System.Int32;
-    using DoublePrivate = System.Double;
-    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
-    using RealVectorPrivate = NorvaVex.Encodings.RealVectorEncoding.RealVector;
+    using NorvaVex.Data;
+    using NorvaVex.Encodings.RealVectorEncoding;
     
     
     /// <summary>
@@ -40,8 +35,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// The base constructor keeps the PrivateObject that every forwarding call below goes
         /// through.
         /// </summary>
-        public RandomEvaluator_Accessor(PrivateObject a) : 
-                base(a) {
+        public RandomEvaluator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -54,72 +49,72 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Binds the given instance to this class's PrivateType, so members, including non-public
         /// ones, are resolved against RandomEvaluator.
         /// </summary>
-        public static RandomEvaluator_Accessor AttachShadow(object a) {
-            return new RandomEvaluator_Accessor(new PrivateObject(a, m_privateType));
+        public static RandomEvaluator_Accessor AttachShadow(object target) {
+            return new RandomEvaluator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("FunctionName")]
-        public override StringPrivate FunctionName {
+        public override string FunctionName {
             [ShadowingAttribute("get_FunctionName@0")]
             get {
                 // An empty Type array selects the parameterless overload. A property getter is
                 // reached through its accessor method name "get_...", not through the property
                 // name.
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_FunctionName", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_FunctionName", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Maximization")]
-        public override BooleanPrivate Maximization {
+        public override bool Maximization {
             [ShadowingAttribute("get_Maximization@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The boxed result is unboxed to bool, so a null return throws here instead of
                 // yielding false.
-                return ((BooleanPrivate)(m_privateObject.Invoke("get_Maximization", ((Type[])(a)), c)));
+                return ((bool)(m_privateObject.Invoke("get_Maximization", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BestKnownQuality")]
-        public override DoublePrivate BestKnownQuality {
+        public override double BestKnownQuality {
             [ShadowingAttribute("get_BestKnownQuality@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoublePrivate)(m_privateObject.Invoke("get_BestKnownQuality", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((double)(m_privateObject.Invoke("get_BestKnownQuality", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Bounds")]
-        public override DoubleMatrixPrivate Bounds {
+        public override DoubleMatrix Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("MinimumProblemSize")]
-        public override Int32Private MinimumProblemSize {
+        public override int MinimumProblemSize {
             [ShadowingAttribute("get_MinimumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MinimumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_MinimumProblemSize", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("MaximumProblemSize")]
-        public override Int32Private MaximumProblemSize {
+        public override int MaximumProblemSize {
             [ShadowingAttribute("get_MaximumProblemSize@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((Int32Private)(m_privateObject.Invoke("get_MaximumProblemSize", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((int)(m_privateObject.Invoke("get_MaximumProblemSize", paramTypes, paramValues)));
             }
         }
         
@@ -130,41 +125,41 @@ namespace NorvaVex.Problems.TestFunctions {
         public ILookupParameter<IRandom> RandomParameter {
             [ShadowingAttribute("get_RandomParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ILookupParameter<IRandom>)(m_privateObject.Invoke("get_RandomParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
-        public override IDeepCloneablePrivate Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
+        public override IDeepCloneable Clone(Cloner cloner) {
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
             // The overload is picked from this declared type, not from the argument's runtime
             // type, so a null cloner still resolves.
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("GetBestKnownSolution@1")]
-        public override RealVectorPrivate GetBestKnownSolution(Int32Private dimension) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Int32Private);
+        public override RealVector GetBestKnownSolution(int dimension) {
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(int);
             // Boxed to fit the object array; the matching Type entry still names Int32 so the
             // lookup finds the int overload.
-            c[0] = ((object)(dimension));
-            return ((RealVectorPrivate)(m_privateObject.Invoke("GetBestKnownSolution", ((Type[])(a)), c)));
+            paramValues[0] = dimension;
+            return ((RealVector)(m_privateObject.Invoke("GetBestKnownSolution", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Evaluate@1")]
-        public override DoublePrivate Evaluate(RealVectorPrivate point) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(RealVectorPrivate);
-            c[0] = point;
-            return ((DoublePrivate)(m_privateObject.Invoke("Evaluate", ((Type[])(a)), c)));
+        public override double Evaluate(RealVector point) {
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(RealVector);
+            paramValues[0] = point;
+            return ((double)(m_privateObject.Invoke("Evaluate", paramTypes, paramValues)));
         }
     }
 }

@@ -6,8 +6,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Problems.Instances;
     using NorvaVex.Problems.TestFunctions;
-    using StringPrivate = System.String;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
     
     
     /// <summary>
@@ -29,8 +27,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFDataDescriptor");
         }
         
-        public SOTFDataDescriptor_Accessor(PrivateObject a) : 
-                base(a) {
+        public SOTFDataDescriptor_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -39,49 +37,49 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SOTFDataDescriptor_Accessor AttachShadow(object a) {
+        public static SOTFDataDescriptor_Accessor AttachShadow(object target) {
             // Members are resolved against SOTFDataDescriptor by name, so the instance should be
             // of that type.
-            return new SOTFDataDescriptor_Accessor(new PrivateObject(a, m_privateType));
+            return new SOTFDataDescriptor_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("Name")]
-        public StringPrivate Name {
+        public string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Description")]
-        public StringPrivate Description {
+        public string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             // The accessor name and the single interface-typed Type entry must both match the
             // target's setter, or the call fails at run time.
             [ShadowingAttribute("set_Evaluator@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluator);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }
         }
     }

@@ -5,8 +5,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using System.CodeDom.Compiler;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using NorvaVex.Problems.TestFunctions;
-    using StringPrivate = System.String;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
     
     
     /// <summary>
@@ -27,8 +25,8 @@ namespace NorvaVex.Problems.TestFunctions {
                     "oken=ba48961d6f65dcec", "NorvaVex.Problems.TestFunctions.SOTFData");
         }
         
-        public SOTFData_Accessor(PrivateObject a) : 
-                base(a) {
+        public SOTFData_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -37,65 +35,65 @@ namespace NorvaVex.Problems.TestFunctions {
             }
         }
         
-        public static SOTFData_Accessor AttachShadow(object a) {
-            return new SOTFData_Accessor(new PrivateObject(a, m_privateType));
+        public static SOTFData_Accessor AttachShadow(object target) {
+            return new SOTFData_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("Name")]
-        public StringPrivate Name {
+        public string Name {
             [ShadowingAttribute("get_Name@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Name", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Name", paramTypes, paramValues)));
             }
             // Found by its accessor name with one parameter. The Type entry below, not the value,
             // picks the overload, so passing null still resolves.
             [ShadowingAttribute("set_Name@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(StringPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Name", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Name", paramTypes, paramValues);
             }
         }
         
         [ShadowingAttribute("Description")]
-        public StringPrivate Description {
+        public string Description {
             [ShadowingAttribute("get_Description@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((StringPrivate)(m_privateObject.Invoke("get_Description", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Description", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Description@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
-                a[0] = typeof(StringPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Description", ((Type[])(a)), c);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Description", paramTypes, paramValues);
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Evaluator@1")]
             set {
-                Type[] a = new Type[1];
-                object[] c = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // Overload lookup uses the interface type, so any evaluator implementation, or
                 // null, can be passed through.
-                a[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluatorPrivate);
-                c[0] = value;
-                m_privateObject.Invoke("set_Evaluator", ((Type[])(a)), c);
+                paramTypes[0] = typeof(ISingleObjectiveTestFunctionProblemEvaluator);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Evaluator", paramTypes, paramValues);
             }
         }
     }

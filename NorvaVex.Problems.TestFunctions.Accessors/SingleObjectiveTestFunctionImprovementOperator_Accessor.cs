@@ -9,12 +9,6 @@ namespace NorvaVex.Problems.TestFunctions {
     using NorvaVex.Common;
     using NorvaVex.Data;
     using NorvaVex.Parameters;
-    using DoubleValuePrivate = NorvaVex.Data.DoubleValue;
-    using DoubleMatrixPrivate = NorvaVex.Data.DoubleMatrix;
-    using IScopePrivate = NorvaVex.Core.IScope;
-    using IntValuePrivate = NorvaVex.Data.IntValue;
-    using ISingleObjectiveTestFunctionProblemEvaluatorPrivate = NorvaVex.Problems.TestFunctions.ISingleObjectiveTestFunctionProblemEvaluator;
-    using IDeepCloneablePrivate = NorvaVex.Common.IDeepCloneable;
     
     
     /// <summary>
@@ -40,8 +34,8 @@ namespace NorvaVex.Problems.TestFunctions {
         /// <summary>
         /// The base constructor keeps the PrivateObject that all members forward through.
         /// </summary>
-        public SingleObjectiveTestFunctionImprovementOperator_Accessor(PrivateObject a) : 
-                base(a) {
+        public SingleObjectiveTestFunctionImprovementOperator_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -54,42 +48,42 @@ namespace NorvaVex.Problems.TestFunctions {
         /// Members are resolved against the shadowed operator type by name, so the instance passed
         /// in should be of that type.
         /// </summary>
-        public static SingleObjectiveTestFunctionImprovementOperator_Accessor AttachShadow(object a) {
-            return new SingleObjectiveTestFunctionImprovementOperator_Accessor(new PrivateObject(a, m_privateType));
+        public static SingleObjectiveTestFunctionImprovementOperator_Accessor AttachShadow(object target) {
+            return new SingleObjectiveTestFunctionImprovementOperator_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("AlphaParameter")]
-        public IValueParameter<DoubleValuePrivate> AlphaParameter {
+        public IValueParameter<DoubleValue> AlphaParameter {
             [ShadowingAttribute("get_AlphaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // The cast must name the parameter interface the target actually returns; an
                 // incompatible object throws InvalidCastException here.
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_AlphaParameter", ((Type[])(a)), c)));
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_AlphaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BetaParameter")]
-        public IValueParameter<DoubleValuePrivate> BetaParameter {
+        public IValueParameter<DoubleValue> BetaParameter {
             [ShadowingAttribute("get_BetaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_BetaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_BetaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("BoundsParameter")]
-        public IValueLookupParameter<DoubleMatrixPrivate> BoundsParameter {
+        public IValueLookupParameter<DoubleMatrix> BoundsParameter {
             [ShadowingAttribute("get_BoundsParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Bounds, Evaluator, ImprovementAttempts and Solution are value-lookup parameters,
                 // while Alpha, Beta, Delta and Gamma are plain value parameters. These casts must
                 // keep following the target's declared types.
-                return ((IValueLookupParameter<DoubleMatrixPrivate>)(m_privateObject.Invoke("get_BoundsParameter", ((Type[])(a)), c)));
+                return ((IValueLookupParameter<DoubleMatrix>)(m_privateObject.Invoke("get_BoundsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -97,51 +91,51 @@ namespace NorvaVex.Problems.TestFunctions {
         public ScopeParameter CurrentScopeParameter {
             [ShadowingAttribute("get_CurrentScopeParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Cast to the concrete ScopeParameter class rather than to an interface, so the
                 // target must return that class or a subclass of it.
-                return ((ScopeParameter)(m_privateObject.Invoke("get_CurrentScopeParameter", ((Type[])(a)), c)));
+                return ((ScopeParameter)(m_privateObject.Invoke("get_CurrentScopeParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("DeltaParameter")]
-        public IValueParameter<DoubleValuePrivate> DeltaParameter {
+        public IValueParameter<DoubleValue> DeltaParameter {
             [ShadowingAttribute("get_DeltaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_DeltaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_DeltaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("EvaluatorParameter")]
-        public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate> EvaluatorParameter {
+        public IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluator> EvaluatorParameter {
             [ShadowingAttribute("get_EvaluatorParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluatorPrivate>)(m_privateObject.Invoke("get_EvaluatorParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<ISingleObjectiveTestFunctionProblemEvaluator>)(m_privateObject.Invoke("get_EvaluatorParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("GammaParameter")]
-        public IValueParameter<DoubleValuePrivate> GammaParameter {
+        public IValueParameter<DoubleValue> GammaParameter {
             [ShadowingAttribute("get_GammaParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueParameter<DoubleValuePrivate>)(m_privateObject.Invoke("get_GammaParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueParameter<DoubleValue>)(m_privateObject.Invoke("get_GammaParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("ImprovementAttemptsParameter")]
-        public IValueLookupParameter<IntValuePrivate> ImprovementAttemptsParameter {
+        public IValueLookupParameter<IntValue> ImprovementAttemptsParameter {
             [ShadowingAttribute("get_ImprovementAttemptsParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<IntValuePrivate>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<IntValue>)(m_privateObject.Invoke("get_ImprovementAttemptsParameter", paramTypes, paramValues)));
             }
         }
         
@@ -149,112 +143,112 @@ namespace NorvaVex.Problems.TestFunctions {
         public IValueLookupParameter<IItem> SolutionParameter {
             [ShadowingAttribute("get_SolutionParameter@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IValueLookupParameter<IItem>)(m_privateObject.Invoke("get_SolutionParameter", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IValueLookupParameter<IItem>)(m_privateObject.Invoke("get_SolutionParameter", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Alpha")]
-        public DoubleValuePrivate Alpha {
+        public DoubleValue Alpha {
             [ShadowingAttribute("get_Alpha@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Each read is a fresh reflective call with nothing cached, so a test sees
                 // whatever the target's getter returns at that moment.
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Alpha", ((Type[])(a)), c)));
+                return ((DoubleValue)(m_privateObject.Invoke("get_Alpha", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Beta")]
-        public DoubleValuePrivate Beta {
+        public DoubleValue Beta {
             [ShadowingAttribute("get_Beta@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Beta", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValue)(m_privateObject.Invoke("get_Beta", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Bounds")]
-        public DoubleMatrixPrivate Bounds {
+        public DoubleMatrix Bounds {
             [ShadowingAttribute("get_Bounds@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleMatrixPrivate)(m_privateObject.Invoke("get_Bounds", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleMatrix)(m_privateObject.Invoke("get_Bounds", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("CurrentScope")]
-        public IScopePrivate CurrentScope {
+        public IScope CurrentScope {
             [ShadowingAttribute("get_CurrentScope@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IScopePrivate)(m_privateObject.Invoke("get_CurrentScope", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IScope)(m_privateObject.Invoke("get_CurrentScope", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Delta")]
-        public DoubleValuePrivate Delta {
+        public DoubleValue Delta {
             [ShadowingAttribute("get_Delta@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Delta", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValue)(m_privateObject.Invoke("get_Delta", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Evaluator")]
-        public ISingleObjectiveTestFunctionProblemEvaluatorPrivate Evaluator {
+        public ISingleObjectiveTestFunctionProblemEvaluator Evaluator {
             [ShadowingAttribute("get_Evaluator@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((ISingleObjectiveTestFunctionProblemEvaluatorPrivate)(m_privateObject.Invoke("get_Evaluator", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((ISingleObjectiveTestFunctionProblemEvaluator)(m_privateObject.Invoke("get_Evaluator", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Gamma")]
-        public DoubleValuePrivate Gamma {
+        public DoubleValue Gamma {
             [ShadowingAttribute("get_Gamma@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((DoubleValuePrivate)(m_privateObject.Invoke("get_Gamma", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DoubleValue)(m_privateObject.Invoke("get_Gamma", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("ImprovementAttempts")]
-        public IntValuePrivate ImprovementAttempts {
+        public IntValue ImprovementAttempts {
             [ShadowingAttribute("get_ImprovementAttempts@0")]
             get {
-                Type[] a = new Type[0];
-                object[] c = new object[0];
-                return ((IntValuePrivate)(m_privateObject.Invoke("get_ImprovementAttempts", ((Type[])(a)), c)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((IntValue)(m_privateObject.Invoke("get_ImprovementAttempts", paramTypes, paramValues)));
             }
         }
         
         [ShadowingAttribute("Clone@1")]
-        public virtual IDeepCloneablePrivate Clone(Cloner cloner) {
-            Type[] a = new Type[1];
-            object[] c = new object[1];
-            a[0] = typeof(Cloner);
-            c[0] = cloner;
+        public virtual IDeepCloneable Clone(Cloner cloner) {
+            Type[] paramTypes = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(Cloner);
+            paramValues[0] = cloner;
             // Clone runs on the wrapped instance and returns the target's clone, not a new
             // wrapper. Pass the result to AttachShadow to reach its hidden members.
-            return ((IDeepCloneablePrivate)(m_privateObject.Invoke("Clone", ((Type[])(a)), c)));
+            return ((IDeepCloneable)(m_privateObject.Invoke("Clone", paramTypes, paramValues)));
         }
         
         [ShadowingAttribute("Apply@0")]
         public virtual IOperation Apply() {
-            Type[] a = new Type[0];
-            object[] c = new object[0];
+            Type[] paramTypes = new Type[0];
+            object[] paramValues = new object[0];
             // Calls Apply on the wrapped operator directly. The returned operation is handed back
             // to the test and is not run here.
-            return ((IOperation)(m_privateObject.Invoke("Apply", ((Type[])(a)), c)));
+            return ((IOperation)(m_privateObject.Invoke("Apply", paramTypes, paramValues)));
         }
     }
 }
