@@ -8,7 +8,7 @@ namespace NorvaVex.Encodings.IntegerVectorEncoding
     
     /// <summary>
     /// Maps this accessor to the concrete crossover class by its full name, unlike the interface
-    /// shadow above.
+    /// shadows.
     /// </summary>
     [ShadowingAttribute("NorvaVex.Encodings.IntegerVectorEncoding.BoundedIntegerVectorCrossover")]
     public class BoundedIntegerVectorCrossover_Accessor : IntegerVectorCrossover_Accessor
